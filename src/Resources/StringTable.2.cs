@@ -753,5 +753,85 @@ namespace Resources
 		public static string GetString749() => CachedStrings[749] ?? DecodeString(749, 16286, 7);
 
 		public static string GetString750() => CachedStrings[750] ?? DecodeString(750, 16293, 7);
+
+		public static string GetString751() => CachedStrings[751] ?? DecodeString(751, 16300, 14);
+
+		public static string GetString752() => CachedStrings[752] ?? DecodeString(752, 16314, 14);
+
+		public static string GetString753() => CachedStrings[753] ?? DecodeString(753, 16328, 7);
+
+		public static string GetString754() => CachedStrings[754] ?? DecodeString(754, 16335, 7);
+
+		public static string GetString755() => CachedStrings[755] ?? DecodeString(755, 16342, 14);
+
+		public static string GetString756() => CachedStrings[756] ?? DecodeString(756, 16356, 14);
+
+		public static string GetString757() => CachedStrings[757] ?? DecodeString(757, 16370, 5);
+
+		public static string GetString758() => CachedStrings[758] ?? DecodeString(758, 16375, 3);
+
+		public static string GetString759() => CachedStrings[759] ?? DecodeString(759, 16378, 5);
+
+		public static string GetString760() => CachedStrings[760] ?? DecodeString(760, 16383, 3);
+
+		public static string GetString761() => CachedStrings[761] ?? DecodeString(761, 16386, 5);
+
+		public static string GetString762() => CachedStrings[762] ?? DecodeString(762, 16391, 7);
+
+		public static string GetString763() => CachedStrings[763] ?? DecodeString(763, 16398, 1);
+
+		public static string GetString764() => CachedStrings[764] ?? DecodeString(764, 16399, 5);
+
+		public static string GetString765() => CachedStrings[765] ?? DecodeString(765, 16404, 7);
+
+		public static string GetString766() => CachedStrings[766] ?? DecodeString(766, 16411, 1);
+
+		public static string GetString767() => CachedStrings[767] ?? DecodeString(767, 16412, 5);
+
+		public static string GetString768() => CachedStrings[768] ?? DecodeString(768, 16417, 5);
+
+		public static string GetString769() => CachedStrings[769] ?? DecodeString(769, 16422, 5);
+
+		public static string GetString770() => CachedStrings[770] ?? DecodeString(770, 16427, 5);
+
+		public static string GetString771() => CachedStrings[771] ?? DecodeString(771, 16432, 5);
+
+		public static string GetString772() => CachedStrings[772] ?? DecodeString(772, 16437, 5);
+
+		public static string GetString773() => CachedStrings[773] ?? DecodeString(773, 16442, 5);
+
+		public static string GetString774() => CachedStrings[774] ?? DecodeString(774, 16447, 5);
+
+		public static string GetString775() => CachedStrings[775] ?? DecodeString(775, 16452, 5);
+
+		public static string GetString776() => CachedStrings[776] ?? DecodeString(776, 16457, 5);
+
+		public static string GetString777() => CachedStrings[777] ?? DecodeString(777, 16462, 5);
+
+		public static string GetString778() => CachedStrings[778] ?? DecodeString(778, 16467, 5);
+
+		public static string GetString779() => CachedStrings[779] ?? DecodeString(779, 16472, 2);
+
+		public static string GetString780() => CachedStrings[780] ?? DecodeString(780, 16474, 2);
+
+		public static string GetString781() => CachedStrings[781] ?? DecodeString(781, 16476, 2);
+
+		public static string GetString782() => CachedStrings[782] ?? DecodeString(782, 16478, 2);
+
+		public static string GetString783() => CachedStrings[783] ?? DecodeString(783, 16480, 7);
+
+		public static string GetString784() => CachedStrings[784] ?? DecodeString(784, 16487, 6);
+
+		public static string GetString785() => CachedStrings[785] ?? DecodeString(785, 16493, 7);
+
+		public static string GetString786() => CachedStrings[786] ?? DecodeString(786, 16500, 7);
+
+		public static string GetString787() => CachedStrings[787] ?? DecodeString(787, 16507, 8);
+
+		public static string GetString788() => CachedStrings[788] ?? DecodeString(788, 16515, 120);
+
+		public static string GetString789() => CachedStrings[789] ?? DecodeString(789, 16635, 12);
+
+		public static string GetString790() => CachedStrings[790] ?? DecodeString(790, 16647, 17);
 	}
 }

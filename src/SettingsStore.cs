@@ -1,0 +1,253 @@
+/*
+ * The program's settings, files, folders and helpers that every window calls as Store or
+ * SettingsStore. Option strings live in files named by their feature key under the settings
+ * folder; several names stand for the same thing and forward to one implementation.
+ */
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using System.Threading;
+using Resources;
+using 通用;
+
+namespace Properties
+{
+	internal static class SettingsStore
+	{
+		private static readonly Random random = new Random();
+
+		// ---- option strings by feature key ----
+		public static string go(string key)
+		{
+			string path = gx() + key;
+			return File.Exists(path) ? hh(path) : string.Empty;
+		}
+
+		public static bool go(string key, string value)
+		{
+			try
+			{
+				hb(gx());
+				gy(value, gx() + key);
+				return true;
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+		}
+
+		public static string Get(string key) => go(key);
+		public static string Read(string key) => go(key);
+		public static string ReadDataFromFile(string key) => go(key);
+		public static string 读取文件所有内容(string key) => go(key);
+		public static bool Set(string key, string value) => go(key, value);
+		public static bool Write(string key, string value) => go(key, value);
+		public static bool WriteDataToFile(string key, string value) => go(key, value);
+		public static bool 追加写入(string key, string value) => go(key, value);
+
+		// ---- splitting ----
+		public static string[] gz(string text, string separator) => text.Split(new[] { separator }, StringSplitOptions.None);
+		public static string[] Split(string text, string separator) => gz(text, separator);
+		public static string[] GetLinesFromFile(string text, string separator) => gz(text, separator);
+		public static string[] 分割文本(string text, string separator) => gz(text, separator);
+
+		// ---- folders ----
+		public static string gw() => AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + StringTable.GetString61();
+		public static string gx() => gw() + StringTable.GetString0() + StringTable.GetString61();
+		public static string GetTempDirectory() => gw() + StringTable.GetString1() + StringTable.GetString61();
+		public static string 缓存文件相机路径() => GetTempDirectory();
+
+		public static void hb(string dir)
+		{
+			Directory.CreateDirectory(dir);
+		}
+
+		public static void gu(string dir)
+		{
+			try
+			{
+				if (Directory.Exists(dir))
+				{
+					Directory.Delete(dir, true);
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		// ---- files ----
+		public static string hh(string path) => File.Exists(path) ? File.ReadAllText(path, Encoding.UTF8) : string.Empty;
+
+		public static void gy(string text, string path)
+		{
+			File.WriteAllText(path, text, new UTF8Encoding(false));
+		}
+
+		public static void gp(string source, string destination)
+		{
+			if (File.Exists(source))
+			{
+				File.Copy(source, destination, true);
+			}
+		}
+
+		public static void gr(string path)
+		{
+			try
+			{
+				if (File.Exists(path))
+				{
+					File.Delete(path);
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		public static string hf(string path) => Path.GetFileNameWithoutExtension(path);
+
+		public static void hi(string dir)
+		{
+			Process.Start(dir);
+		}
+
+		public static int gq(string dir, string pattern)
+		{
+			if (!Directory.Exists(dir))
+			{
+				return 0;
+			}
+			return pattern == string.Empty ? Directory.GetFiles(dir).Length : Directory.GetFiles(dir, pattern).Length;
+		}
+
+		public static string gq(int length)
+		{
+			const string letters = "abcdefghijklmnopqrstuvwxyz0123456789";
+			var builder = new StringBuilder(length);
+			lock (random)
+			{
+				for (int i = 0; i < length; i++)
+				{
+					builder.Append(letters[random.Next(letters.Length)]);
+				}
+			}
+			return builder.ToString();
+		}
+
+		public static string gt() => Guid.NewGuid().ToString("N");
+		public static string GetUniqueName() => gt();
+		public static string RandomString() => gt();
+
+		// ---- media values ----
+		public static int gr(string path, string mark) => 启动窗口.取视频信息(path, mark);
+		public static int GetMediaValue(string path, string mark) => gr(path, mark);
+		public static int GetImageInfo(string path, string mark) => gr(path, mark);
+
+		public static int gs(string path)
+		{
+			throw new NotImplementedException();
+		}
+
+		// ---- text ----
+		public static bool ha(string text, string part) => text.Contains(part);
+
+		public static string gx(string text, string mark)
+		{
+			int at = text.IndexOf(mark, StringComparison.Ordinal);
+			return at < 0 ? string.Empty : text.Substring(at + mark.Length);
+		}
+
+		public static string go(string text, string start, string end)
+		{
+			int from = text.IndexOf(start, StringComparison.Ordinal);
+			if (from < 0)
+			{
+				return string.Empty;
+			}
+			from += start.Length;
+			int to = text.IndexOf(end, from, StringComparison.Ordinal);
+			return to < 0 ? text.Substring(from) : text.Substring(from, to - from);
+		}
+
+		public static string hj(string text)
+		{
+			throw new NotImplementedException();
+		}
+
+		public static string go(string path, int length)
+		{
+			throw new NotImplementedException();
+		}
+
+		public static string gw(string text, string mark)
+		{
+			throw new NotImplementedException();
+		}
+
+		// ---- random values for the steps ----
+		public static int go(int low, int high)
+		{
+			lock (random)
+			{
+				return random.Next(Math.Min(low, high), Math.Max(low, high) + 1);
+			}
+		}
+
+		public static string go(float low, float high)
+		{
+			double value;
+			lock (random)
+			{
+				value = low + (high - low) * random.NextDouble();
+			}
+			return value.ToString("0.##", CultureInfo.InvariantCulture);
+		}
+
+		public static bool go(int piece)
+		{
+			throw new NotImplementedException();
+		}
+
+		// ---- main window ----
+		public static void go(启动窗口 form)
+		{
+			throw new NotImplementedException();
+		}
+
+		public static void go(Thread thread)
+		{
+			throw new NotImplementedException();
+		}
+
+		public static string go()
+		{
+			throw new NotImplementedException();
+		}
+
+		public static string gp()
+		{
+			throw new NotImplementedException();
+		}
+
+		public static string ha()
+		{
+			throw new NotImplementedException();
+		}
+
+		// ---- licence ----
+		public static string hm(string key)
+		{
+			throw new NotImplementedException();
+		}
+
+		public static string hl(string text)
+		{
+			throw new NotImplementedException();
+		}
+	}
+}
