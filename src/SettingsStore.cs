@@ -9,12 +9,13 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using Resources;
 using 通用;
 
 namespace Properties
 {
-	internal static class SettingsStore
+	internal static partial class SettingsStore
 	{
 		private static readonly Random random = new Random();
 
@@ -150,7 +151,21 @@ namespace Properties
 
 		public static int gs(string path)
 		{
-			throw new NotImplementedException();
+			Process process = new Process();
+			process.StartInfo = new ProcessStartInfo
+			{
+				FileName = gw() + StringTable.GetString46(),
+				Arguments = StringTable.GetString64() + path + StringTable.GetString65(),
+				RedirectStandardError = true,
+				UseShellExecute = false,
+				CreateNoWindow = true,
+			};
+			process.Start();
+			string output = process.StandardError.ReadToEnd();
+			process.WaitForExit();
+			process.Dispose();
+			TimeSpan duration;
+			return TimeSpan.TryParse(go(output, StringTable.GetString397(), StringTable.GetString11()).Trim(), CultureInfo.InvariantCulture, out duration) ? (int)duration.TotalSeconds : 0;
 		}
 
 		// ---- text ----
@@ -176,17 +191,16 @@ namespace Properties
 
 		public static string hj(string text)
 		{
-			throw new NotImplementedException();
+			int number;
+			return int.TryParse(text, out number) && number > 0 ? text : string.Empty;
 		}
 
-		public static string go(string path, int length)
-		{
-			throw new NotImplementedException();
-		}
+		public static string go(string path, int length) => path.Length > length ? path.Substring(0, length) : path;
 
 		public static string gw(string text, string mark)
 		{
-			throw new NotImplementedException();
+			int at = text.LastIndexOf(mark, StringComparison.Ordinal);
+			return at < 0 ? text : text.Substring(at + mark.Length);
 		}
 
 		// ---- random values for the steps ----
@@ -210,44 +224,41 @@ namespace Properties
 
 		public static bool go(int piece)
 		{
-			throw new NotImplementedException();
+			lock (random)
+			{
+				return random.Next(2) == 0;
+			}
 		}
 
 		// ---- main window ----
-		public static void go(启动窗口 form)
-		{
-			throw new NotImplementedException();
-		}
-
 		public static void go(Thread thread)
 		{
-			throw new NotImplementedException();
+			正在关闭请稍等 window = new 正在关闭请稍等();
+			window.Show();
+			Application.DoEvents();
+			if (thread != null && thread.IsAlive)
+			{
+				thread.Abort();
+				thread.Join();
+			}
+			window.Close();
 		}
 
 		public static string go()
 		{
-			throw new NotImplementedException();
+			string s = StringTable.GetString11();
+			bool saved = go(StringTable.GetString133(), 0.9f + s + 1.1f)
+				&& go(StringTable.GetString125(), 0m + s + 0.1m + s + 0.3m + s + 0.6m + s + 0 + s + 5 + s + 1 + s + 1 + s + 1m + s + 1.2m)
+				&& go(StringTable.GetString112(), StringTable.GetString116())
+				&& go(StringTable.GetString107(), 25 + s + 30 + s)
+				&& go(StringTable.GetString103(), string.Format(StringTable.GetString649(), 5, 30, 30, StringTable.GetString609(), 10, StringTable.GetString104(), 0))
+				&& go(StringTable.GetString88(), string.Format(StringTable.GetString610(), StringTable.GetString93(), StringTable.GetString96(), 0, 1, StringTable.GetString609(), 10, StringTable.GetString90(), 0))
+				&& go(StringTable.GetString63(), 95 + s + 105);
+			return saved ? StringTable.GetString233() : StringTable.GetString447();
 		}
 
-		public static string gp()
-		{
-			throw new NotImplementedException();
-		}
+		public static string gp() => StringTable.GetString382();
 
-		public static string ha()
-		{
-			throw new NotImplementedException();
-		}
-
-		// ---- licence ----
-		public static string hm(string key)
-		{
-			throw new NotImplementedException();
-		}
-
-		public static string hl(string text)
-		{
-			throw new NotImplementedException();
-		}
+		public static string ha() => StringTable.GetString376();
 	}
 }

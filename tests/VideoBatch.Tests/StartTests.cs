@@ -1,6 +1,9 @@
 using System.Windows.Forms;
 using Xunit;
 
+// The tests share the program's settings folder and the media tool: they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace 通用.Tests
 {
 	public class StartTests

@@ -1,0 +1,362 @@
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Properties;
+using Resources;
+using Xunit;
+
+namespace 通用.Tests
+{
+	// The main window's own part of the run: the steps from 去头尾 to 加头尾 on clips made here
+	// with the option strings their dialogs write, the queue (add, remove, clear), the run with
+	// its summary and the stop that saves the queue for the next start.
+	public class RunStepsBTests
+	{
+		const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+		static readonly string Sep = StringTable.GetString11();
+
+		static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+
+		static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, Any).Invoke(o, args);
+
+		static string Text(int n) => (string)typeof(StringTable).GetMethod("GetString" + n).Invoke(null, null);
+
+		static byte[] Tool(string tool, string args)
+		{
+			var p = Process.Start(new ProcessStartInfo(tool, "-v error " + args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+			p.StandardError.ReadToEndAsync();
+			var output = new MemoryStream();
+			p.StandardOutput.BaseStream.CopyTo(output);
+			p.WaitForExit();
+			return output.ToArray();
+		}
+
+		static string Probe(string file, string what) => System.Text.Encoding.ASCII.GetString(Tool("ffprobe", what + " -of csv=p=0 \"" + file + "\"")).Trim();
+
+		static string Size(string file) => Probe(file, "-select_streams v:0 -show_entries stream=width,height");
+
+		static double Seconds(string file) => double.Parse(Probe(file, "-show_entries format=duration"), CultureInfo.InvariantCulture);
+
+		// Mean difference of two frames at 0.5 s, each cut to an area and shrunk to 16x12 grey.
+		static double Distance(string a, string b, string area, string areaOfB = null)
+		{
+			Func<string, string, byte[]> grey = (f, cut) => Tool("ffmpeg", "-ss 0.5 -i \"" + f + "\" -frames:v 1 -vf " + cut + ",scale=16:12 -f rawvideo -pix_fmt gray -");
+			return grey(a, area).Zip(grey(b, areaOfB ?? area), (x, y) => Math.Abs(x - y)).Average();
+		}
+
+		static string Clip(string dir, string name, int seconds)
+		{
+			string path = Path.Combine(dir, name + ".mp4");
+			Tool("ffmpeg", "-f lavfi -i testsrc=size=160x120:rate=25:duration=" + seconds + " -f lavfi -i sine=frequency=440 -shortest -c:v libx264 -pix_fmt yuv420p -c:a aac -y \"" + path + "\"");
+			return path;
+		}
+
+		// Runs a handler that asks with message boxes, giving each the answer.
+		static void Answer(DialogResult answer, Action action)
+		{
+			using (var timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+					{
+						box.DialogResult = answer;
+					}
+				};
+				timer.Start();
+				action();
+			}
+		}
+
+		// A window whose output goes to a fresh folder, with every feature box cleared.
+		sealed class Window : IDisposable
+		{
+			public readonly 启动窗口 Main = new 启动窗口();
+			public readonly string Dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+
+			public Window()
+			{
+				Directory.CreateDirectory(Dir);
+				Get<CheckBox>(Main, "checkBox覆盖").Checked = false;
+				Get<TextBox>(Main, "textBox文件夹").Text = Dir;
+				foreach (CheckBox box in Get<GroupBox>(Main, "groupBox功能").Controls.OfType<CheckBox>())
+				{
+					box.Checked = false;
+				}
+			}
+
+			public ListView List => Main.listView_去重;
+
+			// One clip as a queued row, with the sizes and duration 处理视频 reads from its Tag.
+			public string Row(int seconds)
+			{
+				string clip = Clip(Dir, "clip", seconds);
+				Call(Main, "AddFiles", clip);
+				foreach (var field in new[] { ("视频宽", 160), ("视频高", 120), ("视频时长", seconds) })
+				{
+					Main.GetType().GetField(field.Item1, Any).SetValue(Main, field.Item2);
+				}
+				return clip;
+			}
+
+			// Saves the options under the step's key, ticks its box and runs the step on row 0.
+			public string Step(string step, string box, int key, string options, string clip)
+			{
+				Assert.True(SettingsStore.go(Text(key), options));
+				Get<CheckBox>(Main, box).Checked = true;
+				Call(Main, step, clip, 0);
+				return clip;
+			}
+
+			public void Dispose()
+			{
+				Main.Dispose();
+				Directory.Delete(Dir, true);
+			}
+		}
+
+		[Theory]
+		[InlineData(new[] { 141, 0, 1 }, 2.9, 3.2)]
+		[InlineData(new[] { 141, 1, 2 }, 2.9, 3.2)]
+		[InlineData(new[] { 142, 3, 4 }, 2.9, 3.2)]
+		[InlineData(new[] { 141, 0, 1, 142, 1, 99999999 }, 1.9, 2.2)]
+		[InlineData(new[] { 141, 1, 2, 142, 3, 4 }, 1.9, 2.2)]
+		public void HeadTailRemovalDropsTheMarkedSeconds(int[] fields, double low, double high)
+		{
+			using (var w = new Window())
+			{
+				string clip = w.Row(4);
+				string options = string.Join(Sep, fields.Select((v, i) => i % 3 == 0 ? Text(v) : v.ToString()));
+				w.Step("去头尾处理", "checkBox去头尾", 140, options, clip);
+				Assert.InRange(Seconds(clip), low, high);
+				Assert.Equal("160,120", Size(clip));
+				Assert.Empty(Directory.GetFileSystemEntries(w.Dir + StringTable.GetString14()));
+			}
+		}
+
+		[Theory]
+		[InlineData(true, true, 3.9, 4.3)]
+		[InlineData(true, false, 2.9, 3.3)]
+		[InlineData(false, true, 2.9, 3.3)]
+		public void IntroAndOutroAreJoinedToTheClip(bool intro, bool outro, double low, double high)
+		{
+			using (var w = new Window())
+			{
+				string clip = w.Row(2);
+				string options = string.Empty;
+				foreach (var part in new[] { (intro, 549, "intro"), (outro, 550, "outro") }.Where(p => p.Item1))
+				{
+					string folder = Path.Combine(w.Dir, part.Item3);
+					Directory.CreateDirectory(folder);
+					Clip(folder, part.Item3, 1);
+					options += Text(part.Item2) + folder + Sep;
+				}
+				w.Step("加头尾处理", "checkBox加头尾", 151, options, clip);
+				Assert.InRange(Seconds(clip), low, high);
+				Assert.Equal("160,120", Size(clip));
+			}
+		}
+
+		[Theory]
+		[InlineData(false, 160, "144,108", "crop=144:108:8:6")]
+		[InlineData(false, 164, "144,108", "crop=144:108:0:0")]
+		[InlineData(true, 0, "100,80", "crop=100:80:10:20")]
+		public void CropCutsTheChosenArea(bool manual, int position, string size, string area)
+		{
+			using (var w = new Window())
+			{
+				string clip = w.Row(2);
+				string source = Clip(w.Dir, "source", 2);
+				string options = manual ? StringTable.GetString704() + string.Join(Sep, 10, 20, 100, 80, 160, 120) : string.Format(StringTable.GetString705(), 10m, Text(position), 0);
+				w.Step("裁剪处理", "checkBox裁剪", 155, options, clip);
+				Assert.Equal(size, Size(clip));
+				Assert.True(Distance(clip, source, "null", area) < 8);
+			}
+		}
+
+		[Fact]
+		public void WatermarkIsLaidOnTheChosenCorner()
+		{
+			using (var w = new Window())
+			{
+				string clip = w.Row(2);
+				string source = Clip(w.Dir, "source", 2);
+				string image = Path.Combine(w.Dir, "logo.png");
+				Tool("ffmpeg", "-f lavfi -i color=c=white:s=80x60 -frames:v 1 -y \"" + image + "\"");
+				string options = StringTable.GetString163() + Sep + image + Sep + "40" + Sep + 2 + StringTable.GetString12();
+				w.Step("加水印处理", "checkBox加水印", 165, options, clip);
+				Assert.Equal("160,120", Size(clip));
+				Assert.True(Distance(clip, source, "crop=40:20:110:10") > 40);
+				Assert.True(Distance(clip, source, "crop=80:60:0:60") < 8);
+				Assert.Equal(3, Directory.GetFiles(w.Dir).Length);
+			}
+		}
+
+		[Fact]
+		public void WatermarkRemovalChangesOnlyTheMarkedAreas()
+		{
+			using (var w = new Window())
+			{
+				string clip = w.Row(2);
+				string source = Clip(w.Dir, "source", 2);
+				string options = string.Join(Sep, 10, 10, 40, 30) + StringTable.GetString728() + string.Join(Sep, 100, 70, 40, 30) + StringTable.GetString729();
+				w.Step("去水印处理", "checkBox去水印", 176, options, clip);
+				Assert.True(Distance(clip, source, "crop=30:20:15:15") > 10);
+				Assert.True(Distance(clip, source, "crop=30:20:105:75") > 10);
+				Assert.True(Distance(clip, source, "crop=40:40:60:10") < 8);
+			}
+		}
+
+		[Fact]
+		public void AddedFilesAreProbedAndFramesCaptured()
+		{
+			using (var w = new Window())
+			{
+				string clip = w.Row(3);
+				string other = Clip(w.Dir, "other", 2);
+				Call(w.Main, "AddFiles", other);
+				Assert.Equal(new[] { "1", "2" }, w.List.Items.Cast<ListViewItem>().Select(i => i.Text));
+				Assert.Equal(StringTable.GetString13(), w.List.Items[1].SubItems[3].Text);
+				string[] tag = SettingsStore.gz(w.List.Items[0].Tag.ToString(), Sep);
+				Assert.Equal(new[] { "160", "120", "3" }, new[] { tag[0], tag[1], tag[3] });
+				Assert.True((bool)Call(w.Main, "isValid", other));
+				Assert.False((bool)Call(w.Main, "isValid", other.ToUpperInvariant()));
+				string frame = Path.Combine(w.Dir, "frame.jpg");
+				w.Main.视频截图(clip, frame, "2");
+				Assert.Equal(160, 启动窗口.取视频信息(frame, StringTable.GetString15()));
+				Assert.Equal(120, 启动窗口.取视频信息(frame, StringTable.GetString16()));
+				string late = Path.Combine(w.Dir, "late.jpg");
+				Answer(DialogResult.OK, () => w.Main.视频截图(clip, late, "9"));
+				Assert.Equal(160, 启动窗口.取视频信息(late, StringTable.GetString15()));
+			}
+		}
+
+		[Fact]
+		public void RemovingRenumbersTheRowsAndClearingEmptiesTheList()
+		{
+			using (var w = new Window())
+			{
+				foreach (string name in new[] { "a", "b", "c" })
+				{
+					w.List.Items.Add(new ListViewItem(new[] { "0", name, name, StringTable.GetString13() }));
+				}
+				w.List.Items[1].Selected = true;
+				Answer(DialogResult.Yes, () => Call(w.Main, "removeAllBtn_Click", null, EventArgs.Empty));
+				Assert.Equal(new[] { "1a", "2c" }, w.List.Items.Cast<ListViewItem>().Select(i => i.Text + i.SubItems[1].Text));
+				Assert.Equal("2", Get<Label>(w.Main, "label数量").Text);
+				Answer(DialogResult.No, () => Call(w.Main, "removeFileBtn_Click", null, EventArgs.Empty));
+				Assert.Equal(2, w.List.Items.Count);
+				Answer(DialogResult.Yes, () => Call(w.Main, "removeFileBtn_Click", null, EventArgs.Empty));
+				Assert.Equal("0", Get<Label>(w.Main, "label数量").Text);
+			}
+		}
+
+		// Three rows on two threads, each cropped: every row ends once with its own output, the
+		// label tells the totals, and the shutdown command goes to a stand-in first on PATH.
+		[Fact]
+		public void RunFinishesEveryRowOnceAndReports()
+		{
+			using (var w = new Window())
+			{
+				string output = Path.Combine(w.Dir, "out");
+				string standIn = Path.Combine(w.Dir, "bin");
+				Directory.CreateDirectory(standIn);
+				string script = Path.Combine(standIn, StringTable.GetString220());
+				File.WriteAllText(script, "#!/bin/sh\necho \"$@\" > \"" + Path.Combine(w.Dir, "shutdown.txt") + "\"\n");
+				Tool("chmod", "+x \"" + script + "\"");
+				string path = Environment.GetEnvironmentVariable("PATH");
+				Environment.SetEnvironmentVariable("PATH", standIn + Path.PathSeparator + path);
+				CheckBox shutdown = Get<CheckBox>(w.Main, "checkBox关机");
+				try
+				{
+					foreach (string name in new[] { "a", "b", "c" })
+					{
+						Call(w.Main, "AddFiles", Clip(w.Dir, name, 1));
+					}
+					Call(w.Main, "objectListView0_sx");
+					Get<TextBox>(w.Main, "textBox文件夹").Text = output;
+					Directory.CreateDirectory(output);
+					Get<ComboBox>(w.Main, "comboBox线程").SelectedIndex = 1;
+					Get<ComboBox>(w.Main, "comboBox模式").SelectedIndex = 0;
+					Assert.True(SettingsStore.go(StringTable.GetString155(), string.Format(StringTable.GetString705(), 10m, StringTable.GetString160(), 0)));
+					w.Main.checkBox裁剪.Checked = true;
+					shutdown.Checked = true;
+					Answer(DialogResult.OK, () => Call(w.Main, "开始处理"));
+				}
+				finally
+				{
+					shutdown.Checked = false;
+					Environment.SetEnvironmentVariable("PATH", path);
+				}
+				Assert.All(w.List.Items.Cast<ListViewItem>(), i => Assert.Equal(StringTable.GetString214(), i.SubItems[3].Text));
+				Assert.Equal(3, Get<System.Collections.IList>(w.Main, "threadPoolNew").Count);
+				Assert.All(new[] { "a", "b", "c" }, n => Assert.Equal("144,108", Size(Path.Combine(output, n + StringTable.GetString62()))));
+				Assert.Equal(string.Format(StringTable.GetString219(), 3, 3, 0), Get<Label>(w.Main, "label_处理进度").Text);
+				System.Threading.Thread.Sleep(500);
+				Assert.Equal(StringTable.GetString221(), File.ReadAllText(Path.Combine(w.Dir, "shutdown.txt")).Trim());
+			}
+		}
+
+		// Stopping saves finished rows first, then the rest; the restarted copy is ended here and
+		// a new window's load rebuilds the queue from the saved file.
+		[Fact]
+		public void StopSavesTheQueueThatTheNextStartRestores()
+		{
+			using (var w = new Window())
+			{
+				string a = Clip(w.Dir, "a", 1), b = Clip(w.Dir, "b", 1), c = Clip(w.Dir, "c", 1);
+				foreach (var row in new[] { (a, 13), (b, 214), (c, 215) })
+				{
+					w.List.Items.Add(new ListViewItem(new[] { "0", row.Item1, row.Item1, Text(row.Item2) }));
+				}
+				Get<Button>(w.Main, "button_开始处理").Text = StringTable.GetString225();
+				int self = Process.GetCurrentProcess().Id;
+				Call(w.Main, "切换处理状态");
+				foreach (string proc in Directory.GetDirectories("/proc"))
+				{
+					try
+					{
+						string parent = File.ReadAllText(proc + "/stat").Split(')')[1].Trim().Split(' ')[1];
+						if (parent == self.ToString() && File.ReadAllText(proc + "/cmdline").Contains("VideoBatch.exe"))
+						{
+							Process.GetProcessById(int.Parse(Path.GetFileName(proc))).Kill();
+						}
+					}
+					catch (Exception)
+					{
+					}
+				}
+				Assert.True(File.Exists(SettingsStore.gx() + StringTable.GetString9()));
+				using (var next = new 启动窗口())
+				{
+					Answer(DialogResult.OK, () => { next.Show(); Application.DoEvents(); });
+					var rows = next.listView_去重.Items.Cast<ListViewItem>().Select(i => i.Text + i.SubItems[2].Text + i.SubItems[3].Text);
+					Assert.Equal(new[] { "1" + b + Text(214), "2" + a + Text(13), "3" + c + Text(13) }, rows);
+					Assert.Equal("3", Get<Label>(next, "label数量").Text);
+					Assert.Equal("160", SettingsStore.gz(next.listView_去重.Items[0].Tag.ToString(), Sep)[0]);
+					next.Close();
+				}
+				Assert.False(File.Exists(SettingsStore.gx() + StringTable.GetString9()));
+			}
+		}
+
+		[Fact]
+		public void RecommendTicksSevenFeaturesAndClearUnticksThem()
+		{
+			using (var w = new Window())
+			{
+				var boxes = Get<GroupBox>(w.Main, "groupBox功能").Controls.OfType<CheckBox>().ToList();
+				Answer(DialogResult.OK, () => Call(w.Main, "button_推荐功能_Click", null, EventArgs.Empty));
+				Assert.Equal(7, boxes.Count(b => b.Checked));
+				Assert.False(w.Main.checkBox裁剪.Checked);
+				Assert.NotEqual(string.Empty, SettingsStore.go(StringTable.GetString133()));
+				Answer(DialogResult.OK, () => Call(w.Main, "button_清空功能_Click", null, EventArgs.Empty));
+				Assert.Equal(0, boxes.Count(b => b.Checked));
+			}
+		}
+	}
+}
