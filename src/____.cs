@@ -2161,7 +2161,7 @@ namespace 通用
 				{
 					if (i != files.Length)
 					{
-						list = list + tempDir + string.Format(Str.GetString145(), i) + Str.GetString11();
+						list = list + tempDir + string.Format(Str.GetString145(), i) + Str.GetString791();
 					}
 					else
 					{
@@ -2263,7 +2263,7 @@ namespace 通用
 			{
 				if (i != files.Length)
 				{
-					list = list + tempDir + string.Format(Str.GetString145(), i) + Str.GetString11();
+					list = list + tempDir + string.Format(Str.GetString145(), i) + Str.GetString791();
 				}
 				else
 				{

@@ -833,5 +833,7 @@ namespace Resources
 		public static string GetString789() => CachedStrings[789] ?? DecodeString(789, 16635, 12);
 
 		public static string GetString790() => CachedStrings[790] ?? DecodeString(790, 16647, 17);
+
+		public static string GetString791() => CachedStrings[791] ?? DecodeString(791, 16664, 1);
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Properties;
@@ -17,6 +18,19 @@ namespace 通用.Tests
 		private static T F<T>(object o, string name)
 		{
 			return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+		}
+
+		// The main window as the program shows it: form_load makes the settings and capture folders.
+		private static 启动窗口 Main()
+		{
+			启动窗口 main = new 启动窗口();
+			main.Show();
+			Application.DoEvents();
+			foreach (激活窗口 window in Application.OpenForms.OfType<激活窗口>().Where(w => w.Owner == main).ToList())
+			{
+				window.Close();
+			}
+			return main;
 		}
 
 		private static void Open(Form dialog, 启动窗口 owner)
@@ -37,7 +51,7 @@ namespace 通用.Tests
 		public void 加头尾SavesHeadFolderAndReopensWithIt()
 		{
 			string head = TempDir();
-			using (启动窗口 main = new 启动窗口())
+			using (启动窗口 main = Main())
 			{
 				main.checkBox加头尾.Checked = true;
 				using (加头尾 dialog = new 加头尾())
@@ -64,7 +78,7 @@ namespace 通用.Tests
 		{
 			string image = Path.Combine(TempDir(), "w.png");
 			new Bitmap(8, 8).Save(image);
-			using (启动窗口 main = new 启动窗口())
+			using (启动窗口 main = Main())
 			{
 				main.checkBox加水印.Checked = true;
 				using (加水印 dialog = new 加水印())
@@ -89,7 +103,7 @@ namespace 通用.Tests
 		[Fact]
 		public void 宫格分屏SavesGridAndSegmentsAndReopensWithThem()
 		{
-			using (启动窗口 main = new 启动窗口())
+			using (启动窗口 main = Main())
 			{
 				main.checkBox宫格分频.Checked = true;
 				using (宫格分屏 dialog = new 宫格分屏())
@@ -127,8 +141,7 @@ namespace 通用.Tests
 		{
 			string video = Path.Combine(TempDir(), "v.mp4");
 			Process.Start(new ProcessStartInfo(SettingsStore.gw() + StringTable.GetString46(), "-loglevel error -f lavfi -i testsrc=size=1920x1080:rate=10:duration=3 -pix_fmt yuv420p \"" + video + "\"") { UseShellExecute = false }).WaitForExit();
-			SettingsStore.hb(SettingsStore.GetTempDirectory());
-			using (启动窗口 main = new 启动窗口())
+			using (启动窗口 main = Main())
 			{
 				main.listView_去重.Items.Add(new ListViewItem(new[] { "1", "v", video, string.Empty }));
 				using (截图选取 dialog = new 截图选取())

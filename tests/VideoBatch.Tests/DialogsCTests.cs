@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Properties;
@@ -31,8 +32,35 @@ namespace 通用.Tests
 		private static string[] Fields(string key) => SettingsStore.gz(SettingsStore.go(key), StringTable.GetString11());
 
 		[Fact]
+		public void 激活窗口WithAnEmptyKeyOnlyShowsItsMessage()
+		{
+			using (var main = new 启动窗口())
+			{
+				var form = Open<激活窗口>(main);
+				int shown = 0;
+				using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+				{
+					timer.Tick += (s, e) =>
+					{
+						foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+						{
+							shown++;
+							box.DialogResult = DialogResult.OK;
+						}
+					};
+					timer.Start();
+					Call(form, "btnYes_Click", form, EventArgs.Empty);
+				}
+				Assert.Equal(1, shown);
+				Assert.True(form.Visible);
+				form.Close();
+			}
+		}
+
+		[Fact]
 		public void 抽帧SavesTheFrameRangeAndReopensIt()
 		{
+			SettingsStore.go(StringTable.GetString107(), string.Empty);
 			using (var main = new 启动窗口())
 			{
 				var form = Open<抽帧>(main);
@@ -100,6 +128,7 @@ namespace 通用.Tests
 		[Fact]
 		public void 画面调整SavesTenValuesAndReopensThem()
 		{
+			SettingsStore.go(StringTable.GetString125(), string.Empty);
 			using (var main = new 启动窗口())
 			{
 				var form = Open<画面调整>(main);
@@ -143,6 +172,7 @@ namespace 通用.Tests
 		[Fact]
 		public void 裁剪SavesStrengthModeAndTheBoxSentBy截图选取()
 		{
+			SettingsStore.go(StringTable.GetString155(), string.Empty);
 			using (var main = new 启动窗口())
 			{
 				var form = Open<裁剪>(main);
@@ -169,6 +199,7 @@ namespace 通用.Tests
 		[Fact]
 		public void 去水印TurnsADragIntoFullFramePixelsAndReloadsIt()
 		{
+			SettingsStore.go(StringTable.GetString176(), string.Empty);
 			using (var main = new 启动窗口())
 			{
 				string video = Path.Combine(SettingsStore.gw(), Guid.NewGuid().ToString("N") + ".mp4");

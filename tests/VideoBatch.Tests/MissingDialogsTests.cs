@@ -113,6 +113,7 @@ namespace 通用.Tests
 				Assert.Equal("99999999", Saved(StringTable.GetString140())[5]);
 				string file = RunStep(main, main.checkBox去头尾, "去头尾处理");
 				Assert.InRange(Seconds(file), 4.5, 5.5);
+				Directory.Delete(Path.GetDirectoryName(file), true);
 			}
 		}
 
@@ -149,6 +150,7 @@ namespace 通用.Tests
 				d.Close();
 				string file = RunStep(main, main.checkBox视频变速, "视频变速处理");
 				Assert.InRange(Seconds(file), 4.5, 5.5);
+				Directory.Delete(Path.GetDirectoryName(file), true);
 			}
 		}
 
@@ -184,6 +186,7 @@ namespace 通用.Tests
 				string file = RunStep(main, main.checkBox声音变调, "声音变调处理");
 				Assert.InRange(Seconds(file), 9.5, 10.5);
 				Assert.True(Hertz(file) > 440 * 1.05);
+				Directory.Delete(Path.GetDirectoryName(file), true);
 			}
 		}
 	}

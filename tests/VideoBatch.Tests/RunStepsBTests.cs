@@ -81,6 +81,7 @@ namespace 通用.Tests
 			public Window()
 			{
 				Directory.CreateDirectory(Dir);
+				SettingsStore.hb(SettingsStore.gx());
 				Get<CheckBox>(Main, "checkBox覆盖").Checked = false;
 				Get<TextBox>(Main, "textBox文件夹").Text = Dir;
 				foreach (CheckBox box in Get<GroupBox>(Main, "groupBox功能").Controls.OfType<CheckBox>())
@@ -244,6 +245,7 @@ namespace 通用.Tests
 				{
 					w.List.Items.Add(new ListViewItem(new[] { "0", name, name, StringTable.GetString13() }));
 				}
+				Assert.NotEqual(IntPtr.Zero, w.List.Handle);
 				w.List.Items[1].Selected = true;
 				Answer(DialogResult.Yes, () => Call(w.Main, "removeAllBtn_Click", null, EventArgs.Empty));
 				Assert.Equal(new[] { "1a", "2c" }, w.List.Items.Cast<ListViewItem>().Select(i => i.Text + i.SubItems[1].Text));
@@ -267,7 +269,7 @@ namespace 通用.Tests
 				Directory.CreateDirectory(standIn);
 				string script = Path.Combine(standIn, StringTable.GetString220());
 				File.WriteAllText(script, "#!/bin/sh\necho \"$@\" > \"" + Path.Combine(w.Dir, "shutdown.txt") + "\"\n");
-				Tool("chmod", "+x \"" + script + "\"");
+				Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
 				string path = Environment.GetEnvironmentVariable("PATH");
 				Environment.SetEnvironmentVariable("PATH", standIn + Path.PathSeparator + path);
 				CheckBox shutdown = Get<CheckBox>(w.Main, "checkBox关机");
@@ -314,7 +316,7 @@ namespace 通用.Tests
 					w.List.Items.Add(new ListViewItem(new[] { "0", row.Item1, row.Item1, Text(row.Item2) }));
 				}
 				Get<Button>(w.Main, "button_开始处理").Text = StringTable.GetString225();
-				int self = Process.GetCurrentProcess().Id;
+				int self = Process.GetCurrentProcess().Id, restarted = 0;
 				Call(w.Main, "切换处理状态");
 				foreach (string proc in Directory.GetDirectories("/proc"))
 				{
@@ -324,12 +326,14 @@ namespace 通用.Tests
 						if (parent == self.ToString() && File.ReadAllText(proc + "/cmdline").Contains("VideoBatch.exe"))
 						{
 							Process.GetProcessById(int.Parse(Path.GetFileName(proc))).Kill();
+							restarted++;
 						}
 					}
 					catch (Exception)
 					{
 					}
 				}
+				Assert.Equal(1, restarted);
 				Assert.True(File.Exists(SettingsStore.gx() + StringTable.GetString9()));
 				using (var next = new 启动窗口())
 				{
