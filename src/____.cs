@@ -3727,6 +3727,8 @@ namespace 通用
 			comboBox线程.Size = new Size(50, 28);
 			comboBox线程.TabIndex = 50;
 			comboBox线程.TextChanged += new EventHandler(comboBox线程_TextChanged);
+			// Mono raises no TextChanged when a drop-down list's choice changes, so the choice is saved here too.
+			comboBox线程.SelectedIndexChanged += new EventHandler(comboBox线程_TextChanged);
 
 			label线程.AutoSize = true;
 			label线程.ForeColor = Color.Black;

@@ -270,6 +270,10 @@ namespace 通用.Tests
 				string script = Path.Combine(standIn, StringTable.GetString220());
 				File.WriteAllText(script, "#!/bin/sh\necho \"$@\" > \"" + Path.Combine(w.Dir, "shutdown.txt") + "\"\n");
 				Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
+				// The stand-in must run before the box is ticked, so the real command is never reached.
+				Process.Start(new ProcessStartInfo(script) { UseShellExecute = false }).WaitForExit();
+				Assert.True(File.Exists(Path.Combine(w.Dir, "shutdown.txt")));
+				File.Delete(Path.Combine(w.Dir, "shutdown.txt"));
 				string path = Environment.GetEnvironmentVariable("PATH");
 				Environment.SetEnvironmentVariable("PATH", standIn + Path.PathSeparator + path);
 				CheckBox shutdown = Get<CheckBox>(w.Main, "checkBox关机");
