@@ -1,8 +1,8 @@
 /*
  * The licence: an activation key goes to the licence server, whose address is an appSettings
  * value of the program's config file, and the server's reply text is what 激活窗口 shows and what
- * VerificationLicense searches. At load a saved licence that does not pass hides the start
- * button and the feature boxes and opens the activation window.
+ * VerificationLicense searches. At load the new-version link shows, and a saved licence that
+ * does not pass hides the start button and the feature boxes and opens the activation window.
  */
 using System;
 using System.Configuration;
@@ -58,6 +58,8 @@ namespace Properties
 
 		public static void go(启动窗口 form)
 		{
+			// The title bar's link to the download page of the newest version (ha()).
+			form.label_新版本.Visible = true;
 			if (!ha(hl(hh(gw() + StringTable.GetString24())), StringTable.GetString25()))
 			{
 				form.停用按钮();

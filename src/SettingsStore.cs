@@ -112,9 +112,20 @@ namespace Properties
 
 		public static string hf(string path) => Path.GetFileNameWithoutExtension(path);
 
+		/// <summary>
+		/// Opens a folder or an address for the user. Mono's shell start hands neither to the
+		/// desktop, so there the desktop's opener (entry 380) is started with it.
+		/// </summary>
 		public static void hi(string dir)
 		{
-			Process.Start(dir);
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+			{
+				Process.Start(StringTable.GetString380(), StringTable.GetString65() + dir + StringTable.GetString65());
+			}
+			else
+			{
+				Process.Start(dir);
+			}
 		}
 
 		public static int gq(string dir, string pattern)

@@ -112,7 +112,7 @@ namespace 通用
         }
         private void button帮助_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(StringTable.GetString706());
+            SettingsStore.hi(StringTable.GetString706());
         }
     }
 }

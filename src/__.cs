@@ -73,7 +73,7 @@ namespace 通用
 
 		private void linkLabel_抽帧_LinkClicked(object sender, EventArgs e)
 		{
-			Process.Start(Resources.StringTable.GetString638());
+			Properties.SettingsStore.hi(Resources.StringTable.GetString638());
 		}
 
 		protected override void Dispose(bool disposing)

@@ -118,8 +118,8 @@ namespace 通用
 
         private void button使用教程_Click(object sender, EventArgs e)
         {
-            // Passes a string-table entry to Process.Start so that the shell opens it.
-            Process.Start(StringTable.GetString574());
+            // Passes a string-table entry to SettingsStore.hi so that the desktop opens it.
+            SettingsStore.hi(StringTable.GetString574());
         }
     }
 }

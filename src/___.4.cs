@@ -101,7 +101,7 @@ namespace 通用
         //按钮单击事件
         private void 按钮单击事件(object sender, EventArgs e)
         {
-            Process.Start(StringTable.GetString650());
+            SettingsStore.hi(StringTable.GetString650());
         }
 
         /// <summary>

@@ -499,8 +499,8 @@ namespace 通用
 
         private void button12_Click(object sender, EventArgs e)
         {
-            // Opens the target in StringTable.GetString732 through the shell with Process.Start.
-            System.Diagnostics.Process.Start(StringTable.GetString732());
+            // Opens the target in StringTable.GetString732 through the desktop with SettingsStore.hi.
+            SettingsStore.hi(StringTable.GetString732());
         }
 
         protected override void Dispose(bool disposing)

@@ -137,7 +137,7 @@ namespace 通用
 
 		private void linkLabel_星球_LinkClicked(object sender, EventArgs e)
 		{
-			Process.Start(Resources.StringTable.GetString611());
+			Properties.SettingsStore.hi(Resources.StringTable.GetString611());
 		}
 
 		protected override void Dispose(bool disposing)

@@ -68,7 +68,7 @@ namespace 通用
 
         private void button1_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(StringTable.GetString694());
+            SettingsStore.hi(StringTable.GetString694());
         }
     }
 }

@@ -644,7 +644,7 @@ namespace 通用
 
 		private void label_新版本_Click(object sender, EventArgs e)
 		{
-			Process.Start(Store.ha());
+			Store.hi(Store.ha());
 		}
 
 		/// <summary>
@@ -3292,7 +3292,7 @@ namespace 通用
 
 		private void button_教程_Click(object sender, EventArgs e)
 		{
-			Process.Start(Str.GetString234());
+			Store.hi(Str.GetString234());
 		}
 
 		private void button_结束进程_Click(object sender, EventArgs e)

@@ -231,9 +231,8 @@ namespace 通用
 
         private void lnk画面调整_Click(object sender, EventArgs e)
         {
-            // On .NET Framework, Process.Start uses shell execution by default, so the web address
-            // opens in the default browser; it throws if no handler is registered.
-            Process.Start("https://ffmpeg.org/ffmpeg-filters.html#eq");
+            // hi opens the web address in the default browser; it throws if no opener is there.
+            hi("https://ffmpeg.org/ffmpeg-filters.html#eq");
         }
 
         /// <summary>

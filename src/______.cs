@@ -148,7 +148,7 @@ namespace 通用
         //按钮单击事件
         private void 按钮单击事件(object sender, EventArgs e)
         {
-            Process.Start(StringTable.GetString675());
+            SettingsStore.hi(StringTable.GetString675());
         }
 
         /// <summary>
