@@ -1,11 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Properties;
 using Resources;
 using Xunit;
+using static 通用.Tests.TestSupport;
 
 namespace 通用.Tests
 {
@@ -15,43 +15,13 @@ namespace 通用.Tests
 	/// </summary>
 	public class DialogsCTests
 	{
-		private const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-		private static T C<T>(object form, string field) => (T)form.GetType().GetField(field, All).GetValue(form);
-
-		private static void Call(object form, string method, params object[] args) => form.GetType().GetMethod(method, All).Invoke(form, args);
-
-		private static T Open<T>(启动窗口 owner) where T : Form, new()
-		{
-			T form = new T { Owner = owner };
-			form.Show();
-			Application.DoEvents();
-			return form;
-		}
-
-		private static string[] Fields(string key) => SettingsStore.gz(SettingsStore.go(key), StringTable.GetString11());
-
 		[Fact]
 		public void 激活窗口WithAnEmptyKeyOnlyShowsItsMessage()
 		{
 			using (var main = new 启动窗口())
 			{
-				var form = Open<激活窗口>(main);
-				int shown = 0;
-				using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
-				{
-					timer.Tick += (s, e) =>
-					{
-						foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-						{
-							shown++;
-							box.DialogResult = DialogResult.OK;
-						}
-					};
-					timer.Start();
-					Call(form, "btnYes_Click", form, EventArgs.Empty);
-				}
-				Assert.Equal(1, shown);
+				var form = OpenDialog<激活窗口>(main);
+				Assert.Equal(1, AnswerMessageBoxes(DialogResult.OK, () => CallMethod(form, "btnYes_Click", form, EventArgs.Empty)));
 				Assert.True(form.Visible);
 				form.Close();
 			}
@@ -63,15 +33,15 @@ namespace 通用.Tests
 			SettingsStore.go(StringTable.GetString107(), string.Empty);
 			using (var main = new 启动窗口())
 			{
-				var form = Open<抽帧>(main);
-				C<NumericUpDown>(form, "numericUpDown1").Value = 9;
-				C<NumericUpDown>(form, "numericUpDown前").Value = 5;
+				var form = OpenDialog<抽帧>(main);
+				FieldValue<NumericUpDown>(form, "numericUpDown1").Value = 9;
+				FieldValue<NumericUpDown>(form, "numericUpDown前").Value = 5;
 				form.Close();
-				string[] saved = Fields(StringTable.GetString107());
+				string[] saved = SavedFields(StringTable.GetString107());
 				Assert.Equal(new[] { 5, 9 }, new[] { int.Parse(saved[0]), int.Parse(saved[1]) });
-				form = Open<抽帧>(main);
-				Assert.Equal(5m, C<NumericUpDown>(form, "numericUpDown前").Value);
-				Assert.Equal(9m, C<NumericUpDown>(form, "numericUpDown1").Value);
+				form = OpenDialog<抽帧>(main);
+				Assert.Equal(5m, FieldValue<NumericUpDown>(form, "numericUpDown前").Value);
+				Assert.Equal(9m, FieldValue<NumericUpDown>(form, "numericUpDown1").Value);
 				form.Close();
 			}
 		}
@@ -81,21 +51,21 @@ namespace 通用.Tests
 		{
 			using (var main = new 启动窗口())
 			{
-				var form = Open<画中画>(main);
-				C<NumericUpDown>(form, "numericUpDownOpacity").Value = 7;
-				C<NumericUpDown>(form, "numericUpDownHeight").Value = 60;
-				C<NumericUpDown>(form, "numericUpDown宽度").Value = 100;
-				C<CheckBox>(form, "checkBoxReset").Checked = true;
-				C<NumericUpDown>(form, "numericUpDownRunNumber").Value = 2;
-				C<ComboBox>(form, "comboBoxQuality").SelectedIndex = 1;
+				var form = OpenDialog<画中画>(main);
+				FieldValue<NumericUpDown>(form, "numericUpDownOpacity").Value = 7;
+				FieldValue<NumericUpDown>(form, "numericUpDownHeight").Value = 60;
+				FieldValue<NumericUpDown>(form, "numericUpDown宽度").Value = 100;
+				FieldValue<CheckBox>(form, "checkBoxReset").Checked = true;
+				FieldValue<NumericUpDown>(form, "numericUpDownRunNumber").Value = 2;
+				FieldValue<ComboBox>(form, "comboBoxQuality").SelectedIndex = 1;
 				form.Close();
 				// 画中画处理: material, height margin, width margin, segment flag, seconds, piece mode.
-				string[] saved = Fields(StringTable.GetString103());
-				Assert.Equal(new[] { "7", "60", "100", StringTable.GetString89(), "2", StringTable.GetString105() }, new[] { saved[0], saved[1], saved[2], saved[3], saved[4], saved[5] });
-				form = Open<画中画>(main);
-				Assert.Equal(60m, C<NumericUpDown>(form, "numericUpDownHeight").Value);
-				Assert.True(C<CheckBox>(form, "checkBoxReset").Checked);
-				Assert.Equal(1, C<ComboBox>(form, "comboBoxQuality").SelectedIndex);
+				string[] saved = SavedFields(StringTable.GetString103());
+				Assert.True(new[] { "7", "60", "100", StringTable.GetString89(), "2", StringTable.GetString105() }.SequenceEqual(saved.Take(6)));
+				form = OpenDialog<画中画>(main);
+				Assert.Equal(60m, FieldValue<NumericUpDown>(form, "numericUpDownHeight").Value);
+				Assert.True(FieldValue<CheckBox>(form, "checkBoxReset").Checked);
+				Assert.Equal(1, FieldValue<ComboBox>(form, "comboBoxQuality").SelectedIndex);
 				form.Close();
 			}
 		}
@@ -105,22 +75,22 @@ namespace 通用.Tests
 		{
 			using (var main = new 启动窗口())
 			{
-				var form = Open<画面旋转翻转>(main);
-				C<RadioButton>(form, "radioButton顺时针").Checked = true;
+				var form = OpenDialog<画面旋转翻转>(main);
+				FieldValue<RadioButton>(form, "radioButton顺时针").Checked = true;
 				form.Close();
 				// 旋转翻转处理 compares field 0 with the preset texts.
-				Assert.Equal(StringTable.GetString114(), Fields(StringTable.GetString112())[0]);
-				form = Open<画面旋转翻转>(main);
-				Assert.True(C<RadioButton>(form, "radioButton顺时针").Checked);
-				C<RadioButton>(form, "radioButton自定义角度").Checked = true;
-				C<NumericUpDown>(form, "numericUpDownY轴").Value = 40;
-				C<NumericUpDown>(form, "numericUpDownX轴").Value = -30;
+				Assert.True(SavedFields(StringTable.GetString112())[0] == StringTable.GetString114());
+				form = OpenDialog<画面旋转翻转>(main);
+				Assert.True(FieldValue<RadioButton>(form, "radioButton顺时针").Checked);
+				FieldValue<RadioButton>(form, "radioButton自定义角度").Checked = true;
+				FieldValue<NumericUpDown>(form, "numericUpDownY轴").Value = 40;
+				FieldValue<NumericUpDown>(form, "numericUpDownX轴").Value = -30;
 				form.Close();
-				string[] saved = Fields(StringTable.GetString112());
-				Assert.Equal(new[] { StringTable.GetString117(), "-30", "40" }, new[] { saved[0], saved[1], saved[2] });
-				form = Open<画面旋转翻转>(main);
-				Assert.True(C<RadioButton>(form, "radioButton自定义角度").Checked);
-				Assert.Equal(-30m, C<NumericUpDown>(form, "numericUpDownX轴").Value);
+				string[] saved = SavedFields(StringTable.GetString112());
+				Assert.True(new[] { StringTable.GetString117(), "-30", "40" }.SequenceEqual(saved.Take(3)));
+				form = OpenDialog<画面旋转翻转>(main);
+				Assert.True(FieldValue<RadioButton>(form, "radioButton自定义角度").Checked);
+				Assert.Equal(-30m, FieldValue<NumericUpDown>(form, "numericUpDownX轴").Value);
 				form.Close();
 			}
 		}
@@ -131,16 +101,16 @@ namespace 通用.Tests
 			SettingsStore.go(StringTable.GetString125(), string.Empty);
 			using (var main = new 启动窗口())
 			{
-				var form = Open<画面调整>(main);
-				C<NumericUpDown>(form, "Num画面_对比度上限").Value = 3;
-				C<NumericUpDown>(form, "Num画面_对比度下限").Value = 2;
+				var form = OpenDialog<画面调整>(main);
+				FieldValue<NumericUpDown>(form, "Num画面_对比度上限").Value = 3;
+				FieldValue<NumericUpDown>(form, "Num画面_对比度下限").Value = 2;
 				form.Close();
-				string[] saved = Fields(StringTable.GetString125());
+				string[] saved = SavedFields(StringTable.GetString125());
 				Assert.Equal(10, saved.Length);
 				Assert.Equal(new[] { 2, 3 }, new[] { int.Parse(saved[4]), int.Parse(saved[5]) });
-				form = Open<画面调整>(main);
-				Assert.Equal(3m, C<NumericUpDown>(form, "Num画面_对比度上限").Value);
-				Assert.Equal(2m, C<NumericUpDown>(form, "Num画面_对比度下限").Value);
+				form = OpenDialog<画面调整>(main);
+				Assert.Equal(3m, FieldValue<NumericUpDown>(form, "Num画面_对比度上限").Value);
+				Assert.Equal(2m, FieldValue<NumericUpDown>(form, "Num画面_对比度下限").Value);
 				form.Close();
 			}
 		}
@@ -148,22 +118,21 @@ namespace 通用.Tests
 		[Fact]
 		public void 背景音乐SavesFolderAndVolumes()
 		{
-			string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(folder);
+			string folder = NewTemporaryFolder();
 			using (var main = new 启动窗口())
 			{
-				var form = Open<背景音乐>(main);
-				C<TextBox>(form, "textBox路径").Text = folder;
-				C<NumericUpDown>(form, "numericUpDown音量").Value = 0.8m;
-				C<NumericUpDown>(form, "numericUpDown间隔").Value = 1.2m;
+				var form = OpenDialog<背景音乐>(main);
+				FieldValue<TextBox>(form, "textBox路径").Text = folder;
+				FieldValue<NumericUpDown>(form, "numericUpDown音量").Value = 0.8m;
+				FieldValue<NumericUpDown>(form, "numericUpDown间隔").Value = 1.2m;
 				form.Close();
 				// 背景音乐处理 reads the folder, the music volume and the video's own volume.
-				string[] saved = Fields(StringTable.GetString79());
+				string[] saved = SavedFields(StringTable.GetString79());
 				Assert.Equal(folder, saved[0]);
 				Assert.Equal(new[] { 0.8m, 1.2m }, new[] { decimal.Parse(saved[1]), decimal.Parse(saved[2]) });
-				form = Open<背景音乐>(main);
-				Assert.Equal(folder, C<TextBox>(form, "textBox路径").Text);
-				Assert.Equal(1.2m, C<NumericUpDown>(form, "numericUpDown间隔").Value);
+				form = OpenDialog<背景音乐>(main);
+				Assert.Equal(folder, FieldValue<TextBox>(form, "textBox路径").Text);
+				Assert.Equal(1.2m, FieldValue<NumericUpDown>(form, "numericUpDown间隔").Value);
 				form.Close();
 			}
 			Directory.Delete(folder);
@@ -175,22 +144,22 @@ namespace 通用.Tests
 			SettingsStore.go(StringTable.GetString155(), string.Empty);
 			using (var main = new 启动窗口())
 			{
-				var form = Open<裁剪>(main);
-				C<NumericUpDown>(form, "numericUpDown裁剪强度").Value = 20;
-				C<ComboBox>(form, "comboBox比例").SelectedIndex = 2;
+				var form = OpenDialog<裁剪>(main);
+				FieldValue<NumericUpDown>(form, "numericUpDown裁剪强度").Value = 20;
+				FieldValue<ComboBox>(form, "comboBox比例").SelectedIndex = 2;
 				form.Close();
-				string[] saved = Fields(StringTable.GetString155());
-				Assert.Equal(new[] { StringTable.GetString157(), "20", StringTable.GetString162() }, new[] { saved[0], saved[1], saved[2] });
-				form = Open<裁剪>(main);
-				Assert.Equal(2, C<ComboBox>(form, "comboBox比例").SelectedIndex);
-				main.GetType().GetField("裁剪窗口", All).SetValue(main, form);
-				C<RadioButton>(form, "radioButton1").Checked = true;
+				string[] saved = SavedFields(StringTable.GetString155());
+				Assert.True(new[] { StringTable.GetString157(), "20", StringTable.GetString162() }.SequenceEqual(saved.Take(3)));
+				form = OpenDialog<裁剪>(main);
+				Assert.Equal(2, FieldValue<ComboBox>(form, "comboBox比例").SelectedIndex);
+				SetFieldValue(main, "裁剪窗口", form);
+				FieldValue<RadioButton>(form, "radioButton1").Checked = true;
 				main.同步裁剪数据("100", "50", "640", "360", 0, 0);
 				form.Close();
-				saved = Fields(StringTable.GetString155());
-				Assert.Equal(new[] { StringTable.GetString156(), "100", "50", "640", "360" }, new[] { saved[0], saved[1], saved[2], saved[3], saved[4] });
-				form = Open<裁剪>(main);
-				Assert.True(C<RadioButton>(form, "radioButton1").Checked);
+				saved = SavedFields(StringTable.GetString155());
+				Assert.True(new[] { StringTable.GetString156(), "100", "50", "640", "360" }.SequenceEqual(saved.Take(5)));
+				form = OpenDialog<裁剪>(main);
+				Assert.True(FieldValue<RadioButton>(form, "radioButton1").Checked);
 				Assert.Equal("640", form.textBox左.Text);
 				form.Close();
 			}
@@ -205,19 +174,19 @@ namespace 通用.Tests
 				string video = Path.Combine(SettingsStore.gw(), Guid.NewGuid().ToString("N") + ".mp4");
 				main.Execute("-f lavfi -i testsrc=size=1280x720:rate=10:duration=3 -pix_fmt yuv420p \"" + video + "\"");
 				main.listView_去重.Items.Add(new ListViewItem(new[] { "1", "a", video, "", "" }));
-				var form = Open<去水印>(main);
+				var form = OpenDialog<去水印>(main);
 				// The 1280x720 frame is shown at half size, so a drag from (100,50) to (300,150)
 				// covers 400x200 pixels at (200,100) of the frame.
-				Call(form, "picturebox_去水印_MouseDown", form, new MouseEventArgs(MouseButtons.Left, 1, 100, 50, 0));
-				Call(form, "pictureBox_去水印_MouseMove", form, new MouseEventArgs(MouseButtons.Left, 0, 300, 150, 0));
-				Call(form, "picturebox_去水印_MouseUp", form, new MouseEventArgs(MouseButtons.Left, 1, 300, 150, 0));
+				CallMethod(form, "picturebox_去水印_MouseDown", form, new MouseEventArgs(MouseButtons.Left, 1, 100, 50, 0));
+				CallMethod(form, "pictureBox_去水印_MouseMove", form, new MouseEventArgs(MouseButtons.Left, 0, 300, 150, 0));
+				CallMethod(form, "picturebox_去水印_MouseUp", form, new MouseEventArgs(MouseButtons.Left, 1, 300, 150, 0));
 				form.Close();
 				string[] areas = SettingsStore.gz(SettingsStore.go(StringTable.GetString176()), StringTable.GetString12());
 				Assert.Equal(2, areas.Length);
 				string[] area = SettingsStore.gz(areas[0], StringTable.GetString11());
 				Assert.Equal(new[] { "200", "100", "400", "200" }, new[] { area[0], area[1], area[2], area[3] });
-				form = Open<去水印>(main);
-				Assert.Equal(new[] { "200", "100", "400", "200" }, new[] { C<TextBox>(form, "tb006").Text, C<TextBox>(form, "tb003").Text, C<TextBox>(form, "tb002").Text, C<TextBox>(form, "tb004").Text });
+				form = OpenDialog<去水印>(main);
+				Assert.Equal(new[] { "200", "100", "400", "200" }, new[] { FieldValue<TextBox>(form, "tb006").Text, FieldValue<TextBox>(form, "tb003").Text, FieldValue<TextBox>(form, "tb002").Text, FieldValue<TextBox>(form, "tb004").Text });
 				form.Close();
 				File.Delete(video);
 			}

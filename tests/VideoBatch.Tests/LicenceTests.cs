@@ -4,12 +4,12 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Properties;
 using Resources;
 using Xunit;
+using static 通用.Tests.TestSupport;
 
 namespace 通用.Tests
 {
@@ -75,16 +75,6 @@ namespace 通用.Tests
 			return server;
 		}
 
-		private static bool VerificationLicense(启动窗口 form)
-		{
-			return (bool)typeof(启动窗口).GetMethod("VerificationLicense", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-		}
-
-		private static Button StartButton(启动窗口 form)
-		{
-			return (Button)typeof(启动窗口).GetField("button_开始处理", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-		}
-
 		[Fact]
 		public void WithoutLicenceLoadHidesStartAndOpensActivationWindow()
 		{
@@ -93,9 +83,9 @@ namespace 通用.Tests
 			{
 				form.Show();
 				Application.DoEvents();
-				Assert.False(StartButton(form).Visible);
-				Assert.Contains(Application.OpenForms.OfType<激活窗口>(), w => w.Owner == form);
-				Assert.False(VerificationLicense(form));
+				Assert.False(FieldValue<Button>(form, "button_开始处理").Visible);
+				Assert.True(Application.OpenForms.OfType<激活窗口>().Any(w => w.Owner == form));
+				Assert.False((bool)CallMethod(form, "VerificationLicense"));
 				foreach (激活窗口 window in Application.OpenForms.OfType<激活窗口>().ToList())
 				{
 					window.Close();

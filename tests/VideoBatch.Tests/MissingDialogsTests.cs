@@ -1,13 +1,11 @@
 using System;
-using System.Diagnostics;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Properties;
 using Resources;
 using Xunit;
+using static 通用.Tests.TestSupport;
 
 namespace 通用.Tests
 {
@@ -15,39 +13,10 @@ namespace 通用.Tests
 	// step then changes a small clip made here as its commands say.
 	public class MissingDialogsTests
 	{
-		const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-		static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-
-		static F Open<F>(启动窗口 main) where F : Form, new()
-		{
-			var dialog = new F { Owner = main };
-			dialog.Show();
-			Application.DoEvents();
-			return dialog;
-		}
-
-		static string[] Saved(string key) => SettingsStore.Split(SettingsStore.Get(key), StringTable.GetString11());
-
-		static string Run(string tool, string args)
-		{
-			var p = Process.Start(new ProcessStartInfo(tool, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-			p.StandardError.ReadToEndAsync();
-			string output = p.StandardOutput.ReadToEnd();
-			p.WaitForExit();
-			return output;
-		}
-
-		static double Seconds(string file) => double.Parse(Run("ffprobe", "-v error -show_entries format=duration -of csv=p=0 \"" + file + "\""), CultureInfo.InvariantCulture);
-
 		// A 440 Hz tone's rate from the sign changes of one second of its sound.
 		static double Hertz(string file)
 		{
-			var p = Process.Start(new ProcessStartInfo("ffmpeg", "-v error -ss 1 -t 1 -i \"" + file + "\" -f s16le -ac 1 -ar 44100 -") { UseShellExecute = false, RedirectStandardOutput = true });
-			var pcm = new MemoryStream();
-			p.StandardOutput.BaseStream.CopyTo(pcm);
-			p.WaitForExit();
-			byte[] b = pcm.ToArray();
+			byte[] b = RunTool("ffmpeg", "-ss 1 -t 1 -i \"" + file + "\" -f s16le -ac 1 -ar 44100 -");
 			int changes = 0;
 			for (int i = 2; i + 1 < b.Length; i += 2)
 			{
@@ -61,18 +30,16 @@ namespace 通用.Tests
 
 		// Runs one step of the main window on a fresh 10-second clip with a 440 Hz tone, as
 		// 处理视频 calls it for row 0, and returns the working file it changed.
-		static string RunStep(启动窗口 main, CheckBox box, string step)
+		static string RunStepOnFreshClip(启动窗口 main, CheckBox box, string step)
 		{
-			string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(dir);
-			string clip = Path.Combine(dir, "clip.mp4");
-			Run("ffmpeg", "-v error -f lavfi -i testsrc=size=160x120:rate=25:duration=10 -f lavfi -i sine=frequency=440:duration=10 -c:v libx264 -pix_fmt yuv420p -c:a aac -shortest -y \"" + clip + "\"");
+			string dir = NewTemporaryFolder();
+			string clip = MakeClip(dir, "clip", 10);
 			main.listView_去重.Items.Add(new ListViewItem(new[] { "1", "clip", clip, string.Empty }));
-			Get<CheckBox>(main, "checkBox覆盖").Checked = false;
-			Get<TextBox>(main, "textBox文件夹").Text = dir;
-			main.GetType().GetField("视频时长", Any).SetValue(main, 10);
+			FieldValue<CheckBox>(main, "checkBox覆盖").Checked = false;
+			FieldValue<TextBox>(main, "textBox文件夹").Text = dir;
+			SetFieldValue(main, "视频时长", 10);
 			box.Checked = true;
-			main.GetType().GetMethod(step, Any).Invoke(main, new object[] { clip, 0 });
+			CallMethod(main, step, clip, 0);
 			return clip;
 		}
 
@@ -81,19 +48,19 @@ namespace 通用.Tests
 		{
 			using (var main = new 启动窗口())
 			{
-				var d = Open<去头尾>(main);
-				Get<CheckBox>(d, "check秒数").Checked = false;
-				Get<CheckBox>(d, "check头").Checked = true;
-				Get<CheckBox>(d, "check尾").Checked = true;
-				Get<NumericUpDown>(d, "num头开始").Value = 1;
-				Get<NumericUpDown>(d, "num头结束").Value = 3;
-				Get<NumericUpDown>(d, "num尾开始").Value = 7;
-				Get<NumericUpDown>(d, "num尾结束").Value = 8;
+				var d = OpenDialog<去头尾>(main);
+				FieldValue<CheckBox>(d, "check秒数").Checked = false;
+				FieldValue<CheckBox>(d, "check头").Checked = true;
+				FieldValue<CheckBox>(d, "check尾").Checked = true;
+				FieldValue<NumericUpDown>(d, "num头开始").Value = 1;
+				FieldValue<NumericUpDown>(d, "num头结束").Value = 3;
+				FieldValue<NumericUpDown>(d, "num尾开始").Value = 7;
+				FieldValue<NumericUpDown>(d, "num尾结束").Value = 8;
 				d.Close();
-				Assert.Equal(new[] { StringTable.GetString141(), "1", "3", StringTable.GetString142(), "7", "8" }, Saved(StringTable.GetString140()));
-				d = Open<去头尾>(main);
-				Assert.True(Get<CheckBox>(d, "check头").Checked && Get<CheckBox>(d, "check尾").Checked && !Get<CheckBox>(d, "check秒数").Checked);
-				Assert.Equal(new decimal[] { 1, 3, 7, 8 }, new[] { "num头开始", "num头结束", "num尾开始", "num尾结束" }.Select(n => Get<NumericUpDown>(d, n).Value));
+				Assert.True(new[] { StringTable.GetString141(), "1", "3", StringTable.GetString142(), "7", "8" }.SequenceEqual(SavedFields(StringTable.GetString140())));
+				d = OpenDialog<去头尾>(main);
+				Assert.True(FieldValue<CheckBox>(d, "check头").Checked && FieldValue<CheckBox>(d, "check尾").Checked && !FieldValue<CheckBox>(d, "check秒数").Checked);
+				Assert.Equal(new decimal[] { 1, 3, 7, 8 }, new[] { "num头开始", "num头结束", "num尾开始", "num尾结束" }.Select(n => FieldValue<NumericUpDown>(d, n).Value));
 				d.Close();
 			}
 		}
@@ -103,16 +70,16 @@ namespace 通用.Tests
 		{
 			using (var main = new 启动窗口())
 			{
-				var d = Open<去头尾>(main);
-				Get<CheckBox>(d, "check秒数").Checked = true;
-				Get<CheckBox>(d, "check头").Checked = true;
-				Get<CheckBox>(d, "check尾").Checked = true;
-				Get<NumericUpDown>(d, "num头结束").Value = 2;
-				Get<NumericUpDown>(d, "num尾开始").Value = 3;
+				var d = OpenDialog<去头尾>(main);
+				FieldValue<CheckBox>(d, "check秒数").Checked = true;
+				FieldValue<CheckBox>(d, "check头").Checked = true;
+				FieldValue<CheckBox>(d, "check尾").Checked = true;
+				FieldValue<NumericUpDown>(d, "num头结束").Value = 2;
+				FieldValue<NumericUpDown>(d, "num尾开始").Value = 3;
 				d.Close();
-				Assert.Equal("99999999", Saved(StringTable.GetString140())[5]);
-				string file = RunStep(main, main.checkBox去头尾, "去头尾处理");
-				Assert.InRange(Seconds(file), 4.5, 5.5);
+				Assert.Equal("99999999", SavedFields(StringTable.GetString140())[5]);
+				string file = RunStepOnFreshClip(main, main.checkBox去头尾, "去头尾处理");
+				Assert.InRange(DurationSeconds(file), 4.5, 5.5);
 				Directory.Delete(Path.GetDirectoryName(file), true);
 			}
 		}
@@ -122,18 +89,18 @@ namespace 通用.Tests
 		{
 			using (var main = new 启动窗口())
 			{
-				var d = Open<视频变速>(main);
-				Get<CheckBox>(d, "checkBox分段").Checked = true;
-				Get<NumericUpDown>(d, "numericUpDown秒").Value = 4;
-				Get<NumericUpDown>(d, "num上限").Value = 1.5m;
-				Get<NumericUpDown>(d, "num下限").Value = 1.25m;
+				var d = OpenDialog<视频变速>(main);
+				FieldValue<CheckBox>(d, "checkBox分段").Checked = true;
+				FieldValue<NumericUpDown>(d, "numericUpDown秒").Value = 4;
+				FieldValue<NumericUpDown>(d, "num上限").Value = 1.5m;
+				FieldValue<NumericUpDown>(d, "num下限").Value = 1.25m;
 				d.Close();
-				string[] saved = Saved(StringTable.GetString133());
-				Assert.Equal(StringTable.GetString134(), saved[0]);
+				string[] saved = SavedFields(StringTable.GetString133());
+				Assert.True(saved[0] == StringTable.GetString134());
 				Assert.Equal(new[] { 4f, 1.25f, 1.5f }, saved.Skip(1).Select(s => float.Parse(s)));
-				d = Open<视频变速>(main);
-				Assert.True(Get<CheckBox>(d, "checkBox分段").Checked);
-				Assert.Equal(new[] { 4m, 1.25m, 1.5m }, new[] { "numericUpDown秒", "num下限", "num上限" }.Select(n => Get<NumericUpDown>(d, n).Value));
+				d = OpenDialog<视频变速>(main);
+				Assert.True(FieldValue<CheckBox>(d, "checkBox分段").Checked);
+				Assert.Equal(new[] { 4m, 1.25m, 1.5m }, new[] { "numericUpDown秒", "num下限", "num上限" }.Select(n => FieldValue<NumericUpDown>(d, n).Value));
 				d.Close();
 			}
 		}
@@ -143,13 +110,13 @@ namespace 通用.Tests
 		{
 			using (var main = new 启动窗口())
 			{
-				var d = Open<视频变速>(main);
-				Get<CheckBox>(d, "checkBox分段").Checked = false;
-				Get<NumericUpDown>(d, "num上限").Value = 2;
-				Get<NumericUpDown>(d, "num下限").Value = 2;
+				var d = OpenDialog<视频变速>(main);
+				FieldValue<CheckBox>(d, "checkBox分段").Checked = false;
+				FieldValue<NumericUpDown>(d, "num上限").Value = 2;
+				FieldValue<NumericUpDown>(d, "num下限").Value = 2;
 				d.Close();
-				string file = RunStep(main, main.checkBox视频变速, "视频变速处理");
-				Assert.InRange(Seconds(file), 4.5, 5.5);
+				string file = RunStepOnFreshClip(main, main.checkBox视频变速, "视频变速处理");
+				Assert.InRange(DurationSeconds(file), 4.5, 5.5);
 				Directory.Delete(Path.GetDirectoryName(file), true);
 			}
 		}
@@ -159,16 +126,16 @@ namespace 通用.Tests
 		{
 			using (var main = new 启动窗口())
 			{
-				var d = Open<声音变调>(main);
-				var low = Get<NumericUpDown>(d, "num下限");
-				var high = Get<NumericUpDown>(d, "num上限");
+				var d = OpenDialog<声音变调>(main);
+				var low = FieldValue<NumericUpDown>(d, "num下限");
+				var high = FieldValue<NumericUpDown>(d, "num上限");
 				high.Value = high.Maximum;
 				low.Value = high.Maximum - 1;
 				d.Close();
-				Assert.Equal(new[] { (high.Maximum - 1).ToString(), high.Maximum.ToString() }, Saved(StringTable.GetString63()));
-				d = Open<声音变调>(main);
-				Assert.Equal(high.Maximum - 1, Get<NumericUpDown>(d, "num下限").Value);
-				Assert.Equal(high.Maximum, Get<NumericUpDown>(d, "num上限").Value);
+				Assert.Equal(new[] { (high.Maximum - 1).ToString(), high.Maximum.ToString() }, SavedFields(StringTable.GetString63()));
+				d = OpenDialog<声音变调>(main);
+				Assert.Equal(high.Maximum - 1, FieldValue<NumericUpDown>(d, "num下限").Value);
+				Assert.Equal(high.Maximum, FieldValue<NumericUpDown>(d, "num上限").Value);
 				d.Close();
 			}
 		}
@@ -178,13 +145,13 @@ namespace 通用.Tests
 		{
 			using (var main = new 启动窗口())
 			{
-				var d = Open<声音变调>(main);
-				var high = Get<NumericUpDown>(d, "num上限");
+				var d = OpenDialog<声音变调>(main);
+				var high = FieldValue<NumericUpDown>(d, "num上限");
 				high.Value = high.Maximum;
-				Get<NumericUpDown>(d, "num下限").Value = high.Maximum;
+				FieldValue<NumericUpDown>(d, "num下限").Value = high.Maximum;
 				d.Close();
-				string file = RunStep(main, main.checkBox声音变调, "声音变调处理");
-				Assert.InRange(Seconds(file), 9.5, 10.5);
+				string file = RunStepOnFreshClip(main, main.checkBox声音变调, "声音变调处理");
+				Assert.InRange(DurationSeconds(file), 9.5, 10.5);
 				Assert.True(Hertz(file) > 440 * 1.05);
 				Directory.Delete(Path.GetDirectoryName(file), true);
 			}

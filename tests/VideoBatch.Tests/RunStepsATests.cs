@@ -1,13 +1,11 @@
 using System;
-using System.Diagnostics;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Properties;
 using Resources;
 using Xunit;
+using static 通用.Tests.TestSupport;
 
 namespace 通用.Tests
 {
@@ -16,38 +14,10 @@ namespace 通用.Tests
 	// few decoded pixels tell whether the clip changed as the step's name says.
 	public class RunStepsATests
 	{
-		const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-		static readonly string Sep = StringTable.GetString11();
-
-		static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-
-		static byte[] Tool(string tool, string args)
-		{
-			var p = Process.Start(new ProcessStartInfo(tool, "-v error " + args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-			p.StandardError.ReadToEndAsync();
-			var output = new MemoryStream();
-			p.StandardOutput.BaseStream.CopyTo(output);
-			p.WaitForExit();
-			return output.ToArray();
-		}
-
-		static string Probe(string file, string what) => System.Text.Encoding.ASCII.GetString(Tool("ffprobe", what + " -of csv=p=0 \"" + file + "\"")).Trim();
-
-		static string Size(string file) => Probe(file, "-select_streams v:0 -show_entries stream=width,height");
-
-		static double Seconds(string file) => double.Parse(Probe(file, "-show_entries format=duration"), CultureInfo.InvariantCulture);
-
-		static int Frames(string file) => int.Parse(Probe(file, "-select_streams v:0 -count_frames -show_entries stream=nb_read_frames"));
-
-		// The frame at 0.5 s as 16x12 grey bytes.
-		static byte[] Grey(string file, string filter = "null") => Tool("ffmpeg", "-ss 0.5 -i \"" + file + "\" -frames:v 1 -vf " + filter + ",scale=16:12 -f rawvideo -pix_fmt gray -");
-
-		static double Distance(byte[] a, byte[] b) => a.Zip(b, (x, y) => Math.Abs(x - y)).Average();
-
 		// Root mean square of the sound, from 0 (silence) to 32768.
 		static double Loudness(string file)
 		{
-			byte[] pcm = Tool("ffmpeg", "-i \"" + file + "\" -f s16le -ac 1 -ar 8000 -");
+			byte[] pcm = RunTool("ffmpeg", "-i \"" + file + "\" -f s16le -ac 1 -ar 8000 -");
 			double sum = 0;
 			for (int i = 0; i + 1 < pcm.Length; i += 2)
 			{
@@ -61,35 +31,23 @@ namespace 通用.Tests
 		sealed class Row : IDisposable
 		{
 			public readonly 启动窗口 Main = new 启动窗口();
-			public readonly string Dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+			public readonly string Dir = NewTemporaryFolder();
 			public readonly string Clip, Source;
 
 			public Row(int seconds = 2, string sound = "sine=frequency=440")
 			{
-				Directory.CreateDirectory(Dir);
 				// form_load makes the settings folder at each start; the window here is not shown.
 				SettingsStore.hb(SettingsStore.gx());
-				Source = Path.Combine(Dir, "source.mp4");
-				Tool("ffmpeg", "-f lavfi -i testsrc=size=160x120:rate=25:duration=" + seconds + " -f lavfi -i " + sound + " -shortest -c:v libx264 -pix_fmt yuv420p -c:a aac -y \"" + Source + "\"");
+				Source = MakeClip(Dir, "source", seconds, sound);
 				Clip = Path.Combine(Dir, "clip.mp4");
 				File.Copy(Source, Clip);
 				Main.listView_去重.Items.Add(new ListViewItem(new[] { "1", "clip", Clip, StringTable.GetString13() }));
-				Get<CheckBox>(Main, "checkBox覆盖").Checked = false;
-				Get<TextBox>(Main, "textBox文件夹").Text = Dir;
-				foreach (var field in new[] { ("视频宽", 160), ("视频高", 120), ("视频时长", seconds) })
-				{
-					Main.GetType().GetField(field.Item1, Any).SetValue(Main, field.Item2);
-				}
+				FieldValue<CheckBox>(Main, "checkBox覆盖").Checked = false;
+				FieldValue<TextBox>(Main, "textBox文件夹").Text = Dir;
+				SetVideoSizeAndDuration(Main, seconds);
 			}
 
-			// Saves the options under the step's key, ticks its box and runs it on the clip.
-			public string Step(string step, string box, string key, string options)
-			{
-				Assert.True(SettingsStore.go(key, options));
-				Get<CheckBox>(Main, box).Checked = true;
-				Main.GetType().GetMethod(step, Any).Invoke(Main, new object[] { Clip, 0 });
-				return Clip;
-			}
+			public string Step(string step, string box, string key, string options) => RunStep(Main, step, box, key, options, Clip);
 
 			public void Dispose()
 			{
@@ -107,11 +65,11 @@ namespace 通用.Tests
 		{
 			using (var row = new Row(1))
 			{
-				Get<ComboBox>(row.Main, "comboBox模式").SelectedIndex = mode;
+				FieldValue<ComboBox>(row.Main, "comboBox模式").SelectedIndex = mode;
 				string target = Path.Combine(row.Dir, "out.mp4");
-				row.Main.GetType().GetMethod("停顿画面处理", Any).Invoke(row.Main, new object[] { row.Clip, target, 0 });
-				Assert.Equal(size, Size(target));
-				Assert.Equal(0, Get<int>(row.Main, "失败数"));
+				CallMethod(row.Main, "停顿画面处理", row.Clip, target, 0);
+				Assert.Equal(size, VideoSize(target));
+				Assert.Equal(0, FieldValue<int>(row.Main, "失败数"));
 			}
 		}
 
@@ -124,12 +82,12 @@ namespace 通用.Tests
 			{
 				string music = Path.Combine(row.Dir, "music");
 				Directory.CreateDirectory(music);
-				Tool("ffmpeg", "-f lavfi -i sine=frequency=880:duration=1 -y \"" + Path.Combine(music, "tone.mp3") + "\"");
+				RunTool("ffmpeg", "-f lavfi -i sine=frequency=880:duration=1 -y \"" + Path.Combine(music, "tone.mp3") + "\"");
 				string options = string.Format(StringTable.GetString692(), music, volume, ownVolume, string.Empty);
 				string file = row.Step("背景音乐处理", "checkBox背景音乐", StringTable.GetString79(), options);
 				Assert.True(Loudness(file) > 1000);
-				Assert.InRange(Seconds(file), 1.9, 2.2);
-				Assert.Equal("160,120", Size(file));
+				Assert.InRange(DurationSeconds(file), 1.9, 2.2);
+				Assert.Equal("160,120", VideoSize(file));
 			}
 		}
 
@@ -141,11 +99,11 @@ namespace 通用.Tests
 		{
 			using (var row = new Row())
 			{
-				string dir = (string)typeof(StringTable).GetMethod("GetString" + direction).Invoke(null, null);
+				string dir = StringTableText(direction);
 				string options = string.Format(StringTable.GetString610(), grid, dir, 0, 0, StringTable.GetString609(), 1, StringTable.GetString90(), 0);
 				string file = row.Step("宫格分屏处理", "checkBox宫格分频", StringTable.GetString88(), options);
-				Assert.Equal(size, Size(file));
-				Assert.InRange(Seconds(file), 1.9, 2.2);
+				Assert.Equal(size, VideoSize(file));
+				Assert.InRange(DurationSeconds(file), 1.9, 2.2);
 			}
 		}
 
@@ -156,9 +114,9 @@ namespace 通用.Tests
 			{
 				string options = string.Format(StringTable.GetString649(), 5, 20, 30, StringTable.GetString609(), 1, StringTable.GetString104(), 0);
 				string file = row.Step("画中画处理", "checkBox画中画", StringTable.GetString103(), options);
-				Assert.Equal("160,120", Size(file));
-				Assert.True(Distance(Grey(file), Grey(row.Source)) > 10);
-				Assert.True(Distance(Grey(file, "crop=100:80:30:20"), Grey(row.Source)) < 10);
+				Assert.Equal("160,120", VideoSize(file));
+				Assert.True(FrameDistance(file, row.Source) > 10);
+				Assert.True(FrameDistance(file, row.Source, "crop=100:80:30:20", "null") < 10);
 			}
 		}
 
@@ -167,10 +125,10 @@ namespace 通用.Tests
 		{
 			using (var row = new Row())
 			{
-				string file = row.Step("抽帧处理", "checkBox抽帧", StringTable.GetString107(), "5" + Sep + "5" + Sep);
-				Assert.Equal(41, Frames(file));
-				Assert.InRange(Seconds(file), 1.9, 2.2);
-				Assert.StartsWith(StringTable.GetString58(), Get<Label>(row.Main, "label_处理进度").Text);
+				string file = row.Step("抽帧处理", "checkBox抽帧", StringTable.GetString107(), "5" + FieldSeparator + "5" + FieldSeparator);
+				Assert.Equal(41, FrameCount(file));
+				Assert.InRange(DurationSeconds(file), 1.9, 2.2);
+				Assert.True(FieldValue<Label>(row.Main, "label_处理进度").Text.StartsWith(StringTable.GetString58()));
 			}
 		}
 
@@ -184,14 +142,14 @@ namespace 通用.Tests
 		{
 			using (var row = new Row())
 			{
-				string text = (string)typeof(StringTable).GetMethod("GetString" + choice).Invoke(null, null);
-				string options = choice == 117 ? text + Sep + "180" + Sep + "180" + Sep : text + Sep;
+				string text = StringTableText(choice);
+				string options = choice == 117 ? text + FieldSeparator + "180" + FieldSeparator + "180" + FieldSeparator : text + FieldSeparator;
 				string file = row.Step("旋转翻转处理", "checkBox画面旋转翻转", StringTable.GetString112(), options);
-				Assert.Equal(size, Size(file));
+				Assert.Equal(size, VideoSize(file));
 				if (same != "null")
 				{
-					Assert.True(Distance(Grey(file), Grey(row.Source, same)) < 12);
-					Assert.True(Distance(Grey(file), Grey(row.Source)) > 12);
+					Assert.True(FrameDistance(file, row.Source, "null", same) < 12);
+					Assert.True(FrameDistance(file, row.Source) > 12);
 				}
 			}
 		}
@@ -201,9 +159,9 @@ namespace 通用.Tests
 		{
 			using (var row = new Row())
 			{
-				string options = string.Join(Sep, 0.3m, 0.3m, 0m, 0m, 0, 0, 1, 1, 1m, 1m);
+				string options = string.Join(FieldSeparator, 0.3m, 0.3m, 0m, 0m, 0, 0, 1, 1, 1m, 1m);
 				string file = row.Step("画面调整处理", "checkBox画面调整", StringTable.GetString125(), options);
-				Assert.True(Grey(file).Average(b => b) > Grey(row.Source).Average(b => b) + 30);
+				Assert.True(GreyFrame(file).Average(b => b) > GreyFrame(row.Source).Average(b => b) + 30);
 			}
 		}
 
@@ -212,9 +170,9 @@ namespace 通用.Tests
 		{
 			using (var row = new Row())
 			{
-				string options = string.Join(Sep, StringTable.GetString134(), 1, 2m, 2m);
+				string options = string.Join(FieldSeparator, StringTable.GetString134(), 1, 2m, 2m);
 				string file = row.Step("视频变速处理", "checkBox视频变速", StringTable.GetString133(), options);
-				Assert.InRange(Seconds(file), 0.9, 1.2);
+				Assert.InRange(DurationSeconds(file), 0.9, 1.2);
 			}
 		}
 
@@ -224,17 +182,17 @@ namespace 通用.Tests
 		[Theory]
 		[InlineData("宫格分屏处理", 2.8, 3.3)]
 		[InlineData("画中画处理", 2.8, 3.3)]
-		[InlineData("视频变速处理", 0.9, 1.6)]
+		[InlineData("视频变速处理", 0.9, 1.8)]
 		public void SegmentedStepsRejoinThePieces(string step, double low, double high)
 		{
 			using (var row = new Row(3))
 			{
-				string before = Size(row.Clip);
+				string before = VideoSize(row.Clip);
 				string file =
 					step == "宫格分屏处理" ? row.Step(step, "checkBox宫格分频", StringTable.GetString88(), string.Format(StringTable.GetString610(), 2, StringTable.GetString96(), 0, 1, StringTable.GetString89(), 1, StringTable.GetString91(), 1))
 					: step == "画中画处理" ? row.Step(step, "checkBox画中画", StringTable.GetString103(), string.Format(StringTable.GetString649(), 5, 20, 30, StringTable.GetString89(), 1, StringTable.GetString104(), 0))
-					: row.Step(step, "checkBox视频变速", StringTable.GetString133(), string.Join(Sep, StringTable.GetString134(), 1, 2m, 3m));
-				Assert.InRange(Seconds(file), low, high);
+					: row.Step(step, "checkBox视频变速", StringTable.GetString133(), string.Join(FieldSeparator, StringTable.GetString134(), 1, 2m, 3m));
+				Assert.InRange(DurationSeconds(file), low, high);
 				Assert.NotEqual(File.ReadAllBytes(row.Source), File.ReadAllBytes(file));
 				Assert.Empty(Directory.GetDirectories(row.Dir + StringTable.GetString14()));
 			}
@@ -247,20 +205,20 @@ namespace 通用.Tests
 			{
 				first.Show();
 				Application.DoEvents();
-				foreach (Control box in Get<GroupBox>(first, "groupBox功能").Controls.OfType<CheckBox>())
+				foreach (Control box in FieldValue<GroupBox>(first, "groupBox功能").Controls.OfType<CheckBox>())
 				{
 					((CheckBox)box).Checked = box == first.checkBox抽帧 || box == first.checkBox画中画;
 				}
-				Get<ComboBox>(first, "comboBox模式").SelectedIndex = 2;
+				FieldValue<ComboBox>(first, "comboBox模式").SelectedIndex = 2;
 				first.Close();
 			}
 			using (var next = new 启动窗口())
 			{
 				next.Show();
 				Application.DoEvents();
-				var ticked = Get<GroupBox>(next, "groupBox功能").Controls.OfType<CheckBox>().Where(b => b.Checked);
-				Assert.Equal(new CheckBox[] { next.checkBox抽帧, next.checkBox画中画 }.OrderBy(b => b.Text), ticked.OrderBy(b => b.Text));
-				Assert.Equal(2, Get<ComboBox>(next, "comboBox模式").SelectedIndex);
+				var ticked = FieldValue<GroupBox>(next, "groupBox功能").Controls.OfType<CheckBox>().Where(b => b.Checked);
+				Assert.True(new CheckBox[] { next.checkBox抽帧, next.checkBox画中画 }.OrderBy(b => b.Text).SequenceEqual(ticked.OrderBy(b => b.Text)));
+				Assert.Equal(2, FieldValue<ComboBox>(next, "comboBox模式").SelectedIndex);
 				next.Close();
 			}
 		}

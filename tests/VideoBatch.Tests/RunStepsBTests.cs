@@ -1,13 +1,12 @@
 using System;
 using System.Diagnostics;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Properties;
 using Resources;
 using Xunit;
+using static 通用.Tests.TestSupport;
 
 namespace 通用.Tests
 {
@@ -16,75 +15,18 @@ namespace 通用.Tests
 	// its summary and the stop that saves the queue for the next start.
 	public class RunStepsBTests
 	{
-		const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-		static readonly string Sep = StringTable.GetString11();
-
-		static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-
-		static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, Any).Invoke(o, args);
-
-		static string Text(int n) => (string)typeof(StringTable).GetMethod("GetString" + n).Invoke(null, null);
-
-		static byte[] Tool(string tool, string args)
-		{
-			var p = Process.Start(new ProcessStartInfo(tool, "-v error " + args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-			p.StandardError.ReadToEndAsync();
-			var output = new MemoryStream();
-			p.StandardOutput.BaseStream.CopyTo(output);
-			p.WaitForExit();
-			return output.ToArray();
-		}
-
-		static string Probe(string file, string what) => System.Text.Encoding.ASCII.GetString(Tool("ffprobe", what + " -of csv=p=0 \"" + file + "\"")).Trim();
-
-		static string Size(string file) => Probe(file, "-select_streams v:0 -show_entries stream=width,height");
-
-		static double Seconds(string file) => double.Parse(Probe(file, "-show_entries format=duration"), CultureInfo.InvariantCulture);
-
-		// Mean difference of two frames at 0.5 s, each cut to an area and shrunk to 16x12 grey.
-		static double Distance(string a, string b, string area, string areaOfB = null)
-		{
-			Func<string, string, byte[]> grey = (f, cut) => Tool("ffmpeg", "-ss 0.5 -i \"" + f + "\" -frames:v 1 -vf " + cut + ",scale=16:12 -f rawvideo -pix_fmt gray -");
-			return grey(a, area).Zip(grey(b, areaOfB ?? area), (x, y) => Math.Abs(x - y)).Average();
-		}
-
-		static string Clip(string dir, string name, int seconds)
-		{
-			string path = Path.Combine(dir, name + ".mp4");
-			Tool("ffmpeg", "-f lavfi -i testsrc=size=160x120:rate=25:duration=" + seconds + " -f lavfi -i sine=frequency=440 -shortest -c:v libx264 -pix_fmt yuv420p -c:a aac -y \"" + path + "\"");
-			return path;
-		}
-
-		// Runs a handler that asks with message boxes, giving each the answer.
-		static void Answer(DialogResult answer, Action action)
-		{
-			using (var timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += (s, e) =>
-				{
-					foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-					{
-						box.DialogResult = answer;
-					}
-				};
-				timer.Start();
-				action();
-			}
-		}
-
 		// A window whose output goes to a fresh folder, with every feature box cleared.
 		sealed class Window : IDisposable
 		{
 			public readonly 启动窗口 Main = new 启动窗口();
-			public readonly string Dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+			public readonly string Dir = NewTemporaryFolder();
 
 			public Window()
 			{
-				Directory.CreateDirectory(Dir);
 				SettingsStore.hb(SettingsStore.gx());
-				Get<CheckBox>(Main, "checkBox覆盖").Checked = false;
-				Get<TextBox>(Main, "textBox文件夹").Text = Dir;
-				foreach (CheckBox box in Get<GroupBox>(Main, "groupBox功能").Controls.OfType<CheckBox>())
+				FieldValue<CheckBox>(Main, "checkBox覆盖").Checked = false;
+				FieldValue<TextBox>(Main, "textBox文件夹").Text = Dir;
+				foreach (CheckBox box in FieldValue<GroupBox>(Main, "groupBox功能").Controls.OfType<CheckBox>())
 				{
 					box.Checked = false;
 				}
@@ -95,23 +37,13 @@ namespace 通用.Tests
 			// One clip as a queued row, with the sizes and duration 处理视频 reads from its Tag.
 			public string Row(int seconds)
 			{
-				string clip = Clip(Dir, "clip", seconds);
-				Call(Main, "AddFiles", clip);
-				foreach (var field in new[] { ("视频宽", 160), ("视频高", 120), ("视频时长", seconds) })
-				{
-					Main.GetType().GetField(field.Item1, Any).SetValue(Main, field.Item2);
-				}
+				string clip = MakeClip(Dir, "clip", seconds);
+				CallMethod(Main, "AddFiles", clip);
+				SetVideoSizeAndDuration(Main, seconds);
 				return clip;
 			}
 
-			// Saves the options under the step's key, ticks its box and runs the step on row 0.
-			public string Step(string step, string box, int key, string options, string clip)
-			{
-				Assert.True(SettingsStore.go(Text(key), options));
-				Get<CheckBox>(Main, box).Checked = true;
-				Call(Main, step, clip, 0);
-				return clip;
-			}
+			public string Step(string step, string box, int key, string options, string clip) => RunStep(Main, step, box, StringTableText(key), options, clip);
 
 			public void Dispose()
 			{
@@ -131,10 +63,10 @@ namespace 通用.Tests
 			using (var w = new Window())
 			{
 				string clip = w.Row(4);
-				string options = string.Join(Sep, fields.Select((v, i) => i % 3 == 0 ? Text(v) : v.ToString()));
+				string options = string.Join(FieldSeparator, fields.Select((v, i) => i % 3 == 0 ? StringTableText(v) : v.ToString()));
 				w.Step("去头尾处理", "checkBox去头尾", 140, options, clip);
-				Assert.InRange(Seconds(clip), low, high);
-				Assert.Equal("160,120", Size(clip));
+				Assert.InRange(DurationSeconds(clip), low, high);
+				Assert.Equal("160,120", VideoSize(clip));
 				Assert.Empty(Directory.GetFileSystemEntries(w.Dir + StringTable.GetString14()));
 			}
 		}
@@ -153,12 +85,12 @@ namespace 通用.Tests
 				{
 					string folder = Path.Combine(w.Dir, part.Item3);
 					Directory.CreateDirectory(folder);
-					Clip(folder, part.Item3, 1);
-					options += Text(part.Item2) + folder + Sep;
+					MakeClip(folder, part.Item3, 1);
+					options += StringTableText(part.Item2) + folder + FieldSeparator;
 				}
 				w.Step("加头尾处理", "checkBox加头尾", 151, options, clip);
-				Assert.InRange(Seconds(clip), low, high);
-				Assert.Equal("160,120", Size(clip));
+				Assert.InRange(DurationSeconds(clip), low, high);
+				Assert.Equal("160,120", VideoSize(clip));
 			}
 		}
 
@@ -171,11 +103,11 @@ namespace 通用.Tests
 			using (var w = new Window())
 			{
 				string clip = w.Row(2);
-				string source = Clip(w.Dir, "source", 2);
-				string options = manual ? StringTable.GetString704() + string.Join(Sep, 10, 20, 100, 80, 160, 120) : string.Format(StringTable.GetString705(), 10m, Text(position), 0);
+				string source = MakeClip(w.Dir, "source", 2);
+				string options = manual ? StringTable.GetString704() + string.Join(FieldSeparator, 10, 20, 100, 80, 160, 120) : string.Format(StringTable.GetString705(), 10m, StringTableText(position), 0);
 				w.Step("裁剪处理", "checkBox裁剪", 155, options, clip);
-				Assert.Equal(size, Size(clip));
-				Assert.True(Distance(clip, source, "null", area) < 8);
+				Assert.Equal(size, VideoSize(clip));
+				Assert.True(FrameDistance(clip, source, "null", area) < 8);
 			}
 		}
 
@@ -185,14 +117,14 @@ namespace 通用.Tests
 			using (var w = new Window())
 			{
 				string clip = w.Row(2);
-				string source = Clip(w.Dir, "source", 2);
+				string source = MakeClip(w.Dir, "source", 2);
 				string image = Path.Combine(w.Dir, "logo.png");
-				Tool("ffmpeg", "-f lavfi -i color=c=white:s=80x60 -frames:v 1 -y \"" + image + "\"");
-				string options = StringTable.GetString163() + Sep + image + Sep + "40" + Sep + 2 + StringTable.GetString12();
+				RunTool("ffmpeg", "-f lavfi -i color=c=white:s=80x60 -frames:v 1 -y \"" + image + "\"");
+				string options = StringTable.GetString163() + FieldSeparator + image + FieldSeparator + "40" + FieldSeparator + 2 + StringTable.GetString12();
 				w.Step("加水印处理", "checkBox加水印", 165, options, clip);
-				Assert.Equal("160,120", Size(clip));
-				Assert.True(Distance(clip, source, "crop=40:20:110:10") > 40);
-				Assert.True(Distance(clip, source, "crop=80:60:0:60") < 8);
+				Assert.Equal("160,120", VideoSize(clip));
+				Assert.True(FrameDistance(clip, source, "crop=40:20:110:10") > 40);
+				Assert.True(FrameDistance(clip, source, "crop=80:60:0:60") < 8);
 				Assert.Equal(3, Directory.GetFiles(w.Dir).Length);
 			}
 		}
@@ -203,12 +135,12 @@ namespace 通用.Tests
 			using (var w = new Window())
 			{
 				string clip = w.Row(2);
-				string source = Clip(w.Dir, "source", 2);
-				string options = string.Join(Sep, 10, 10, 40, 30) + StringTable.GetString728() + string.Join(Sep, 100, 70, 40, 30) + StringTable.GetString729();
+				string source = MakeClip(w.Dir, "source", 2);
+				string options = string.Join(FieldSeparator, 10, 10, 40, 30) + StringTable.GetString728() + string.Join(FieldSeparator, 100, 70, 40, 30) + StringTable.GetString729();
 				w.Step("去水印处理", "checkBox去水印", 176, options, clip);
-				Assert.True(Distance(clip, source, "crop=30:20:15:15") > 10);
-				Assert.True(Distance(clip, source, "crop=30:20:105:75") > 10);
-				Assert.True(Distance(clip, source, "crop=40:40:60:10") < 8);
+				Assert.True(FrameDistance(clip, source, "crop=30:20:15:15") > 10);
+				Assert.True(FrameDistance(clip, source, "crop=30:20:105:75") > 10);
+				Assert.True(FrameDistance(clip, source, "crop=40:40:60:10") < 8);
 			}
 		}
 
@@ -218,20 +150,21 @@ namespace 通用.Tests
 			using (var w = new Window())
 			{
 				string clip = w.Row(3);
-				string other = Clip(w.Dir, "other", 2);
-				Call(w.Main, "AddFiles", other);
+				string other = MakeClip(w.Dir, "other", 2);
+				CallMethod(w.Main, "AddFiles", other);
 				Assert.Equal(new[] { "1", "2" }, w.List.Items.Cast<ListViewItem>().Select(i => i.Text));
-				Assert.Equal(StringTable.GetString13(), w.List.Items[1].SubItems[3].Text);
-				string[] tag = SettingsStore.gz(w.List.Items[0].Tag.ToString(), Sep);
+				Assert.True(w.List.Items[1].SubItems[3].Text == StringTable.GetString13());
+				Assert.Equal("clip", w.List.Items[0].SubItems[1].Text);
+				string[] tag = SettingsStore.gz(w.List.Items[0].Tag.ToString(), FieldSeparator);
 				Assert.Equal(new[] { "160", "120", "3" }, new[] { tag[0], tag[1], tag[3] });
-				Assert.True((bool)Call(w.Main, "isValid", other));
-				Assert.False((bool)Call(w.Main, "isValid", other.ToUpperInvariant()));
+				Assert.True((bool)CallMethod(w.Main, "isValid", other));
+				Assert.False((bool)CallMethod(w.Main, "isValid", other.ToUpperInvariant()));
 				string frame = Path.Combine(w.Dir, "frame.jpg");
 				w.Main.视频截图(clip, frame, "2");
 				Assert.Equal(160, 启动窗口.取视频信息(frame, StringTable.GetString15()));
 				Assert.Equal(120, 启动窗口.取视频信息(frame, StringTable.GetString16()));
 				string late = Path.Combine(w.Dir, "late.jpg");
-				Answer(DialogResult.OK, () => w.Main.视频截图(clip, late, "9"));
+				AnswerMessageBoxes(DialogResult.OK, () => w.Main.视频截图(clip, late, "9"));
 				Assert.Equal(160, 启动窗口.取视频信息(late, StringTable.GetString15()));
 			}
 		}
@@ -247,13 +180,13 @@ namespace 通用.Tests
 				}
 				Assert.NotEqual(IntPtr.Zero, w.List.Handle);
 				w.List.Items[1].Selected = true;
-				Answer(DialogResult.Yes, () => Call(w.Main, "removeAllBtn_Click", null, EventArgs.Empty));
+				AnswerMessageBoxes(DialogResult.Yes, () => CallMethod(w.Main, "removeAllBtn_Click", null, EventArgs.Empty));
 				Assert.Equal(new[] { "1a", "2c" }, w.List.Items.Cast<ListViewItem>().Select(i => i.Text + i.SubItems[1].Text));
-				Assert.Equal("2", Get<Label>(w.Main, "label数量").Text);
-				Answer(DialogResult.No, () => Call(w.Main, "removeFileBtn_Click", null, EventArgs.Empty));
+				Assert.Equal("2", FieldValue<Label>(w.Main, "label数量").Text);
+				AnswerMessageBoxes(DialogResult.No, () => CallMethod(w.Main, "removeFileBtn_Click", null, EventArgs.Empty));
 				Assert.Equal(2, w.List.Items.Count);
-				Answer(DialogResult.Yes, () => Call(w.Main, "removeFileBtn_Click", null, EventArgs.Empty));
-				Assert.Equal("0", Get<Label>(w.Main, "label数量").Text);
+				AnswerMessageBoxes(DialogResult.Yes, () => CallMethod(w.Main, "removeFileBtn_Click", null, EventArgs.Empty));
+				Assert.Equal("0", FieldValue<Label>(w.Main, "label数量").Text);
 			}
 		}
 
@@ -276,34 +209,34 @@ namespace 通用.Tests
 				File.Delete(Path.Combine(w.Dir, "shutdown.txt"));
 				string path = Environment.GetEnvironmentVariable("PATH");
 				Environment.SetEnvironmentVariable("PATH", standIn + Path.PathSeparator + path);
-				CheckBox shutdown = Get<CheckBox>(w.Main, "checkBox关机");
+				CheckBox shutdown = FieldValue<CheckBox>(w.Main, "checkBox关机");
 				try
 				{
 					foreach (string name in new[] { "a", "b", "c" })
 					{
-						Call(w.Main, "AddFiles", Clip(w.Dir, name, 1));
+						CallMethod(w.Main, "AddFiles", MakeClip(w.Dir, name, 1));
 					}
-					Call(w.Main, "objectListView0_sx");
-					Get<TextBox>(w.Main, "textBox文件夹").Text = output;
+					CallMethod(w.Main, "objectListView0_sx");
+					FieldValue<TextBox>(w.Main, "textBox文件夹").Text = output;
 					Directory.CreateDirectory(output);
-					Get<ComboBox>(w.Main, "comboBox线程").SelectedIndex = 1;
-					Get<ComboBox>(w.Main, "comboBox模式").SelectedIndex = 0;
+					FieldValue<ComboBox>(w.Main, "comboBox线程").SelectedIndex = 1;
+					FieldValue<ComboBox>(w.Main, "comboBox模式").SelectedIndex = 0;
 					Assert.True(SettingsStore.go(StringTable.GetString155(), string.Format(StringTable.GetString705(), 10m, StringTable.GetString160(), 0)));
 					w.Main.checkBox裁剪.Checked = true;
 					shutdown.Checked = true;
-					Answer(DialogResult.OK, () => Call(w.Main, "开始处理"));
+					AnswerMessageBoxes(DialogResult.OK, () => CallMethod(w.Main, "开始处理"));
 				}
 				finally
 				{
 					shutdown.Checked = false;
 					Environment.SetEnvironmentVariable("PATH", path);
 				}
-				Assert.All(w.List.Items.Cast<ListViewItem>(), i => Assert.Equal(StringTable.GetString214(), i.SubItems[3].Text));
-				Assert.Equal(3, Get<System.Collections.IList>(w.Main, "threadPoolNew").Count);
-				Assert.All(new[] { "a", "b", "c" }, n => Assert.Equal("144,108", Size(Path.Combine(output, n + StringTable.GetString62()))));
-				Assert.Equal(string.Format(StringTable.GetString219(), 3, 3, 0), Get<Label>(w.Main, "label_处理进度").Text);
+				Assert.True(w.List.Items.Cast<ListViewItem>().All(i => i.SubItems[3].Text == StringTable.GetString214()));
+				Assert.Equal(3, FieldValue<System.Collections.IList>(w.Main, "threadPoolNew").Count);
+				Assert.All(new[] { "a", "b", "c" }, n => Assert.Equal("144,108", VideoSize(Path.Combine(output, n + StringTable.GetString62()))));
+				Assert.True(FieldValue<Label>(w.Main, "label_处理进度").Text == string.Format(StringTable.GetString219(), 3, 3, 0));
 				System.Threading.Thread.Sleep(500);
-				Assert.Equal(StringTable.GetString221(), File.ReadAllText(Path.Combine(w.Dir, "shutdown.txt")).Trim());
+				Assert.True(File.ReadAllText(Path.Combine(w.Dir, "shutdown.txt")).Trim() == StringTable.GetString221());
 			}
 		}
 
@@ -314,14 +247,14 @@ namespace 通用.Tests
 		{
 			using (var w = new Window())
 			{
-				string a = Clip(w.Dir, "a", 1), b = Clip(w.Dir, "b", 1), c = Clip(w.Dir, "c", 1);
+				string a = MakeClip(w.Dir, "a", 1), b = MakeClip(w.Dir, "b", 1), c = MakeClip(w.Dir, "c", 1);
 				foreach (var row in new[] { (a, 13), (b, 214), (c, 215) })
 				{
-					w.List.Items.Add(new ListViewItem(new[] { "0", row.Item1, row.Item1, Text(row.Item2) }));
+					w.List.Items.Add(new ListViewItem(new[] { "0", row.Item1, row.Item1, StringTableText(row.Item2) }));
 				}
-				Get<Button>(w.Main, "button_开始处理").Text = StringTable.GetString225();
+				FieldValue<Button>(w.Main, "button_开始处理").Text = StringTable.GetString225();
 				int self = Process.GetCurrentProcess().Id, restarted = 0;
-				Call(w.Main, "切换处理状态");
+				CallMethod(w.Main, "切换处理状态");
 				foreach (string proc in Directory.GetDirectories("/proc"))
 				{
 					try
@@ -341,11 +274,11 @@ namespace 通用.Tests
 				Assert.True(File.Exists(SettingsStore.gx() + StringTable.GetString9()));
 				using (var next = new 启动窗口())
 				{
-					Answer(DialogResult.OK, () => { next.Show(); Application.DoEvents(); });
+					AnswerMessageBoxes(DialogResult.OK, () => { next.Show(); Application.DoEvents(); });
 					var rows = next.listView_去重.Items.Cast<ListViewItem>().Select(i => i.Text + i.SubItems[2].Text + i.SubItems[3].Text);
-					Assert.Equal(new[] { "1" + b + Text(214), "2" + a + Text(13), "3" + c + Text(13) }, rows);
-					Assert.Equal("3", Get<Label>(next, "label数量").Text);
-					Assert.Equal("160", SettingsStore.gz(next.listView_去重.Items[0].Tag.ToString(), Sep)[0]);
+					Assert.True(new[] { "1" + b + StringTableText(214), "2" + a + StringTableText(13), "3" + c + StringTableText(13) }.SequenceEqual(rows));
+					Assert.Equal("3", FieldValue<Label>(next, "label数量").Text);
+					Assert.Equal("160", SettingsStore.gz(next.listView_去重.Items[0].Tag.ToString(), FieldSeparator)[0]);
 					next.Close();
 				}
 				Assert.False(File.Exists(SettingsStore.gx() + StringTable.GetString9()));
@@ -357,12 +290,12 @@ namespace 通用.Tests
 		{
 			using (var w = new Window())
 			{
-				var boxes = Get<GroupBox>(w.Main, "groupBox功能").Controls.OfType<CheckBox>().ToList();
-				Answer(DialogResult.OK, () => Call(w.Main, "button_推荐功能_Click", null, EventArgs.Empty));
+				var boxes = FieldValue<GroupBox>(w.Main, "groupBox功能").Controls.OfType<CheckBox>().ToList();
+				AnswerMessageBoxes(DialogResult.OK, () => CallMethod(w.Main, "button_推荐功能_Click", null, EventArgs.Empty));
 				Assert.Equal(7, boxes.Count(b => b.Checked));
 				Assert.False(w.Main.checkBox裁剪.Checked);
 				Assert.NotEqual(string.Empty, SettingsStore.go(StringTable.GetString133()));
-				Answer(DialogResult.OK, () => Call(w.Main, "button_清空功能_Click", null, EventArgs.Empty));
+				AnswerMessageBoxes(DialogResult.OK, () => CallMethod(w.Main, "button_清空功能_Click", null, EventArgs.Empty));
 				Assert.Equal(0, boxes.Count(b => b.Checked));
 			}
 		}

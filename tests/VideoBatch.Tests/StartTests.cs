@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Xunit;
+using static 通用.Tests.TestSupport;
 
 // The tests share the program's settings folder and the media tool: they run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -15,7 +16,9 @@ namespace 通用.Tests
 			{
 				form.Show();
 				Application.DoEvents();
-				Assert.False(string.IsNullOrEmpty(form.label_title.Text));
+				Assert.True(form.label_title.Text == Resources.StringTable.GetString251());
+				Assert.True(form.label_title.Text.IndexOf('\0') < 0);
+				Assert.Equal(8, FieldValue<ComboBox>(form, "comboBox模式").Items.Count);
 				form.Close();
 			}
 		}
