@@ -201,6 +201,8 @@ namespace 通用.Tests
 		[Fact]
 		public void BoxStatesAndOutputSettingsComeBackAtTheNextStart()
 		{
+			SettingsStore.gr(SettingsStore.gx() + StringTable.GetString3());
+			SettingsStore.gr(SettingsStore.gx() + StringTable.GetString5());
 			using (var first = new 启动窗口())
 			{
 				first.Show();
@@ -210,6 +212,7 @@ namespace 通用.Tests
 					((CheckBox)box).Checked = box == first.checkBox抽帧 || box == first.checkBox画中画;
 				}
 				FieldValue<ComboBox>(first, "comboBox模式").SelectedIndex = 2;
+				FieldValue<ComboBox>(first, "comboBox线程").SelectedIndex = 5;
 				first.Close();
 			}
 			using (var next = new 启动窗口())
@@ -219,6 +222,7 @@ namespace 通用.Tests
 				var ticked = FieldValue<GroupBox>(next, "groupBox功能").Controls.OfType<CheckBox>().Where(b => b.Checked);
 				Assert.True(new CheckBox[] { next.checkBox抽帧, next.checkBox画中画 }.OrderBy(b => b.Text).SequenceEqual(ticked.OrderBy(b => b.Text)));
 				Assert.Equal(2, FieldValue<ComboBox>(next, "comboBox模式").SelectedIndex);
+				Assert.Equal(5, FieldValue<ComboBox>(next, "comboBox线程").SelectedIndex);
 				next.Close();
 			}
 		}

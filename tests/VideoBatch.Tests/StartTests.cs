@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static 通用.Tests.TestSupport;
@@ -20,6 +23,37 @@ namespace 通用.Tests
 				Assert.True(form.label_title.Text.IndexOf('\0') < 0);
 				Assert.Equal(8, FieldValue<ComboBox>(form, "comboBox模式").Items.Count);
 				form.Close();
+			}
+		}
+
+		// The tutorial button and the new-version link hand their address to the desktop's opener,
+		// here a stand-in first on PATH that records its argument.
+		[Fact]
+		public void LinksOpenTheirAddressInTheBrowser()
+		{
+			string folder = NewTemporaryFolder();
+			string record = Path.Combine(folder, "opened");
+			File.WriteAllText(Path.Combine(folder, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"" + record + "\"\n");
+			System.Diagnostics.Process.Start("chmod", "+x \"" + Path.Combine(folder, "xdg-open") + "\"").WaitForExit();
+			string path = Environment.GetEnvironmentVariable("PATH");
+			Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+			try
+			{
+				using (var form = new 启动窗口())
+				{
+					CallMethod(form, "button_教程_Click", null, EventArgs.Empty);
+					CallMethod(form, "label_新版本_Click", null, EventArgs.Empty);
+					for (int i = 0; i < 50 && (!File.Exists(record) || File.ReadAllLines(record).Length < 2); i++)
+					{
+						Thread.Sleep(100);
+					}
+					string[] opened = File.ReadAllLines(record);
+					Assert.True(opened.Length == 2 && opened[0] == Resources.StringTable.GetString234() && opened[1] == Properties.SettingsStore.ha());
+				}
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("PATH", path);
 			}
 		}
 	}
