@@ -171,6 +171,9 @@ namespace 通用.Tests
 			SettingsStore.go(StringTable.GetString176(), string.Empty);
 			using (var main = new 启动窗口())
 			{
+				// Shown as the program shows it: its Load makes the capture folder.
+				main.Show();
+				Application.DoEvents();
 				string video = Path.Combine(SettingsStore.gw(), Guid.NewGuid().ToString("N") + ".mp4");
 				main.Execute("-f lavfi -i testsrc=size=1280x720:rate=10:duration=3 -pix_fmt yuv420p \"" + video + "\"");
 				main.listView_去重.Items.Add(new ListViewItem(new[] { "1", "a", video, "", "" }));

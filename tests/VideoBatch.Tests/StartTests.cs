@@ -48,7 +48,8 @@ namespace 通用.Tests
 						Thread.Sleep(100);
 					}
 					string[] opened = File.ReadAllLines(record);
-					Assert.True(opened.Length == 2 && opened[0] == Resources.StringTable.GetString234() && opened[1] == Properties.SettingsStore.ha());
+					// The two openers run at once, so either may write first.
+					Assert.True(opened.Length == 2 && Array.IndexOf(opened, Resources.StringTable.GetString234()) >= 0 && Array.IndexOf(opened, Properties.SettingsStore.ha()) >= 0);
 				}
 			}
 			finally
