@@ -255,19 +255,24 @@ namespace 通用.Tests
 				FieldValue<Button>(w.Main, "button_开始处理").Text = StringTable.GetString225();
 				int self = Process.GetCurrentProcess().Id, restarted = 0;
 				CallMethod(w.Main, "切换处理状态");
-				foreach (string proc in Directory.GetDirectories("/proc"))
+				// The new copy may still be starting: look again until it shows up.
+				for (int tries = 0; restarted == 0 && tries < 50; tries++)
 				{
-					try
+					System.Threading.Thread.Sleep(100);
+					foreach (string proc in Directory.GetDirectories("/proc"))
 					{
-						string parent = File.ReadAllText(proc + "/stat").Split(')')[1].Trim().Split(' ')[1];
-						if (parent == self.ToString() && File.ReadAllText(proc + "/cmdline").Contains("VideoBatch.exe"))
+						try
 						{
-							Process.GetProcessById(int.Parse(Path.GetFileName(proc))).Kill();
-							restarted++;
+							string parent = File.ReadAllText(proc + "/stat").Split(')')[1].Trim().Split(' ')[1];
+							if (parent == self.ToString() && File.ReadAllText(proc + "/cmdline").Contains("VideoBatch.exe"))
+							{
+								Process.GetProcessById(int.Parse(Path.GetFileName(proc))).Kill();
+								restarted++;
+							}
 						}
-					}
-					catch (Exception)
-					{
+						catch (Exception)
+						{
+						}
 					}
 				}
 				Assert.Equal(1, restarted);
