@@ -26,6 +26,22 @@ namespace 通用.Tests
 			}
 		}
 
+		// Close and stop kill the media tool by the process name of entry 20, which must be the name
+		// this machine gives the program's copy of it.
+		[Fact]
+		public void CloseAndStopReachTheMediaToolByName()
+		{
+			var info = new System.Diagnostics.ProcessStartInfo(Properties.SettingsStore.gw() + Resources.StringTable.GetString46(), "-nostdin -re -f lavfi -i testsrc -f null -") { UseShellExecute = false, RedirectStandardError = true };
+			using (var tool = System.Diagnostics.Process.Start(info))
+			{
+				tool.StandardError.ReadLineAsync();
+				Thread.Sleep(500);
+				Assert.False(tool.HasExited);
+				启动窗口.stopNamedProcess(Resources.StringTable.GetString20());
+				Assert.True(tool.WaitForExit(5000));
+			}
+		}
+
 		// The tutorial button and the new-version link hand their address to the desktop's opener,
 		// here a stand-in first on PATH that records its argument.
 		[Fact]
