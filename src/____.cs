@@ -609,9 +609,9 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Busy-waits while pumping messages so the window stays responsive. The argument is
-		/// multiplied by 1000, so it counts seconds: WaitTime(1) spins until Environment.TickCount
-		/// has moved 1000 ms.
+		/// Waits on the calling thread, the run thread of 开始处理, without pumping the window's
+		/// messages, which belong to the UI thread. The argument is multiplied by 1000, so it counts
+		/// seconds: WaitTime(1) sleeps until Environment.TickCount has moved 1000 ms.
 		/// </summary>
 		public static void WaitTime(int milliSecond)
 		{
@@ -619,7 +619,7 @@ namespace 通用
 			int num1 = Environment.TickCount;
 			while (Math.Abs(Environment.TickCount - num1) < milliSecond)
 			{
-				Application.DoEvents();
+				Thread.Sleep(10);
 			}
 		}
 
@@ -1167,7 +1167,7 @@ namespace 通用
 			form0.Owner = this;
 			form0.StartPosition = FormStartPosition.CenterParent;
 			form0.TopMost = true;
-			form0.ShowDialog();
+			form0.ShowDialog(this);
 		}
 
 		private void button视频截图_Click(object sender, EventArgs e)

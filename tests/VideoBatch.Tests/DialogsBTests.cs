@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -11,8 +12,8 @@ using static 通用.Tests.TestSupport;
 
 namespace 通用.Tests
 {
-	// 加头尾, 加水印, 宫格分屏 and 截图选取, each opened with the main window as Owner: closing saves
-	// the option string, and a new dialog restores it (截图选取: a drag reaches the crop dialog).
+	// 加头尾, 加水印, 宫格分屏 and 截图选取: closing saves the option string, and a new dialog restores
+	// it (截图选取, opened from 裁剪 as the program opens it: a drag reaches the crop dialog).
 	public class DialogsBTests
 	{
 		// The main window as the program shows it: form_load makes the settings and capture folders.
@@ -111,23 +112,65 @@ namespace 通用.Tests
 			typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
 		}
 
+		// As a user does it, with the main window's loop run as Main runs it: 裁剪 opened by a click on
+		// its box, its 裁图框选区域 clicked, a drag on the half-size frame of a 1920x1080 video, and
+		// the box in frame pixels in 裁剪's four boxes.
 		[Fact]
-		public void 截图选取ShowsHalfSizeFrameAndSendsDragInFramePixels()
+		public void 裁剪sCaptureButtonOpens截图选取WhoseDragFillsTheCropBoxes()
 		{
 			string video = Path.Combine(NewTemporaryFolder(), "v.mp4");
 			RunTool(SettingsStore.gw() + StringTable.GetString46(), "-f lavfi -i testsrc=size=1920x1080:rate=10:duration=3 -pix_fmt yuv420p \"" + video + "\"");
-			using (启动窗口 main = Main())
+			// A window manager on the display, as a user has: it makes the window clicked in the active one.
+			Process windowManager = Process.Start(new ProcessStartInfo("openbox") { UseShellExecute = false });
+			try
 			{
-				main.listView_去重.Items.Add(new ListViewItem(new[] { "1", "v", video, string.Empty }));
-				using (截图选取 dialog = OpenDialog<截图选取>(main))
+				using (启动窗口 main = new 启动窗口())
 				{
-					Assert.Equal(new Size(960, 540), dialog.pictureBox裁剪选取.Image.Size);
-					Mouse(dialog.pictureBox裁剪选取, "OnMouseDown", 100, 50);
-					Mouse(dialog.pictureBox裁剪选取, "OnMouseMove", 400, 250);
-					Mouse(dialog.pictureBox裁剪选取, "OnMouseUp", 400, 250);
+					Size shown = Size.Empty;
+					string[] boxes = null;
+					int ticks = 0;
+					RunMainWindow(main, () =>
+					{
+						裁剪 crop = Application.OpenForms.OfType<裁剪>().FirstOrDefault();
+						截图选取 capture = Application.OpenForms.OfType<截图选取>().FirstOrDefault();
+						// The box is clicked once the window manager has made the main window active.
+						if (ticks++ < 30 && crop == null && Form.ActiveForm == null)
+						{
+							return false;
+						}
+						if (crop == null && capture == null)
+						{
+							main.listView_去重.Items.Add(new ListViewItem(new[] { "1", "v", video, string.Empty }));
+							main.checkBox裁剪.Checked = false;
+							typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main.checkBox裁剪, new object[] { EventArgs.Empty });
+						}
+						else if (capture != null)
+						{
+							shown = capture.pictureBox裁剪选取.Image.Size;
+							Mouse(capture.pictureBox裁剪选取, "OnMouseDown", 100, 50);
+							Mouse(capture.pictureBox裁剪选取, "OnMouseMove", 400, 250);
+							Mouse(capture.pictureBox裁剪选取, "OnMouseUp", 400, 250);
+							capture.Close();
+						}
+						else if (crop != null && shown.IsEmpty)
+						{
+							// The click comes from the active 裁剪 window, as a user's click does.
+							crop.Activate();
+							FieldValue<Button>(crop, "button立即裁剪").PerformClick();
+						}
+						else if (crop != null)
+						{
+							boxes = new[] { crop.textBox上.Text, crop.textBox下.Text, crop.textBox左.Text, crop.textBox右.Text };
+						}
+						return boxes != null || ticks > 100;
+					});
+					Assert.Equal(new Size(960, 540), shown);
+					Assert.Equal(new[] { "200", "100", "600", "400" }, boxes);
 				}
-				裁剪 crop = FieldValue<裁剪>(main, "裁剪窗口");
-				Assert.Equal(new[] { "200", "100", "600", "400" }, new[] { crop.textBox上.Text, crop.textBox下.Text, crop.textBox左.Text, crop.textBox右.Text });
+			}
+			finally
+			{
+				windowManager.Kill();
 			}
 		}
 	}

@@ -190,8 +190,9 @@ namespace 通用.Tests
 			}
 		}
 
-		// Three rows on two threads, each cropped: every row ends once with its own output, the
-		// label tells the totals, and the shutdown command goes to a stand-in first on PATH.
+		// Three rows on two threads, each cropped, run as the program runs them: the window's loop runs
+		// as Main runs it while 开始处理 works on its own thread. Every row ends once with its own
+		// output, the label tells the totals, and the shutdown command goes to a stand-in first on PATH.
 		[Fact]
 		public void RunFinishesEveryRowOnceAndReports()
 		{
@@ -210,27 +211,51 @@ namespace 通用.Tests
 				string path = Environment.GetEnvironmentVariable("PATH");
 				Environment.SetEnvironmentVariable("PATH", standIn + Path.PathSeparator + path);
 				CheckBox shutdown = FieldValue<CheckBox>(w.Main, "checkBox关机");
+				System.Threading.Thread run = null;
+				int answered = 0;
 				try
 				{
-					foreach (string name in new[] { "a", "b", "c" })
+					RunMainWindow(w.Main, () =>
 					{
-						CallMethod(w.Main, "AddFiles", MakeClip(w.Dir, name, 1));
-					}
-					CallMethod(w.Main, "objectListView0_sx");
-					FieldValue<TextBox>(w.Main, "textBox文件夹").Text = output;
-					Directory.CreateDirectory(output);
-					FieldValue<ComboBox>(w.Main, "comboBox线程").SelectedIndex = 1;
-					FieldValue<ComboBox>(w.Main, "comboBox模式").SelectedIndex = 0;
-					Assert.True(SettingsStore.go(StringTable.GetString155(), string.Format(StringTable.GetString705(), 10m, StringTable.GetString160(), 0)));
-					w.Main.checkBox裁剪.Checked = true;
-					shutdown.Checked = true;
-					AnswerMessageBoxes(DialogResult.OK, () => CallMethod(w.Main, "开始处理"));
+						if (run == null)
+						{
+							// What form_load restored is set here, after it, as a user would set it.
+							foreach (CheckBox box in FieldValue<GroupBox>(w.Main, "groupBox功能").Controls.OfType<CheckBox>())
+							{
+								box.Checked = false;
+							}
+							FieldValue<CheckBox>(w.Main, "checkBox覆盖").Checked = false;
+							foreach (string name in new[] { "a", "b", "c" })
+							{
+								CallMethod(w.Main, "AddFiles", MakeClip(w.Dir, name, 1));
+							}
+							CallMethod(w.Main, "objectListView0_sx");
+							FieldValue<TextBox>(w.Main, "textBox文件夹").Text = output;
+							Directory.CreateDirectory(output);
+							FieldValue<ComboBox>(w.Main, "comboBox线程").SelectedIndex = 1;
+							FieldValue<ComboBox>(w.Main, "comboBox模式").SelectedIndex = 0;
+							Assert.True(SettingsStore.go(StringTable.GetString155(), string.Format(StringTable.GetString705(), 10m, StringTable.GetString160(), 0)));
+							w.Main.checkBox裁剪.Checked = true;
+							shutdown.Checked = true;
+							FieldValue<Button>(w.Main, "button_开始处理").Text = StringTable.GetString18();
+							CallMethod(w.Main, "切换处理状态");
+							run = FieldValue<System.Threading.Thread>(w.Main, "th");
+						}
+						// The run ends with a message box on its own thread, answered here.
+						foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+						{
+							answered++;
+							box.DialogResult = DialogResult.OK;
+						}
+						return !run.IsAlive;
+					});
 				}
 				finally
 				{
 					shutdown.Checked = false;
 					Environment.SetEnvironmentVariable("PATH", path);
 				}
+				Assert.Equal(1, answered);
 				Assert.True(w.List.Items.Cast<ListViewItem>().All(i => i.SubItems[3].Text == StringTable.GetString214()));
 				Assert.Equal(3, FieldValue<System.Collections.IList>(w.Main, "threadPoolNew").Count);
 				Assert.All(new[] { "a", "b", "c" }, n => Assert.Equal("144,108", VideoSize(Path.Combine(output, n + StringTable.GetString62()))));

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
@@ -109,6 +110,50 @@ namespace 通用.Tests
 				action();
 			}
 			return answered;
+		}
+
+		// Runs the main window's message loop as Main does, with Application.Run. Every 300 ms a step is
+		// posted to that loop (so that a dialog it opens runs its own loop while the steps go on) until
+		// one returns true or fails; then each tick closes the window's open dialogs, and the window once
+		// none is left. A failure is thrown here. The activation window that the load opens is closed.
+		internal static void RunMainWindow(启动窗口 main, Func<bool> step)
+		{
+			Exception failure = null;
+			bool done = false;
+			using (var timer = new Timer { Interval = 300 })
+			{
+				timer.Tick += (s, e) => (main.IsHandleCreated ? main : null)?.BeginInvoke(new Action(() =>
+				{
+					foreach (激活窗口 window in Application.OpenForms.OfType<激活窗口>().Where(f => f.Owner == main).ToList())
+					{
+						window.Close();
+					}
+					try
+					{
+						done = done || step();
+					}
+					catch (Exception ex)
+					{
+						failure = ex;
+						done = true;
+					}
+					List<Form> dialogs = Application.OpenForms.Cast<Form>().Where(f => f.Owner == main).ToList();
+					if (done && dialogs.Count == 0)
+					{
+						main.Close();
+					}
+					else if (done)
+					{
+						dialogs.ForEach(f => f.Close());
+					}
+				}));
+				timer.Start();
+				Application.Run(main);
+			}
+			if (failure != null)
+			{
+				throw new Exception("A step on the main window's loop failed", failure);
+			}
 		}
 
 		// A feature dialog shown as the program shows it, with the main window as Owner.
