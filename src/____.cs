@@ -6,8 +6,8 @@
  * one working file and passes that same path through every feature step in a fixed order; the
  * output-mode step comes last and writes the final file. Each step launches the external tool
  * through Execute, reads its option string through 获取设置 and the cache fields, and works in the
- * folder 输出目录 returns, while workers write straight into controls and share the 视频宽/视频高/视频时长
- * fields. Checkbox states and settings are written to files as they change and read back in
+ * folder 输出目录 returns, while workers hand their control writes to the UI thread (界面线程写入) and
+ * share the 视频宽/视频高/视频时长 fields. Checkbox states and settings are written to files as they change and read back in
  * form_load, and stopping a run writes the queue to a file and restarts the program so form_load
  * can rebuild it.
  */
@@ -215,9 +215,9 @@ namespace 通用
 		public 启动窗口()
 		{
 			this.InitializeComponent();
-			// Lets workers, the process output handlers and 开始处理 set control properties from
-			// non-UI threads without the InvalidOperationException that Windows Forms otherwise
-			// raises for cross-thread access while a debugger is attached.
+			// Lets workers and 开始处理 read control properties from non-UI threads without the
+			// InvalidOperationException that Windows Forms otherwise raises for cross-thread access
+			// while a debugger is attached; their writes go through 界面线程写入.
 			CheckForIllegalCrossThreadCalls = false;
 		}
 
@@ -620,6 +620,31 @@ namespace 通用
 			while (Math.Abs(Environment.TickCount - num1) < milliSecond)
 			{
 				Thread.Sleep(10);
+			}
+		}
+
+		/// <summary>
+		/// Makes a write to the window's controls on the UI thread, which owns them, for the run's
+		/// threads: Invoke waits for it; with 等待 false, BeginInvoke does not, as printData0 needs,
+		/// because the UI thread may itself be waiting in Execute. While the window has no handle
+		/// (not shown yet, or closed) no UI thread takes it, and the write is made here.
+		/// </summary>
+		private void 界面线程写入(Action 写入, bool 等待 = true)
+		{
+			try
+			{
+				if (等待)
+				{
+					Invoke(写入);
+				}
+				else
+				{
+					BeginInvoke(写入);
+				}
+			}
+			catch (InvalidOperationException)
+			{
+				写入();
 			}
 		}
 
@@ -1139,7 +1164,7 @@ namespace 通用
 					text1 = text1.Replace(Str.GetString52(), Str.GetString53()).Replace(Str.GetString54(), Str.GetString55()).Replace(Str.GetString56(), Str.GetString57());
 					text1 = Str.GetString55() + Store.gx(text1, Str.GetString55());
 					text1 = text1.Trim();
-					label_处理进度.Text = Str.GetString58() + text1 + Str.GetString59();
+					界面线程写入(() => label_处理进度.Text = Str.GetString58() + text1 + Str.GetString59(), false);
 				}
 			}
 		}
@@ -2789,12 +2814,12 @@ namespace 通用
 			}
 			try
 			{
-				listView_去重.Items[num].SubItems[3].Text = Str.GetString198();
-				listView_去重.Items[num].Selected = true;
-				listView_去重.Items[num].EnsureVisible();
+				界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString198());
+				界面线程写入(() => listView_去重.Items[num].Selected = true);
+				界面线程写入(() => listView_去重.Items[num].EnsureVisible());
 				if (num > 0)
 				{
-					listView_去重.Items[num - 1].Selected = false;
+					界面线程写入(() => listView_去重.Items[num - 1].Selected = false);
 				}
 				下一项 = num + 1;
 				string name = listView_去重.Items[num].SubItems[1].Text;
@@ -2833,84 +2858,84 @@ namespace 通用
 
 				if (checkBox去头尾.Checked)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString200();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString200());
 				}
 				去头尾处理(fs, num);
 				if (checkBox去水印.Checked)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString201();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString201());
 				}
 				去水印处理(fs, num);
 				if (checkBox抽帧.Checked)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString202();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString202());
 				}
 				抽帧处理(fs, num);
 				if (checkBox裁剪.Checked)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString203();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString203());
 				}
 				裁剪处理(fs, num);
 				if (checkBox视频变速.Checked)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString204();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString204());
 				}
 				视频变速处理(fs, num);
 				if (checkBox声音变调.Checked)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString205();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString205());
 				}
 				声音变调处理(fs, num);
 				if (checkBox画面调整.Checked)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString206();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString206());
 				}
 				画面调整处理(fs, num);
 				if (checkBox画面旋转翻转.Checked)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString207();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString207());
 				}
 				旋转翻转处理(fs, num);
 				if (checkBox画中画.Checked)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString208();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString208());
 				}
 				画中画处理(fs, num);
 				if (checkBox加水印.Checked)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString209();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString209());
 				}
 				加水印处理(fs, num);
 				if (checkBox背景音乐.Checked)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString210();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString210());
 				}
 				背景音乐处理(fs, num);
 				if (checkBox宫格分频.Checked)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString211();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString211());
 				}
 				宫格分屏处理(fs, num);
 				if (checkBox加头尾.Checked)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString212();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString212());
 				}
 				加头尾处理(fs, num);
 				// Output mode 0 keeps the current status text, but 停顿画面处理 still runs and copies
 				// the file to target.
 				if (comboBox模式.SelectedIndex != 0)
 				{
-					listView_去重.Items[num].SubItems[3].Text = Str.GetString213();
+					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString213());
 				}
 				停顿画面处理(fs, target, num);
 				// The same status is set on success and in the catch, so 统计进度 treats both as
 				// finished; only the output-mode step adds to 失败数.
-				listView_去重.Items[num].SubItems[3].Text = Str.GetString214();
+				界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString214());
 				Store.gr(fs);
 			}
 			catch (Exception)
 			{
-				listView_去重.Items[num].SubItems[3].Text = Str.GetString214();
+				界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString214());
 				Store.gr(fs);
 			}
 		}
@@ -2967,7 +2992,7 @@ namespace 通用
 			if (待处理数 == 0)
 			{
 				MessageBox.Show(Str.GetString216(), Str.GetString217());
-				button_开始处理.Text = Str.GetString18();
+				界面线程写入(() => button_开始处理.Text = Str.GetString18());
 				return;
 			}
 			while (待处理数 > 0)
@@ -3006,13 +3031,13 @@ namespace 通用
 			int num1 = int.Parse(label数量.Text) - 失败数;
 			if (失败数 > 0)
 			{
-				label_处理进度.Text = string.Format(Str.GetString218(), label数量.Text, num1, 失败数);
+				界面线程写入(() => label_处理进度.Text = string.Format(Str.GetString218(), label数量.Text, num1, 失败数));
 			}
 			else
 			{
-				label_处理进度.Text = string.Format(Str.GetString219(), label数量.Text, num1, 失败数);
+				界面线程写入(() => label_处理进度.Text = string.Format(Str.GetString219(), label数量.Text, num1, 失败数));
 			}
-			button_开始处理.Text = Str.GetString18();
+			界面线程写入(() => button_开始处理.Text = Str.GetString18());
 			// When checkBox关机 is ticked, it starts Str.GetString220 with the arguments
 			// Str.GetString221, then carries on with the closing steps.
 			if (checkBox关机.Checked)
