@@ -6,8 +6,8 @@
  * one working file and passes that same path through every feature step in a fixed order; the
  * output-mode step comes last and writes the final file. Each step launches the external tool
  * through Execute, reads its option string through 获取设置 and the cache fields, and works in the
- * folder 输出目录 returns, while workers hand their control writes to the UI thread (界面线程写入) and
- * share the 视频宽/视频高/视频时长 fields. Checkbox states and settings are written to files as they change and read back in
+ * folder 输出目录 returns, while workers hand control writes to the UI thread and share the 视频宽/视频高/视频时长
+ * fields. Checkbox states and settings are written to files as they change and read back in
  * form_load, and stopping a run writes the queue to a file and restarts the program so form_load
  * can rebuild it.
  */
