@@ -31,6 +31,7 @@ namespace 通用
             {
                 textBox_path.Text = tempDialog.FileName;
             }
+            tempDialog.Dispose();
         }
 
         /// <summary>

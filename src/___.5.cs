@@ -165,23 +165,23 @@ namespace 通用
             scaledRect.Size = new Size(Math.Abs(xa - xc), Math.Abs(ya - yc));
 
 
-            // Width and height are measured from the normalized corner to the mouse. They come out
-            // positive only when dragging right and down. In the example above, e.X equals
-            // selectRect.X, so the next check zeroes all four values.
-            int x = selectRect.X; // 选区左上角X坐标
-            int y = selectRect.Y; // 选区左上角Y坐标
-            int w = e.X - x; // 选区宽度
-            int h = e.Y - y; // 选区高度
+            // Width and height run from the normalized corner, kept at or right of and below the
+            // image's origin, to the rectangle's far edge, so a drag in any direction gives the
+            // same region. An empty rectangle zeroes all four values.
+            int x = Math.Max(selectRect.X, 0); // 选区左上角X坐标
+            int y = Math.Max(selectRect.Y, 0); // 选区左上角Y坐标
+            int w = selectRect.Right - x; // 选区宽度
+            int h = selectRect.Bottom - y; // 选区高度
 
-            if (e.X <= selectRect.X) { w = h = x = y = 0; }
-            if (e.Y <= selectRect.Y) { w = h = x = y = 0; }
+            if (w <= 0) { w = h = x = y = 0; }
+            if (h <= 0) { w = h = x = y = 0; }
             // A drag that starts beyond the preview image yields an all-zero region.
             if (selectRect.X >= previewWidth || selectRect.Y >= previewHeight) { w = h = x = y = 0; }
 
             // Clamps the far edge to the preview. With previewWidth 960, x 900 and e.X 1000, w
-            // becomes 60.
-            if (e.X >= previewWidth) { w = previewWidth - x; }
-            if (e.Y >= previewHeight) { h = previewHeight - y; }
+            // becomes 60; an all-zero region stays zero.
+            if (x + w >= previewWidth) { w = previewWidth - x; }
+            if (y + h >= previewHeight) { h = previewHeight - y; }
 
             // 计算绘图区域的实际坐标和尺寸
             x *= previewScale;
@@ -238,7 +238,7 @@ namespace 通用
             {
                 if (selectRect.Width > 0 && selectRect.Height > 0)
                 {
-                    e.Graphics.DrawRectangle(new Pen(Color.Red, 1), selectRect);
+                    e.Graphics.DrawRectangle(Pens.Red, selectRect);
                 }
             }
         }
@@ -451,7 +451,9 @@ namespace 通用
             mainForm.Execute(arguments);
 
 
+            Image oldImage = pictureBox_去水印.Image;
             pictureBox_去水印.Image = null;
+            oldImage?.Dispose();
             pictureBox_去水印.Image = Image.FromFile(previewImagePath);
 
         }

@@ -107,7 +107,9 @@ namespace 通用
 				this.file
 			});
 			启动窗口.Execute(arguments);
+			Image image = this.pictureBox裁剪选取.Image;
 			this.pictureBox裁剪选取.Image = null;
+			image?.Dispose();
 			this.pictureBox裁剪选取.Image = Image.FromFile(this.file);
 		}
 
@@ -144,19 +146,19 @@ namespace 通用
 					Utilities.ConvertCoordinates(this.pictureBox裁剪选取, out x2, out y2, location.X, location.Y);
 					this.selectionRect.Location = new Point(Math.Min(x, x2), Math.Min(y, y2));
 					this.selectionRect.Size = new Size(Math.Abs(x - x2), Math.Abs(y - y2));
-					this.oriX = this.imageRect.X;
-					this.oriY = this.imageRect.Y;
-					// Width and height run from the top-left corner to the pointer, so they are
-					// positive only when dragging right and down; the checks below set every value
-					// to zero otherwise.
-					this.oriWidth = e.X - this.oriX;
-					this.oriHeight = e.Y - this.oriY;
-					bool flag3 = e.X <= this.imageRect.X;
+					this.oriX = Math.Max(this.imageRect.X, 0);
+					this.oriY = Math.Max(this.imageRect.Y, 0);
+					// Width and height run from the top-left corner, kept at or right of and below
+					// the image's origin, to the box's far edge, so a drag in any direction gives the
+					// same box; the checks below set every value to zero for an empty box.
+					this.oriWidth = this.imageRect.Right - this.oriX;
+					this.oriHeight = this.imageRect.Bottom - this.oriY;
+					bool flag3 = this.oriWidth <= 0;
 					if (flag3)
 					{
 						this.oriX = (this.oriY = (this.oriWidth = (this.oriHeight = 0)));
 					}
-					bool flag4 = e.Y <= this.imageRect.Y;
+					bool flag4 = this.oriHeight <= 0;
 					if (flag4)
 					{
 						this.oriX = (this.oriY = (this.oriWidth = (this.oriHeight = 0)));
@@ -168,13 +170,14 @@ namespace 通用
 						this.oriX = (this.oriY = (this.oriWidth = (this.oriHeight = 0)));
 					}
 					// The picture box is docked across the form and can be wider than the image,
-					// so a pointer past the right or bottom edge is clamped to the image edge.
-					bool flag6 = e.X >= this.width;
+					// so a box past the right or bottom edge is clamped to the image edge; a box
+					// already set to zeros stays zero.
+					bool flag6 = this.oriX + this.oriWidth >= this.width;
 					if (flag6)
 					{
 						this.oriWidth = this.width - this.oriX;
 					}
-					bool flag7 = e.Y >= this.height;
+					bool flag7 = this.oriY + this.oriHeight >= this.height;
 					if (flag7)
 					{
 						this.oriHeight = this.height - this.oriY;
@@ -215,7 +218,7 @@ namespace 通用
 				bool flag2 = rect.Width > 0 && rect.Height > 0;
 				if (flag2)
 				{
-					e.Graphics.DrawRectangle(new Pen(Color.Red, 1f), rect);
+					e.Graphics.DrawRectangle(Pens.Red, rect);
 				}
 			}
 		}

@@ -6,10 +6,10 @@
  * one working file and passes that same path through every feature step in a fixed order; the
  * output-mode step comes last and writes the final file. Each step launches the external tool
  * through Execute, reads its option string through 获取设置 and the cache fields, and works in the
- * folder 输出目录 returns, while workers hand control writes to the UI thread and share the 视频宽/视频高/视频时长
- * fields. Checkbox states and settings are written to files as they change and read back in
- * form_load, and stopping a run writes the queue to a file and restarts the program so form_load
- * can rebuild it.
+ * folder 输出目录 returns, while workers hand control writes to the UI thread and each keep their own
+ * 视频宽/视频高/视频时长 fields. Checkbox states and settings are written to files as they change and
+ * read back in form_load, and stopping a run writes the queue to a file and restarts the program so
+ * form_load can rebuild it.
  */
 using System;
 using System.Collections.Generic;
@@ -42,8 +42,8 @@ namespace 通用
 		public const int HTCAPTION = 0x0002;
 
 		/// <summary>
-		/// Number of rows whose output-mode step left no file. It is reset in button_开始处理_Click and
-		/// subtracted from the row count in the summary at the end of 开始处理.
+		/// Number of rows whose output-mode step left no file or whose steps threw. It is reset in
+		/// button_开始处理_Click and subtracted from the row count in the summary at the end of 开始处理.
 		/// </summary>
 		private int 失败数;
 		private int 下一项;
@@ -68,13 +68,16 @@ namespace 通用
 		/// </summary>
 		private Thread th;
 		/// <summary>
-		/// Width, height and duration of the row a worker most recently loaded in 处理视频. Every
-		/// feature step reads these instead of probing the file, and all concurrent workers share
-		/// the same fields.
+		/// Width, height and duration of the row this worker thread loaded in 处理视频. Every
+		/// feature step reads these instead of probing the file; each worker has its own copy, so
+		/// concurrent workers keep their own row's values.
 		/// </summary>
-		private int 视频宽;
-		private int 视频高;
-		private int 视频时长;
+		[ThreadStatic]
+		private static int 视频宽;
+		[ThreadStatic]
+		private static int 视频高;
+		[ThreadStatic]
+		private static int 视频时长;
 
 		private System.ComponentModel.IContainer components;
 		private Panel panel标题栏;
@@ -178,10 +181,11 @@ namespace 通用
 		private 裁剪 裁剪窗口 = new 裁剪();
 
 		/// <summary>
-		/// Filled by printData while 取音频采样率 runs. It keeps its value between files and changes only
-		/// when a probe line matches.
+		/// Filled by printData while 取音频采样率 runs: cleared at each probe and set only when a probe
+		/// line matches. 声音变调处理 probes and reads it under 采样率锁, so workers never mix rates.
 		/// </summary>
 		private string 音频采样率 = string.Empty;
+		private readonly object 采样率锁 = new object();
 
 		/// <summary>
 		/// Per-feature option strings, filled on first use by 读取缓存. button_开始处理_Click clears them
@@ -1032,6 +1036,7 @@ namespace 通用
 				int destHeight = Height;
 				int destWidth = Width;
 				g.DrawImage(SourceImage, 0, 0, destWidth, destHeight);
+				g.Dispose();
 				SourceImage.Dispose();
 				return bitmap;
 			}
@@ -1091,6 +1096,7 @@ namespace 通用
 		/// </summary>
 		public void 取音频采样率(string command)
 		{
+			音频采样率 = string.Empty;
 			Process myProcess = new Process();
 			myProcess.StartInfo.FileName = Store.gw() + Str.GetString46();
 			myProcess.StartInfo.Arguments = command;
@@ -1234,10 +1240,15 @@ namespace 通用
 					int num2 = int.Parse(array1[1]);
 					int num6 = Store.go(num1, num2);
 					string text7 = Str.GetString64() + text1 + Str.GetString65();
-					取音频采样率(text7);
-					if (音频采样率 != string.Empty)
+					string 采样率;
+					lock (采样率锁)
 					{
-						text7 = string.Format(Str.GetString66(), new object[] { text1, 音频采样率, num6, num6, text2 });
+						取音频采样率(text7);
+						采样率 = 音频采样率;
+					}
+					if (采样率 != string.Empty)
+					{
+						text7 = string.Format(Str.GetString66(), new object[] { text1, 采样率, num6, num6, text2 });
 						Execute(text7);
 					}
 				}
@@ -1375,7 +1386,7 @@ namespace 通用
 			}
 			// Reached only when no temp file exists, for example when the tool produced nothing or
 			// the mode text matched no branch.
-			失败数++;
+			Interlocked.Increment(ref 失败数);
 		}
 
 		/// <summary>
@@ -1433,7 +1444,10 @@ namespace 通用
 						Execute(s);
 						s = string.Format(Str.GetString87(), new object[] { text9, text8, num1, text3 });
 						Execute(s);
-						Store.gr(text9);
+						if (text9 != text1)
+						{
+							Store.gr(text9);
+						}
 						Store.gr(text8);
 					}
 				}
@@ -2564,6 +2578,7 @@ namespace 通用
 			// Standard output is redirected but never read.
 			string stdoutStr = myP.StandardError.ReadToEnd();
 			myP.WaitForExit();
+			myP.Dispose();
 
 			Match reg = Regex.Match(stdoutStr, Str.GetString187());
 			Match reg2 = Regex.Match(stdoutStr, Str.GetString188());
@@ -2929,12 +2944,13 @@ namespace 通用
 				}
 				停顿画面处理(fs, target, num);
 				// The same status is set on success and in the catch, so 统计进度 treats both as
-				// finished; only the output-mode step adds to 失败数.
+				// finished; the catch and the output-mode step add to 失败数.
 				界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString214());
 				Store.gr(fs);
 			}
 			catch (Exception)
 			{
+				Interlocked.Increment(ref 失败数);
 				界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString214());
 				Store.gr(fs);
 			}

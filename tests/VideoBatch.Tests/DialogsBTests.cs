@@ -113,8 +113,8 @@ namespace 通用.Tests
 		}
 
 		// As a user does it, with the main window's loop run as Main runs it: 裁剪 opened by a click on
-		// its box, its 裁图框选区域 clicked, a drag on the half-size frame of a 1920x1080 video, and
-		// the box in frame pixels in 裁剪's four boxes.
+		// its box, its 裁图框选区域 clicked, a drag up and left on the half-size frame of a 1920x1080
+		// video, and the box in frame pixels in 裁剪's four boxes.
 		[Fact]
 		public void 裁剪sCaptureButtonOpens截图选取WhoseDragFillsTheCropBoxes()
 		{
@@ -147,9 +147,9 @@ namespace 通用.Tests
 						else if (capture != null)
 						{
 							shown = capture.pictureBox裁剪选取.Image.Size;
-							Mouse(capture.pictureBox裁剪选取, "OnMouseDown", 100, 50);
-							Mouse(capture.pictureBox裁剪选取, "OnMouseMove", 400, 250);
-							Mouse(capture.pictureBox裁剪选取, "OnMouseUp", 400, 250);
+							Mouse(capture.pictureBox裁剪选取, "OnMouseDown", 400, 250);
+							Mouse(capture.pictureBox裁剪选取, "OnMouseMove", 100, 50);
+							Mouse(capture.pictureBox裁剪选取, "OnMouseUp", 100, 50);
 							capture.Close();
 						}
 						else if (crop != null && shown.IsEmpty)

@@ -179,7 +179,10 @@ namespace 通用.Tests
 				main.listView_去重.Items.Add(new ListViewItem(new[] { "1", "a", video, "", "" }));
 				var form = OpenDialog<去水印>(main);
 				// The 1280x720 frame is shown at half size, so a drag from (100,50) to (300,150)
-				// covers 400x200 pixels at (200,100) of the frame.
+				// covers 400x200 pixels at (200,100) of the frame, and so does a drag the other way.
+				CallMethod(form, "picturebox_去水印_MouseDown", form, new MouseEventArgs(MouseButtons.Left, 1, 300, 150, 0));
+				CallMethod(form, "pictureBox_去水印_MouseMove", form, new MouseEventArgs(MouseButtons.Left, 0, 100, 50, 0));
+				Assert.Equal(new[] { "200", "100", "400", "200" }, new[] { FieldValue<TextBox>(form, "tb006").Text, FieldValue<TextBox>(form, "tb003").Text, FieldValue<TextBox>(form, "tb002").Text, FieldValue<TextBox>(form, "tb004").Text });
 				CallMethod(form, "picturebox_去水印_MouseDown", form, new MouseEventArgs(MouseButtons.Left, 1, 100, 50, 0));
 				CallMethod(form, "pictureBox_去水印_MouseMove", form, new MouseEventArgs(MouseButtons.Left, 0, 300, 150, 0));
 				CallMethod(form, "picturebox_去水印_MouseUp", form, new MouseEventArgs(MouseButtons.Left, 1, 300, 150, 0));

@@ -91,6 +91,21 @@ namespace 通用.Tests
 			}
 		}
 
+		// Music that can't be read, with no pre-processing value: the clip stays as it was.
+		[Fact]
+		public void BackgroundMusicThatCannotBeReadLeavesTheClip()
+		{
+			using (var row = new Row())
+			{
+				string music = Path.Combine(row.Dir, "music");
+				Directory.CreateDirectory(music);
+				File.WriteAllText(Path.Combine(music, "notes.txt"), "not a sound");
+				string options = string.Format(StringTable.GetString692(), music, "0.5", StringTable.GetString81(), string.Empty);
+				string file = row.Step("背景音乐处理", "checkBox背景音乐", StringTable.GetString79(), options);
+				Assert.Equal("160,120", VideoSize(file));
+			}
+		}
+
 		[Theory]
 		[InlineData(2, 96, "320,120")]
 		[InlineData(3, 98, "160,360")]

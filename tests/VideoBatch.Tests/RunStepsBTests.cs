@@ -111,6 +111,41 @@ namespace 通用.Tests
 			}
 		}
 
+		// Two workers at once: row 0's size is loaded on this thread, then row 1's 处理视频 runs on a
+		// thread of its own, as 开始处理 starts it, before row 0's crop; row 0 keeps its own size.
+		[Fact]
+		public void EachWorkerCropsByItsOwnRowsSize()
+		{
+			using (var w = new Window())
+			{
+				string clip = w.Row(2);
+				string other = Path.Combine(w.Dir, "other.mp4");
+				RunTool("ffmpeg", "-f lavfi -i testsrc=size=320x240:rate=25:duration=1 -pix_fmt yuv420p -y \"" + other + "\"");
+				CallMethod(w.Main, "AddFiles", other);
+				SetFieldValue(w.Main, "当前项", 1);
+				var worker = new System.Threading.Thread(() => CallMethod(w.Main, "处理视频"));
+				worker.Start();
+				worker.Join();
+				w.Step("裁剪处理", "checkBox裁剪", 155, string.Format(StringTable.GetString705(), 10m, StringTable.GetString160(), 0), clip);
+				Assert.Equal("144,108", VideoSize(clip));
+			}
+		}
+
+		// A step that throws (here the music folder is gone) ends the row as failed.
+		[Fact]
+		public void RowWhoseStepThrowsCountsAsFailed()
+		{
+			using (var w = new Window())
+			{
+				w.Row(1);
+				Assert.True(SettingsStore.go(StringTable.GetString79(), string.Format(StringTable.GetString692(), Path.Combine(w.Dir, "gone"), "0.5", "1.5", string.Empty)));
+				w.Main.checkBox背景音乐.Checked = true;
+				CallMethod(w.Main, "处理视频");
+				Assert.Equal(StringTable.GetString214(), w.List.Items[0].SubItems[3].Text);
+				Assert.Equal(1, FieldValue<int>(w.Main, "失败数"));
+			}
+		}
+
 		[Fact]
 		public void WatermarkIsLaidOnTheChosenCorner()
 		{

@@ -15,15 +15,15 @@ namespace 通用.Tests
 	// the media tools and lavfi clips, answered message boxes and dialogs over the main window.
 	internal static class TestSupport
 	{
-		internal const BindingFlags AnyInstanceMember = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+		internal const BindingFlags AnyMember = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
 
 		internal static string FieldSeparator => StringTable.GetString11();
 
-		internal static T FieldValue<T>(object owner, string name) => (T)owner.GetType().GetField(name, AnyInstanceMember).GetValue(owner);
+		internal static T FieldValue<T>(object owner, string name) => (T)owner.GetType().GetField(name, AnyMember).GetValue(owner);
 
-		internal static void SetFieldValue(object owner, string name, object value) => owner.GetType().GetField(name, AnyInstanceMember).SetValue(owner, value);
+		internal static void SetFieldValue(object owner, string name, object value) => owner.GetType().GetField(name, AnyMember).SetValue(owner, value);
 
-		internal static object CallMethod(object owner, string name, params object[] arguments) => owner.GetType().GetMethod(name, AnyInstanceMember).Invoke(owner, arguments);
+		internal static object CallMethod(object owner, string name, params object[] arguments) => owner.GetType().GetMethod(name, AnyMember).Invoke(owner, arguments);
 
 		// Entry n of the string table, for tests that choose entries by number; never shown.
 		internal static string StringTableText(int index) => (string)typeof(StringTable).GetMethod("GetString" + index).Invoke(null, null);
