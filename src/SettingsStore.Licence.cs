@@ -58,7 +58,7 @@ namespace Properties
 
 		public static void go(启动窗口 form)
 		{
-			// The title bar's link to the download page of the newest version (ha()).
+			// The title bar's link to the download page of the newest version (NewVersionAddress()).
 			form.label_新版本.Visible = true;
 			if (!ha(hl(hh(gw() + StringTable.GetString24())), StringTable.GetString25()))
 			{

@@ -1,7 +1,7 @@
 /*
  * The program's settings, files, folders and helpers that every window calls as Store or
  * SettingsStore. Option strings live in files named by their feature key under the settings
- * folder; several names stand for the same thing and forward to one implementation.
+ * folder.
  */
 using System;
 using System.Diagnostics;
@@ -20,18 +20,18 @@ namespace Properties
 		private static readonly Random random = new Random();
 
 		// ---- option strings by feature key ----
-		public static string go(string key)
+		public static string Read(string key)
 		{
-			string path = gx() + key;
+			string path = SettingsDirectory() + key;
 			return File.Exists(path) ? hh(path) : string.Empty;
 		}
 
-		public static bool go(string key, string value)
+		public static bool Write(string key, string value)
 		{
 			try
 			{
-				hb(gx());
-				gy(value, gx() + key);
+				CreateDirectory(SettingsDirectory());
+				gy(value, SettingsDirectory() + key);
 				return true;
 			}
 			catch (Exception)
@@ -40,33 +40,20 @@ namespace Properties
 			}
 		}
 
-		public static string Get(string key) => go(key);
-		public static string Read(string key) => go(key);
-		public static string ReadDataFromFile(string key) => go(key);
-		public static string 读取文件所有内容(string key) => go(key);
-		public static bool Set(string key, string value) => go(key, value);
-		public static bool Write(string key, string value) => go(key, value);
-		public static bool WriteDataToFile(string key, string value) => go(key, value);
-		public static bool 追加写入(string key, string value) => go(key, value);
-
 		// ---- splitting ----
-		public static string[] gz(string text, string separator) => text.Split(new[] { separator }, StringSplitOptions.None);
-		public static string[] Split(string text, string separator) => gz(text, separator);
-		public static string[] GetLinesFromFile(string text, string separator) => gz(text, separator);
-		public static string[] 分割文本(string text, string separator) => gz(text, separator);
+		public static string[] Split(string text, string separator) => text.Split(new[] { separator }, StringSplitOptions.None);
 
 		// ---- folders ----
 		public static string gw() => AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + StringTable.GetString61();
-		public static string gx() => gw() + StringTable.GetString0() + StringTable.GetString61();
+		public static string SettingsDirectory() => gw() + StringTable.GetString0() + StringTable.GetString61();
 		public static string GetTempDirectory() => gw() + StringTable.GetString1() + StringTable.GetString61();
-		public static string 缓存文件相机路径() => GetTempDirectory();
 
-		public static void hb(string dir)
+		public static void CreateDirectory(string dir)
 		{
 			Directory.CreateDirectory(dir);
 		}
 
-		public static void gu(string dir)
+		public static void DeleteDirectory(string dir)
 		{
 			try
 			{
@@ -88,7 +75,7 @@ namespace Properties
 			File.WriteAllText(path, text, new UTF8Encoding(false));
 		}
 
-		public static void gp(string source, string destination)
+		public static void CopyFile(string source, string destination)
 		{
 			if (File.Exists(source))
 			{
@@ -96,7 +83,7 @@ namespace Properties
 			}
 		}
 
-		public static void gr(string path)
+		public static void DeleteFile(string path)
 		{
 			try
 			{
@@ -110,13 +97,13 @@ namespace Properties
 			}
 		}
 
-		public static string hf(string path) => Path.GetFileNameWithoutExtension(path);
+		public static string FileTitle(string path) => Path.GetFileNameWithoutExtension(path);
 
 		/// <summary>
 		/// Opens a folder or an address for the user. Mono's shell start hands neither to the
 		/// desktop, so there the desktop's opener (entry 380) is started with it.
 		/// </summary>
-		public static void hi(string dir)
+		public static void Open(string dir)
 		{
 			if (Environment.OSVersion.Platform == PlatformID.Unix)
 			{
@@ -128,7 +115,7 @@ namespace Properties
 			}
 		}
 
-		public static int gq(string dir, string pattern)
+		public static int CountFiles(string dir, string pattern)
 		{
 			if (!Directory.Exists(dir))
 			{
@@ -137,7 +124,7 @@ namespace Properties
 			return pattern == string.Empty ? Directory.GetFiles(dir).Length : Directory.GetFiles(dir, pattern).Length;
 		}
 
-		public static string gq(int length)
+		public static string RandomString(int length)
 		{
 			const string letters = "abcdefghijklmnopqrstuvwxyz0123456789";
 			var builder = new StringBuilder(length);
@@ -151,16 +138,12 @@ namespace Properties
 			return builder.ToString();
 		}
 
-		public static string gt() => Guid.NewGuid().ToString("N");
-		public static string GetUniqueName() => gt();
-		public static string RandomString() => gt();
+		public static string GetUniqueName() => Guid.NewGuid().ToString("N");
 
 		// ---- media values ----
-		public static int gr(string path, string mark) => 启动窗口.取视频信息(path, mark);
-		public static int GetMediaValue(string path, string mark) => gr(path, mark);
-		public static int GetImageInfo(string path, string mark) => gr(path, mark);
+		public static int GetMediaValue(string path, string mark) => 启动窗口.取视频信息(path, mark);
 
-		public static int gs(string path)
+		public static int GetDuration(string path)
 		{
 			Process process = new Process();
 			process.StartInfo = new ProcessStartInfo
@@ -176,19 +159,19 @@ namespace Properties
 			process.WaitForExit();
 			process.Dispose();
 			TimeSpan duration;
-			return TimeSpan.TryParse(go(output, StringTable.GetString397(), StringTable.GetString11()).Trim(), CultureInfo.InvariantCulture, out duration) ? (int)duration.TotalSeconds : 0;
+			return TimeSpan.TryParse(TextBetween(output, StringTable.GetString397(), StringTable.GetString11()).Trim(), CultureInfo.InvariantCulture, out duration) ? (int)duration.TotalSeconds : 0;
 		}
 
 		// ---- text ----
 		public static bool ha(string text, string part) => text.Contains(part);
 
-		public static string gx(string text, string mark)
+		public static string TextAfter(string text, string mark)
 		{
 			int at = text.IndexOf(mark, StringComparison.Ordinal);
 			return at < 0 ? string.Empty : text.Substring(at + mark.Length);
 		}
 
-		public static string go(string text, string start, string end)
+		public static string TextBetween(string text, string start, string end)
 		{
 			int from = text.IndexOf(start, StringComparison.Ordinal);
 			if (from < 0)
@@ -200,22 +183,22 @@ namespace Properties
 			return to < 0 ? text.Substring(from) : text.Substring(from, to - from);
 		}
 
-		public static string hj(string text)
+		public static string ValidRowNumber(string text)
 		{
 			int number;
 			return int.TryParse(text, out number) && number > 0 ? text : string.Empty;
 		}
 
-		public static string go(string path, int length) => path.Length > length ? path.Substring(0, length) : path;
+		public static string Truncate(string path, int length) => path.Length > length ? path.Substring(0, length) : path;
 
-		public static string gw(string text, string mark)
+		public static string TextAfterLast(string text, string mark)
 		{
 			int at = text.LastIndexOf(mark, StringComparison.Ordinal);
 			return at < 0 ? text : text.Substring(at + mark.Length);
 		}
 
 		// ---- random values for the steps ----
-		public static int go(int low, int high)
+		public static int RandomNumber(int low, int high)
 		{
 			lock (random)
 			{
@@ -223,7 +206,7 @@ namespace Properties
 			}
 		}
 
-		public static string go(float low, float high)
+		public static string RandomValue(float low, float high)
 		{
 			double value;
 			lock (random)
@@ -233,7 +216,7 @@ namespace Properties
 			return value.ToString("0.##", CultureInfo.InvariantCulture);
 		}
 
-		public static bool go(int piece)
+		public static bool SkipsPiece(int piece)
 		{
 			lock (random)
 			{
@@ -242,7 +225,7 @@ namespace Properties
 		}
 
 		// ---- main window ----
-		public static void go(Thread thread)
+		public static void StopRun(Thread thread)
 		{
 			正在关闭请稍等 window = new 正在关闭请稍等();
 			window.Show();
@@ -255,21 +238,21 @@ namespace Properties
 			window.Close();
 		}
 
-		public static string go()
+		public static string RecommendFeatures()
 		{
 			string s = StringTable.GetString11();
-			bool saved = go(StringTable.GetString133(), 0.9f + s + 1.1f)
-				&& go(StringTable.GetString125(), 0m + s + 0.1m + s + 0.3m + s + 0.6m + s + 0 + s + 5 + s + 1 + s + 1 + s + 1m + s + 1.2m)
-				&& go(StringTable.GetString112(), StringTable.GetString116())
-				&& go(StringTable.GetString107(), 25 + s + 30 + s)
-				&& go(StringTable.GetString103(), string.Format(StringTable.GetString649(), 5, 30, 30, StringTable.GetString609(), 10, StringTable.GetString104(), 0))
-				&& go(StringTable.GetString88(), string.Format(StringTable.GetString610(), StringTable.GetString93(), StringTable.GetString96(), 0, 1, StringTable.GetString609(), 10, StringTable.GetString90(), 0))
-				&& go(StringTable.GetString63(), 95 + s + 105);
+			bool saved = Write(StringTable.GetString133(), 0.9f + s + 1.1f)
+				&& Write(StringTable.GetString125(), 0m + s + 0.1m + s + 0.3m + s + 0.6m + s + 0 + s + 5 + s + 1 + s + 1 + s + 1m + s + 1.2m)
+				&& Write(StringTable.GetString112(), StringTable.GetString116())
+				&& Write(StringTable.GetString107(), 25 + s + 30 + s)
+				&& Write(StringTable.GetString103(), string.Format(StringTable.GetString649(), 5, 30, 30, StringTable.GetString609(), 10, StringTable.GetString104(), 0))
+				&& Write(StringTable.GetString88(), string.Format(StringTable.GetString610(), StringTable.GetString93(), StringTable.GetString96(), 0, 1, StringTable.GetString609(), 10, StringTable.GetString90(), 0))
+				&& Write(StringTable.GetString63(), 95 + s + 105);
 			return saved ? StringTable.GetString233() : StringTable.GetString447();
 		}
 
-		public static string gp() => StringTable.GetString382();
+		public static string FeaturesClearedMessage() => StringTable.GetString382();
 
-		public static string ha() => StringTable.GetString376();
+		public static string NewVersionAddress() => StringTable.GetString376();
 	}
 }

@@ -1,7 +1,7 @@
 /*
  * Crop dialog owned by 启动窗口, with two modes: manual margins (radioButton1) or a strength and ratio
  * (radioButton2). Load restores a stored entry whose first field names the mode. FormClosing
- * builds the entry for the checked mode and passes it to SettingsStore.go. All-default margins, or
+ * builds the entry for the checked mode and passes it to SettingsStore.Write. All-default margins, or
  * a false result, unchecks the owner's crop checkbox. imageWidth and imageHeight are never
  * assigned in this class; they are only passed on.
  */
@@ -66,7 +66,7 @@ namespace 通用
             // An empty entry leaves any earlier stored entry untouched.
             if (裁剪保存 != string.Empty)
             {
-                if (!SettingsStore.go(StringTable.GetString155(), 裁剪保存))
+                if (!SettingsStore.Write(StringTable.GetString155(), 裁剪保存))
                 {
                     MessageBox.Show(StringTable.GetString552(), StringTable.GetString223());
                     启动窗口.checkBox裁剪.Checked = false;
@@ -78,10 +78,10 @@ namespace 通用
             // Set first so the combo box always has a selection, even when the stored entry is
             // manual or its tag matches neither mode.
             comboBox比例.SelectedIndex = 0;
-            string 裁剪内容 = SettingsStore.go(StringTable.GetString155());
+            string 裁剪内容 = SettingsStore.Read(StringTable.GetString155());
             if (裁剪内容 != string.Empty)
             {
-                string[] 裁剪配置 = SettingsStore.gz(裁剪内容, StringTable.GetString11());
+                string[] 裁剪配置 = SettingsStore.Split(裁剪内容, StringTable.GetString11());
                 if (裁剪配置[0] == StringTable.GetString156())
                 {
                     radioButton1.Checked = true;
@@ -112,7 +112,7 @@ namespace 通用
         }
         private void button帮助_Click(object sender, EventArgs e)
         {
-            SettingsStore.hi(StringTable.GetString706());
+            SettingsStore.Open(StringTable.GetString706());
         }
     }
 }

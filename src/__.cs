@@ -43,7 +43,7 @@ namespace 通用
 		{
 			// Stored as start, separator, end, separator; Load reads field 0 as the start and
 			// field 1 as the end.
-			bool flag = !Properties.SettingsStore.Set(Resources.StringTable.GetString107(), this.numericUpDown前.Value.ToString() + Resources.StringTable.GetString11() + this.numericUpDown1.Value.ToString() + Resources.StringTable.GetString11());
+			bool flag = !Properties.SettingsStore.Write(Resources.StringTable.GetString107(), this.numericUpDown前.Value.ToString() + Resources.StringTable.GetString11() + this.numericUpDown1.Value.ToString() + Resources.StringTable.GetString11());
 			if (flag)
 			{
 				MessageBox.Show(Resources.StringTable.GetString552(), Resources.StringTable.GetString223());
@@ -53,7 +53,7 @@ namespace 通用
 
 		private void 抽帧_Load(object sender, EventArgs e)
 		{
-			string key = Properties.SettingsStore.Get(Resources.StringTable.GetString107());
+			string key = Properties.SettingsStore.Read(Resources.StringTable.GetString107());
 			bool flag = key != string.Empty;
 			if (flag)
 			{
@@ -73,7 +73,7 @@ namespace 通用
 
 		private void linkLabel_抽帧_LinkClicked(object sender, EventArgs e)
 		{
-			Properties.SettingsStore.hi(Resources.StringTable.GetString638());
+			Properties.SettingsStore.Open(Resources.StringTable.GetString638());
 		}
 
 		protected override void Dispose(bool disposing)

@@ -136,8 +136,8 @@ namespace 通用
 
         private void button使用教程_Click(object sender, EventArgs e)
         {
-            // Passes a string-table entry to SettingsStore.hi, which hands it to the desktop to open.
-            SettingsStore.hi(StringTable.GetString553());
+            // Passes a string-table entry to SettingsStore.Open, which hands it to the desktop to open.
+            SettingsStore.Open(StringTable.GetString553());
         }
     }
 }

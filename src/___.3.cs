@@ -119,8 +119,8 @@ namespace 通用
 
         private void button使用教程_Click(object sender, EventArgs e)
         {
-            // Passes a string-table entry to SettingsStore.hi so that the desktop opens it.
-            SettingsStore.hi(StringTable.GetString574());
+            // Passes a string-table entry to SettingsStore.Open so that the desktop opens it.
+            SettingsStore.Open(StringTable.GetString574());
         }
     }
 }

@@ -1,8 +1,8 @@
 /*
  * Loads and saves picture-in-picture options as one delimited string under a fixed settings key.
- * On Load the quality list defaults to its first entry, then any stored string is split with gz
+ * On Load the quality list defaults to its first entry, then any stored string is split with Split
  * and fed back into opacity, height, width, the reset box, run number and quality index. On close
- * the same controls are formatted into a string and passed to go; when that returns false a
+ * the same controls are formatted into a string and passed to Write; when that returns false a
  * message is shown and the owner's 画中画 checkbox is cleared, so the form needs a 启动窗口 owner.
  */
 using System;
@@ -54,10 +54,10 @@ namespace 通用
             // Set before reading the store so the dropdown still has a selection when nothing is
             // saved.
             comboBoxQuality.SelectedIndex = 0;
-            string conf = SettingsStore.go(StringTable.GetString103());
+            string conf = SettingsStore.Read(StringTable.GetString103());
             if (conf != string.Empty)
             {
-                string[] confArr = SettingsStore.gz(conf, StringTable.GetString11());
+                string[] confArr = SettingsStore.Split(conf, StringTable.GetString11());
                 // Fields are read by position: 0 opacity, 1 height, 2 width, 3 reset flag, 4 run
                 // number, 6 quality index; 5 is not read. A non-numeric field makes int.Parse
                 // throw, and a number outside a control's range makes the Value assignment throw.
@@ -91,7 +91,7 @@ namespace 通用
             // Arguments 0 to 6 are opacity, height, width, reset flag, run number, quality text
             // and quality index, in that order.
             str = String.Format(StringTable.GetString649(), this.numericUpDownOpacity.Value, this.numericUpDownHeight.Value, this.numericUpDown宽度.Value, str2, this.numericUpDownRunNumber.Value, this.comboBoxQuality.Text, this.comboBoxQuality.SelectedIndex);
-            if (!SettingsStore.go(StringTable.GetString103(), str))
+            if (!SettingsStore.Write(StringTable.GetString103(), str))
             {
                 MessageBox.Show(StringTable.GetString552(),StringTable.GetString223());
                 ((启动窗口)this.Owner).checkBox画中画.Checked = false;
@@ -101,7 +101,7 @@ namespace 通用
         //按钮单击事件
         private void 按钮单击事件(object sender, EventArgs e)
         {
-            SettingsStore.hi(StringTable.GetString650());
+            SettingsStore.Open(StringTable.GetString650());
         }
 
         /// <summary>

@@ -250,7 +250,7 @@ namespace 通用
             启动窗口 mainForm = (启动窗口)Owner;
             // Random name for this capture's cache file, reused for the capture, the size queries
             // and as input to the resize step.
-            string time = SettingsStore.RandomString();
+            string time = SettingsStore.GetUniqueName();
             try
             {
                 // If textBox5 does not parse as an integer, it is replaced with the
@@ -277,11 +277,11 @@ namespace 通用
             }
             // Captures a frame of the video at the path in SubItems[2], using textBox5's value,
             // into the cache file.
-            mainForm.视频截图(videoItem.SubItems[2].Text, SettingsStore.缓存文件相机路径() + StringTable.GetString623() + time + StringTable.GetString624(), textBox5.Text);
+            mainForm.视频截图(videoItem.SubItems[2].Text, SettingsStore.GetTempDirectory() + StringTable.GetString623() + time + StringTable.GetString624(), textBox5.Text);
             
             // Reads the captured frame's dimensions, which feed the scale search below.
-            int width = SettingsStore.GetImageInfo(SettingsStore.缓存文件相机路径() + StringTable.GetString623() + time + StringTable.GetString624(), StringTable.GetString15());
-            int height = SettingsStore.GetImageInfo(SettingsStore.缓存文件相机路径() + StringTable.GetString623() + time + StringTable.GetString624(), StringTable.GetString16());
+            int width = SettingsStore.GetMediaValue(SettingsStore.GetTempDirectory() + StringTable.GetString623() + time + StringTable.GetString624(), StringTable.GetString15());
+            int height = SettingsStore.GetMediaValue(SettingsStore.GetTempDirectory() + StringTable.GetString623() + time + StringTable.GetString624(), StringTable.GetString16());
 
             previewWidth = width; // 视频截图宽
             previewHeight = height; // 视频截图高
@@ -299,8 +299,8 @@ namespace 通用
 
             // Formats the frame path, preview size and output path into the GetString625 template.
             // Execute then runs it to produce the shrunken preview at previewImagePath.
-            string videoInput = SettingsStore.缓存文件相机路径() + StringTable.GetString623() + time + StringTable.GetString624();
-            previewImagePath = SettingsStore.缓存文件相机路径() + StringTable.GetString623() + SettingsStore.RandomString() + StringTable.GetString624();
+            string videoInput = SettingsStore.GetTempDirectory() + StringTable.GetString623() + time + StringTable.GetString624();
+            previewImagePath = SettingsStore.GetTempDirectory() + StringTable.GetString623() + SettingsStore.GetUniqueName() + StringTable.GetString624();
             string arguments = string.Format(StringTable.GetString625(),
                                              videoInput,
                                              previewWidth,
@@ -315,20 +315,20 @@ namespace 通用
 
             // An empty result means nothing has been saved yet, so all boxes keep their empty
             // text.
-            string path2 = SettingsStore.ReadDataFromFile(StringTable.GetString176());
+            string path2 = SettingsStore.Read(StringTable.GetString176());
             if (path2 != string.Empty)
             {
                 // Records are split by GetString12 and fields by GetString11. Field 4 must equal
                 // one of the radio button texts, and a record with fewer than five fields throws.
                 // The first matching group takes the record, and later records with the same tag
                 // overwrite earlier ones.
-                string[] item = SettingsStore.GetLinesFromFile(path2, StringTable.GetString12());
+                string[] item = SettingsStore.Split(path2, StringTable.GetString12());
 
                 foreach (var line in item)
                 {
                     if (line != string.Empty)
                     {
-                        string[] 载入设置 = SettingsStore.GetLinesFromFile(line, StringTable.GetString11());
+                        string[] 载入设置 = SettingsStore.Split(line, StringTable.GetString11());
                         string 载入所在比例 = 载入设置[4];
                         if (载入所在比例 == StringTable.GetString724())
                         {
@@ -415,7 +415,7 @@ namespace 通用
             // Repeats Load's capture-and-scale sequence, so the user can grab a different frame
             // after editing textBox5. It neither validates textBox5 nor reloads saved regions.
             启动窗口 mainForm = (启动窗口)Owner;
-            string time = SettingsStore.RandomString();
+            string time = SettingsStore.GetUniqueName();
             ListViewItem videoItem;
             if (mainForm.listView_去重.SelectedItems.Count > 0)
             {
@@ -425,10 +425,10 @@ namespace 通用
             {
                 videoItem = mainForm.listView_去重.Items[0];
             }
-            mainForm.视频截图(videoItem.SubItems[2].Text, SettingsStore.缓存文件相机路径() + StringTable.GetString623() + time + StringTable.GetString624(), textBox5.Text);
+            mainForm.视频截图(videoItem.SubItems[2].Text, SettingsStore.GetTempDirectory() + StringTable.GetString623() + time + StringTable.GetString624(), textBox5.Text);
 
-            int width = SettingsStore.GetImageInfo(SettingsStore.缓存文件相机路径() + StringTable.GetString623() + time + StringTable.GetString624(), StringTable.GetString15());
-            int height = SettingsStore.GetImageInfo(SettingsStore.缓存文件相机路径() + StringTable.GetString623() + time + StringTable.GetString624(), StringTable.GetString16());
+            int width = SettingsStore.GetMediaValue(SettingsStore.GetTempDirectory() + StringTable.GetString623() + time + StringTable.GetString624(), StringTable.GetString15());
+            int height = SettingsStore.GetMediaValue(SettingsStore.GetTempDirectory() + StringTable.GetString623() + time + StringTable.GetString624(), StringTable.GetString16());
 
             previewWidth = width; // 视频截图宽
             previewHeight = height; // 视频截图高
@@ -441,8 +441,8 @@ namespace 通用
             }
 
 
-            string videoInput = SettingsStore.缓存文件相机路径() + StringTable.GetString623() + time + StringTable.GetString624();
-            previewImagePath = SettingsStore.缓存文件相机路径() + StringTable.GetString623() + SettingsStore.RandomString() + StringTable.GetString624();
+            string videoInput = SettingsStore.GetTempDirectory() + StringTable.GetString623() + time + StringTable.GetString624();
+            previewImagePath = SettingsStore.GetTempDirectory() + StringTable.GetString623() + SettingsStore.GetUniqueName() + StringTable.GetString624();
             string arguments = string.Format(StringTable.GetString625(),
                                              videoInput,
                                              previewWidth,
@@ -486,7 +486,7 @@ namespace 通用
 
             // If the write fails, the user is told and the owner's checkBox去水印 is unchecked. The
             // dialog still closes.
-            if (!(SettingsStore.WriteDataToFile(StringTable.GetString176(), 设置)))
+            if (!(SettingsStore.Write(StringTable.GetString176(), 设置)))
             {
                 MessageBox.Show(StringTable.GetString552(), StringTable.GetString223());
                 ((启动窗口)Owner).checkBox去水印.Checked = false;
@@ -501,8 +501,8 @@ namespace 通用
 
         private void button12_Click(object sender, EventArgs e)
         {
-            // Opens the target in StringTable.GetString732 through the desktop with SettingsStore.hi.
-            SettingsStore.hi(StringTable.GetString732());
+            // Opens the target in StringTable.GetString732 through the desktop with SettingsStore.Open.
+            SettingsStore.Open(StringTable.GetString732());
         }
 
         protected override void Dispose(bool disposing)

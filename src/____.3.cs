@@ -27,7 +27,7 @@ namespace 通用
 			// fails to parse.
 			this.comboBox_分硬件.SelectedIndex = 0;
 			this.comboBox_带宽.SelectedIndex = 0;
-			string key = Properties.SettingsStore.Get(Resources.StringTable.GetString88());
+			string key = Properties.SettingsStore.Read(Resources.StringTable.GetString88());
 			bool flag = key != string.Empty;
 			if (flag)
 			{
@@ -105,7 +105,7 @@ namespace 通用
 				this.comboBox_带宽.SelectedIndex
 			});
 			// The form still closes when saving fails; only the owner's checkbox is cleared.
-			bool flag2 = !Properties.SettingsStore.Set(Resources.StringTable.GetString88(), pVal);
+			bool flag2 = !Properties.SettingsStore.Write(Resources.StringTable.GetString88(), pVal);
 			if (flag2)
 			{
 				MessageBox.Show(Resources.StringTable.GetString552(), Resources.StringTable.GetString223());
@@ -137,7 +137,7 @@ namespace 通用
 
 		private void linkLabel_星球_LinkClicked(object sender, EventArgs e)
 		{
-			Properties.SettingsStore.hi(Resources.StringTable.GetString611());
+			Properties.SettingsStore.Open(Resources.StringTable.GetString611());
 		}
 
 		protected override void Dispose(bool disposing)

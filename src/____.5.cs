@@ -1,7 +1,7 @@
 /*
  * Dialog owned by the 启动窗口 form for the background-music folder, volume and interval. Load fills
  * the controls from one stored delimited entry, and FormClosing writes them back in the same field
- * order. A missing folder, or a false result from the two-argument SettingsStore.go call, unchecks
+ * order. A missing folder, or a false result from the SettingsStore.Write call, unchecks
  * the owner's background-music checkbox, so the form needs a 启动窗口 owner.
  */
 using System;
@@ -35,7 +35,7 @@ namespace 通用
                 // then the hidden label's text.
                 string 背景音乐 = string.Format(StringTable.GetString692(), textBox路径.Text, numericUpDown音量.Value, numericUpDown间隔.Value, label路径临时.Text);
 
-                if (!SettingsStore.go(StringTable.GetString79(), 背景音乐))
+                if (!SettingsStore.Write(StringTable.GetString79(), 背景音乐))
                 {
                     MessageBox.Show(StringTable.GetString552(), StringTable.GetString223());
                     ((启动窗口)this.Owner).checkBox背景音乐.Checked = false;
@@ -50,11 +50,11 @@ namespace 通用
 
         private void 背景音乐_Load(object sender, EventArgs e)
         {
-            string 背景音乐 = SettingsStore.go(StringTable.GetString79());
+            string 背景音乐 = SettingsStore.Read(StringTable.GetString79());
             // An empty result leaves the designer defaults in place: volume 0.5 and interval 1.5.
             if (背景音乐 != string.Empty)
             {
-                string[] str = SettingsStore.gz(背景音乐, StringTable.GetString11());
+                string[] str = SettingsStore.Split(背景音乐, StringTable.GetString11());
                 textBox路径.Text = str[0];
                 // The designer limits both values to 0–10. A stored value outside that range, or
                 // one that does not parse, throws.
@@ -68,7 +68,7 @@ namespace 通用
 
         private void button1_Click(object sender, EventArgs e)
         {
-            SettingsStore.hi(StringTable.GetString694());
+            SettingsStore.Open(StringTable.GetString694());
         }
     }
 }

@@ -64,7 +64,7 @@ namespace 通用
 		private int 待处理数;
 		private int 选中数;
 		/// <summary>
-		/// Thread running 开始处理, started by 切换处理状态 and handed to Store.go when a run is stopped.
+		/// Thread running 开始处理, started by 切换处理状态 and handed to Store.StopRun when a run is stopped.
 		/// </summary>
 		private Thread th;
 		/// <summary>
@@ -251,8 +251,8 @@ namespace 通用
 			// Runs before any setting is read. Setting each checkbox raises CheckedChanged, which
 			// rewrites the state file through 保存递归状态.
 			恢复递归状态();
-			Store.hb(Store.gw() + Str.GetString0());
-			Store.hb(Store.gw() + Str.GetString1());
+			Store.CreateDirectory(Store.gw() + Str.GetString0());
+			Store.CreateDirectory(Store.gw() + Str.GetString1());
 
 			// Every file in this folder is deleted on each start; a file that cannot be deleted is
 			// left in place and the loop goes on.
@@ -270,16 +270,16 @@ namespace 通用
 					}
 				}
 
-				if (File.Exists(Store.gx() + Str.GetString2()))
+				if (File.Exists(Store.SettingsDirectory() + Str.GetString2()))
 				{
-					textBox文件夹.Text = Store.hh(Store.gx() + Str.GetString2());
+					textBox文件夹.Text = Store.hh(Store.SettingsDirectory() + Str.GetString2());
 				}
 
 				// The stored value is the index written by comboBox模式_SelectedIndexChanged; a
 				// missing or empty value falls back to index 0.
-				if (File.Exists(Store.gx() + Str.GetString3()))
+				if (File.Exists(Store.SettingsDirectory() + Str.GetString3()))
 				{
-					var fs_s = Store.hh(Store.gx() + Str.GetString3());
+					var fs_s = Store.hh(Store.SettingsDirectory() + Str.GetString3());
 					if (fs_s != string.Empty)
 					{
 						comboBox模式.SelectedIndex = int.Parse(fs_s);
@@ -296,9 +296,9 @@ namespace 通用
 
 				// The value goes straight into the NumericUpDown, so a stored number outside its 1
 				// to 20 range throws and ends the restore through the outer catch.
-				if (File.Exists(Store.gx() + Str.GetString4()))
+				if (File.Exists(Store.SettingsDirectory() + Str.GetString4()))
 				{
-					var fs_s = Store.hh(Store.gx() + Str.GetString4());
+					var fs_s = Store.hh(Store.SettingsDirectory() + Str.GetString4());
 					if (fs_s != string.Empty)
 					{
 						numericUpDown_停顿时间.Value = int.Parse(fs_s);
@@ -307,9 +307,9 @@ namespace 通用
 
 				// Stored thread-count index; a missing or empty value falls back to index 3, the
 				// fourth entry of comboBox线程.
-				if (File.Exists(Store.gx() + Str.GetString5()))
+				if (File.Exists(Store.SettingsDirectory() + Str.GetString5()))
 				{
-					var fs_s = Store.hh(Store.gx() + Str.GetString5());
+					var fs_s = Store.hh(Store.SettingsDirectory() + Str.GetString5());
 					if (fs_s != string.Empty)
 					{
 						comboBox线程.SelectedIndex = int.Parse(fs_s);
@@ -327,9 +327,9 @@ namespace 通用
 				// Overwrite mode hides the output-folder controls because outputs then go next to
 				// each source. Setting Checked here also raises checkBox覆盖_CheckedChanged, so its
 				// help message appears at startup and the same setting is written again.
-				if (File.Exists(Store.gx() + Str.GetString6()))
+				if (File.Exists(Store.SettingsDirectory() + Str.GetString6()))
 				{
-					if (Store.hh(Store.gx() + Str.GetString6()) == Str.GetString7())
+					if (Store.hh(Store.SettingsDirectory() + Str.GetString6()) == Str.GetString7())
 					{
 						checkBox覆盖.Checked = true;
 						label_保存.Visible = false;
@@ -349,9 +349,9 @@ namespace 通用
 
 				// Restores the shutdown option by comparing with the same Str.GetString7 text that
 				// checkBox关机_CheckedChanged writes when the box is ticked.
-				if (File.Exists(Store.gx() + Str.GetString8()))
+				if (File.Exists(Store.SettingsDirectory() + Str.GetString8()))
 				{
-					if (Store.hh(Store.gx() + Str.GetString8()) == Str.GetString7())
+					if (Store.hh(Store.SettingsDirectory() + Str.GetString8()) == Str.GetString7())
 					{
 						checkBox关机.Checked = true;
 					}
@@ -363,22 +363,22 @@ namespace 通用
 
 				// Queue file written by 切换处理状态 when a run was stopped. It is read once, turned
 				// back into rows and deleted, so a later start without a stop finds nothing.
-				if (File.Exists(Store.gx() + Str.GetString9()))
+				if (File.Exists(Store.SettingsDirectory() + Str.GetString9()))
 				{
 					MessageBox.Show(Str.GetString10());
-					string t_file = Store.hh(Store.gx() + Str.GetString9());
+					string t_file = Store.hh(Store.SettingsDirectory() + Str.GetString9());
 					if (t_file != string.Empty)
 					{
 						// By default the entries are split on the Str.GetString11 separator. When
 						// the text contains Str.GetString12, entries are split on that instead,
 						// and each entry is split again on Str.GetString11 into a path and a saved
 						// status.
-						string[] files = Store.gz(t_file, Str.GetString11());
+						string[] files = Store.Split(t_file, Str.GetString11());
 						bool has_ = false;
 						if (t_file.Contains(Str.GetString12()))
 						{
 							has_ = true;
-							files = Store.gz(t_file, Str.GetString12());
+							files = Store.Split(t_file, Str.GetString12());
 						}
 						for (int i = 0; i < files.Length; i++)
 						{
@@ -390,23 +390,23 @@ namespace 通用
 								string yy = Str.GetString13();
 								if (has_)
 								{
-									yy = Store.gz(files[i], Str.GetString11())[1];
-									files[i] = Store.gz(files[i], Str.GetString11())[0];
+									yy = Store.Split(files[i], Str.GetString11())[1];
+									files[i] = Store.Split(files[i], Str.GetString11())[0];
 								}
 								string filePath = files[i];
 								// In overwrite mode the folder beside each restored source goes to
-								// Store.gu, as 整理成品文件夹 does.
+								// Store.DeleteDirectory, as 整理成品文件夹 does.
 								if (checkBox覆盖.Checked)
 								{
-									Store.gu(Path.GetDirectoryName(filePath) + Str.GetString14());
+									Store.DeleteDirectory(Path.GetDirectoryName(filePath) + Str.GetString14());
 								}
 
 								// Same probing as AddFiles, so restored rows carry the same Tag
 								// layout that 处理视频 reads back.
-								int width = Store.gr(filePath, Str.GetString15());
-								int height = Store.gr(filePath, Str.GetString16());
-								string catal = Store.go(filePath, 315);
-								catal = Store.gw(catal, Str.GetString17());
+								int width = Store.GetMediaValue(filePath, Str.GetString15());
+								int height = Store.GetMediaValue(filePath, Str.GetString16());
+								string catal = Store.Truncate(filePath, 315);
+								catal = Store.TextAfterLast(catal, Str.GetString17());
 								// Only the last two characters are kept: a seven-character result
 								// keeps characters 6 and 7, and a shorter one is kept whole.
 								if (catal.Length > 2)
@@ -414,7 +414,7 @@ namespace 通用
 									int t = catal.Length - 2;
 									catal = catal.Substring(t, 2);
 								}
-								int length = Store.gs(filePath);
+								int length = Store.GetDuration(filePath);
 								// Restored rows are renumbered from 1 in file order.
 								int index = i + 1;
 								ListViewItem item = new ListViewItem();
@@ -423,7 +423,7 @@ namespace 通用
 								// by position as width 0, height 1, tag 2 and duration 3.
 								item.Tag = width + Str.GetString11() + height + Str.GetString11() + catal + Str.GetString11() + length + Str.GetString11();
 								item.Text = index.ToString();
-								item.SubItems.Add(Store.hf(files[i]));
+								item.SubItems.Add(Store.FileTitle(files[i]));
 								item.SubItems.Add(files[i]);
 								// Status column: Str.GetString13 marks a pending row for 统计进度,
 								// while a saved status brings a finished row back as finished.
@@ -435,12 +435,12 @@ namespace 通用
 						}
 					}
 
-					File.Delete(Store.gx() + Str.GetString9());
+					File.Delete(Store.SettingsDirectory() + Str.GetString9());
 					// Refreshes the row-count label, which 开始处理 later uses as the total.
 					objectListView0_sx();
 					if (!checkBox覆盖.Checked)
 					{
-						Store.gu(textBox文件夹.Text + Str.GetString14());
+						Store.DeleteDirectory(textBox文件夹.Text + Str.GetString14());
 					}
 				}
 			}
@@ -450,7 +450,7 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Applies Store.gu to each folder 输出目录 would use. In overwrite mode this is the folder
+		/// Applies Store.DeleteDirectory to each folder 输出目录 would use. In overwrite mode this is the folder
 		/// beside every queued file, once per row, so a shared folder is visited repeatedly;
 		/// otherwise it is the single folder under the chosen output path. It is called before a
 		/// run, when the window closes and twice at the end of a run.
@@ -461,12 +461,12 @@ namespace 通用
 			{
 				foreach (ListViewItem item in listView_去重.Items)
 				{
-					Store.gu(Path.GetDirectoryName(item.SubItems[2].Text) + Str.GetString14());
+					Store.DeleteDirectory(Path.GetDirectoryName(item.SubItems[2].Text) + Str.GetString14());
 				}
 			}
 			else
 			{
-				Store.gu(textBox文件夹.Text + Str.GetString14());
+				Store.DeleteDirectory(textBox文件夹.Text + Str.GetString14());
 			}
 		}
 
@@ -673,7 +673,7 @@ namespace 通用
 
 		private void label_新版本_Click(object sender, EventArgs e)
 		{
-			Store.hi(Store.ha());
+			Store.Open(Store.NewVersionAddress());
 		}
 
 		/// <summary>
@@ -837,7 +837,7 @@ namespace 通用
 					}
 				}
 			}
-			Store.gy(saveStr, Store.gx() + Str.GetString43());
+			Store.gy(saveStr, Store.SettingsDirectory() + Str.GetString43());
 		}
 
 		/// <summary>
@@ -848,13 +848,13 @@ namespace 通用
 		/// </summary>
 		private void 恢复递归状态()
 		{
-			if (File.Exists(Store.gx() + Str.GetString43()))
+			if (File.Exists(Store.SettingsDirectory() + Str.GetString43()))
 			{
-				foreach (string state in Store.gz(Store.hh(Store.gx() + Str.GetString43()), Str.GetString12()))
+				foreach (string state in Store.Split(Store.hh(Store.SettingsDirectory() + Str.GetString43()), Str.GetString12()))
 				{
 					if (Store.ha(state, Str.GetString11()))
 					{
-						string[] parts = Store.gz(state, Str.GetString11());
+						string[] parts = Store.Split(state, Str.GetString11());
 						foreach (Control ctrl in groupBox功能.Controls)
 						{
 							if (ctrl is CheckBox && ctrl.Text == parts[1])
@@ -1112,7 +1112,7 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Keeps the part of a matching line that Store.go extracts between the two marker texts;
+		/// Keeps the part of a matching line that Store.TextBetween extracts between the two marker texts;
 		/// if several lines match, the last one wins.
 		/// </summary>
 		private void printData(object sender, DataReceivedEventArgs e)
@@ -1122,7 +1122,7 @@ namespace 通用
 				string text1 = e.Data;
 				if (Store.ha(text1, Str.GetString47()))
 				{
-					音频采样率 = Store.go(text1, Str.GetString48(), Str.GetString47());
+					音频采样率 = Store.TextBetween(text1, Str.GetString48(), Str.GetString47());
 				}
 			}
 		}
@@ -1165,10 +1165,10 @@ namespace 通用
 				Console.WriteLine(text1);
 				if (Store.ha(text1, Str.GetString49()) && Store.ha(text1, Str.GetString50()) && Store.ha(text1, Str.GetString51()))
 				{
-					text1 = Store.gx(text1, Str.GetString49());
+					text1 = Store.TextAfter(text1, Str.GetString49());
 					text1 = Str.GetString49() + text1;
 					text1 = text1.Replace(Str.GetString52(), Str.GetString53()).Replace(Str.GetString54(), Str.GetString55()).Replace(Str.GetString56(), Str.GetString57());
-					text1 = Str.GetString55() + Store.gx(text1, Str.GetString55());
+					text1 = Str.GetString55() + Store.TextAfter(text1, Str.GetString55());
 					text1 = text1.Trim();
 					界面线程写入(() => label_处理进度.Text = Str.GetString58() + text1 + Str.GetString59(), false);
 				}
@@ -1203,22 +1203,22 @@ namespace 通用
 
 		private void button视频截图_Click(object sender, EventArgs e)
 		{
-			Store.gr(Str.GetString60());
+			Store.DeleteFile(Str.GetString60());
 		}
 
 		/// <summary>
-		/// Builds a file path inside dir from Store.gt() between Str.GetString61 and
+		/// Builds a file path inside dir from Store.GetUniqueName() between Str.GetString61 and
 		/// Str.GetString62. Each feature step calls this for its own output, and 处理视频 uses it for
 		/// the working file.
 		/// </summary>
 		private string 临时文件(string dir)
 		{
-			return dir + Str.GetString61() + Store.gt() + Str.GetString62();
+			return dir + Str.GetString61() + Store.GetUniqueName() + Str.GetString62();
 		}
 
 		/// <summary>
 		/// Pitch step. It probes the working file first and runs the change only when a sample-rate
-		/// text is available. The option string gives two bounds, Store.go turns them into one
+		/// text is available. The option string gives two bounds, Store.RandomNumber turns them into one
 		/// value, and that value fills two slots of the Str.GetString66 command. Like every step,
 		/// it only runs the final hand-over when its box is clear or its option string is empty.
 		/// </summary>
@@ -1235,10 +1235,10 @@ namespace 通用
 					{
 						File.Delete(text2);
 					}
-					string[] array1 = Store.gz(text4, Str.GetString11());
+					string[] array1 = Store.Split(text4, Str.GetString11());
 					int num1 = int.Parse(array1[0]);
 					int num2 = int.Parse(array1[1]);
-					int num6 = Store.go(num1, num2);
+					int num6 = Store.RandomNumber(num1, num2);
 					string text7 = Str.GetString64() + text1 + Str.GetString65();
 					string 采样率;
 					lock (采样率锁)
@@ -1253,14 +1253,14 @@ namespace 通用
 					}
 				}
 			}
-			// Common tail of every step: if the step produced its temp file, Store.gp gets the
-			// temp and the working path, then Store.gr gets the temp. 处理视频 passes the same working
+			// Common tail of every step: if the step produced its temp file, Store.CopyFile gets the
+			// temp and the working path, then Store.DeleteFile gets the temp. 处理视频 passes the same working
 			// path to each step in turn, so this hand-over is how one step's result reaches the
 			// next.
 			if (File.Exists(text2))
 			{
-				Store.gp(text2, infilename);
-				Store.gr(text2);
+				Store.CopyFile(text2, infilename);
+				Store.DeleteFile(text2);
 			}
 		}
 
@@ -1380,8 +1380,8 @@ namespace 通用
 
 			if (File.Exists(text2))
 			{
-				Store.gp(text2, out_path);
-				Store.gr(text2);
+				Store.CopyFile(text2, out_path);
+				Store.DeleteFile(text2);
 				return;
 			}
 			// Reached only when no temp file exists, for example when the tool produced nothing or
@@ -1390,7 +1390,7 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Background-music step. In the option string, a[0] is a folder from which Store.go(0,
+		/// Background-music step. In the option string, a[0] is a folder from which Store.RandomNumber(0,
 		/// count - 1) picks one file, and a[1] and a[2] are values where Str.GetString81 means
 		/// none. When a[2] is set, the video is first processed with it into text9; otherwise text9
 		/// is the working file itself. The chosen audio is then processed into text8 (using a[1]
@@ -1411,15 +1411,15 @@ namespace 通用
 					{
 						File.Delete(text3);
 					}
-					string[] array1 = Store.gz(text4, Str.GetString11());
+					string[] array1 = Store.Split(text4, Str.GetString11());
 					string path = array1[0];
 					DirectoryInfo Folder = new DirectoryInfo(path);
 					FileInfo[] fs = Folder.GetFiles();
-					path = fs[Store.go(0, fs.Length - 1)].FullName;
+					path = fs[Store.RandomNumber(0, fs.Length - 1)].FullName;
 					string text5 = array1[1];
 					string text6 = array1[2];
 					int num1 = 视频时长;
-					string text8 = text2 + Str.GetString61() + Store.gt() + Str.GetString80();
+					string text8 = text2 + Str.GetString61() + Store.GetUniqueName() + Str.GetString80();
 					string text9 = 临时文件(text2);
 					if (File.Exists(path))
 					{
@@ -1446,16 +1446,16 @@ namespace 通用
 						Execute(s);
 						if (text9 != text1)
 						{
-							Store.gr(text9);
+							Store.DeleteFile(text9);
 						}
-						Store.gr(text8);
+						Store.DeleteFile(text8);
 					}
 				}
 			}
 			if (File.Exists(text3))
 			{
-				Store.gp(text3, infilename);
-				Store.gr(text3);
+				Store.CopyFile(text3, infilename);
+				Store.DeleteFile(text3);
 			}
 		}
 
@@ -1468,8 +1468,8 @@ namespace 通用
 		/// </summary>
 		private string 切分视频(string infilename, string outDir, int 片段长度, int 总时长)
 		{
-			string 片段目录 = outDir + Str.GetString61() + Store.gt();
-			Store.hb(片段目录);
+			string 片段目录 = outDir + Str.GetString61() + Store.GetUniqueName();
+			Store.CreateDirectory(片段目录);
 			int start = 0;
 			int count = 0;
 			while (start < 总时长)
@@ -1492,7 +1492,7 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Moves one file at a time from 片段目录 into 目录B, choosing it by the index Store.go yields
+		/// Moves one file at a time from 片段目录 into 目录B, choosing it by the index Store.RandomNumber yields
 		/// for the bounds 1 and Length - 1, and recounts 目录B after each move; once 目录B holds half
 		/// files, everything left goes to 目录A. With 5 pieces and half = 2, two go to B and three to
 		/// A. Callers then process each B file into A under the same name, so A ends up with all
@@ -1504,7 +1504,7 @@ namespace 通用
 			while (moved < half)
 			{
 				FileInfo[] files1 = new DirectoryInfo(片段目录).GetFiles();
-				int num13 = Store.go(1, files1.Length - 1);
+				int num13 = Store.RandomNumber(1, files1.Length - 1);
 				string text15 = files1[num13].Name;
 				// A file named Str.GetString92 is never moved; the loop simply tries another pick.
 				if (text15 != Str.GetString92())
@@ -1567,7 +1567,7 @@ namespace 通用
 		/// Grid step. In the options, a[0] is the grid, a[1] the direction, and a[4] equal to
 		/// Str.GetString89 turns on segmenting, with a[5] as the piece length and a[6] as the piece
 		/// mode. In mode Str.GetString90, half the pieces picked by 随机分组 are tiled; in mode
-		/// Str.GetString91, Store.go(i) decides for each piece. Either way 目录A ends up holding
+		/// Str.GetString91, Store.SkipsPiece(i) decides for each piece. Either way 目录A ends up holding
 		/// every piece name, some tiled and some moved unchanged, and 合并片段 rejoins them. Without
 		/// segmenting, the whole file is tiled in one command.
 		/// </summary>
@@ -1585,7 +1585,7 @@ namespace 通用
 					{
 						File.Delete(text3);
 					}
-					string[] array1 = Store.gz(text4, Str.GetString11());
+					string[] array1 = Store.Split(text4, Str.GetString11());
 					string text5 = array1[0];
 					string text6 = array1[1];
 					int num1 = 视频宽;
@@ -1597,10 +1597,10 @@ namespace 通用
 						int num5 = int.Parse(array1[5]);
 						string text10 = array1[6];
 						string text11 = 切分视频(text1, text2, num5, 视频时长);
-						string 目录A = text2 + Str.GetString61() + Store.gt();
-						string 目录B = text2 + Str.GetString61() + Store.gt();
-						Store.hb(目录A);
-						Store.hb(目录B);
+						string 目录A = text2 + Str.GetString61() + Store.GetUniqueName();
+						string 目录B = text2 + Str.GetString61() + Store.GetUniqueName();
+						Store.CreateDirectory(目录A);
+						Store.CreateDirectory(目录B);
 						FileInfo[] files = new DirectoryInfo(text11).GetFiles();
 						if (text10 == Str.GetString90())
 						{
@@ -1621,9 +1621,9 @@ namespace 通用
 									}
 								}
 								合并片段(目录A, text3, index);
-								Store.gu(text11);
-								Store.gu(目录A);
-								Store.gu(目录B);
+								Store.DeleteDirectory(text11);
+								Store.DeleteDirectory(目录A);
+								Store.DeleteDirectory(目录B);
 							}
 							else
 							{
@@ -1640,7 +1640,7 @@ namespace 通用
 							for (int i = 0; i < files.Length; i++)
 							{
 								string target = 目录A + Str.GetString61() + files[i].Name;
-								if (!Store.go(i))
+								if (!Store.SkipsPiece(i))
 								{
 									next = 宫格命令(text5, text6, num1, num2, files[i].FullName, target, text8);
 									if (next != null)
@@ -1655,9 +1655,9 @@ namespace 通用
 								}
 							}
 							合并片段(目录A, text3, index);
-							Store.gu(text11);
-							Store.gu(目录A);
-							Store.gu(目录B);
+							Store.DeleteDirectory(text11);
+							Store.DeleteDirectory(目录A);
+							Store.DeleteDirectory(目录B);
 						}
 					}
 					else
@@ -1673,15 +1673,15 @@ namespace 通用
 			}
 			if (File.Exists(text3))
 			{
-				Store.gp(text3, infilename);
-				Store.gr(text3);
+				Store.CopyFile(text3, infilename);
+				Store.DeleteFile(text3);
 			}
 		}
 
 		/// <summary>
 		/// Returns the folder every temp and piece path for a row is built in: the folder beside
 		/// the row's source plus Str.GetString14 in overwrite mode, otherwise the chosen output
-		/// folder plus the same suffix. Store.hb is given the folder on every call. infilename does
+		/// folder plus the same suffix. Store.CreateDirectory is given the folder on every call. infilename does
 		/// not take part; only index matters.
 		/// </summary>
 		private string 输出目录(string infilename, int index)
@@ -1695,7 +1695,7 @@ namespace 通用
 			{
 				dir = textBox文件夹.Text + Str.GetString14();
 			}
-			Store.hb(dir);
+			Store.CreateDirectory(dir);
 			return dir;
 		}
 
@@ -1730,7 +1730,7 @@ namespace 通用
 					{
 						File.Delete(text3);
 					}
-					string[] array1 = Store.gz(text4, Str.GetString11());
+					string[] array1 = Store.Split(text4, Str.GetString11());
 					string source = array1[0];
 					string text5 = array1[1];
 					string text6 = array1[2];
@@ -1745,10 +1745,10 @@ namespace 通用
 							int num5 = int.Parse(array1[4]);
 							string text8 = array1[5];
 							string saveFolder1 = 切分视频(text1, text2, num5, 视频时长);
-							string saveFolder3 = text2 + Str.GetString61() + Store.gt();
-							string saveFolder2 = text2 + Str.GetString61() + Store.gt();
-							Store.hb(saveFolder3);
-							Store.hb(saveFolder2);
+							string saveFolder3 = text2 + Str.GetString61() + Store.GetUniqueName();
+							string saveFolder2 = text2 + Str.GetString61() + Store.GetUniqueName();
+							Store.CreateDirectory(saveFolder3);
+							Store.CreateDirectory(saveFolder2);
 							FileInfo[] fileInfos1 = new DirectoryInfo(saveFolder1).GetFiles();
 							if (text8 == Str.GetString104())
 							{
@@ -1762,16 +1762,16 @@ namespace 通用
 										Execute(画中画命令(fileInfo.FullName, outfile, num1, num64, source, num4, num3, text6, text5));
 									}
 									合并片段(saveFolder3, text3, index);
-									Store.gu(saveFolder1);
-									Store.gu(saveFolder3);
-									Store.gu(saveFolder2);
+									Store.DeleteDirectory(saveFolder1);
+									Store.DeleteDirectory(saveFolder3);
+									Store.DeleteDirectory(saveFolder2);
 								}
 								else
 								{
 									Execute(画中画命令(text1, text3, num1, num64, source, num4, num3, text6, text5));
-									Store.gu(saveFolder1);
-									Store.gu(saveFolder3);
-									Store.gu(saveFolder2);
+									Store.DeleteDirectory(saveFolder1);
+									Store.DeleteDirectory(saveFolder3);
+									Store.DeleteDirectory(saveFolder2);
 								}
 							}
 							else if (text8 == Str.GetString105())
@@ -1779,7 +1779,7 @@ namespace 通用
 								for (int i = 0; i < fileInfos1.Length; i++)
 								{
 									string outfile = saveFolder3 + Str.GetString61() + fileInfos1[i].Name;
-									if (!Store.go(i))
+									if (!Store.SkipsPiece(i))
 									{
 										Execute(画中画命令(fileInfos1[i].FullName, outfile, num1, num64, source, num4, num3, text6, text5));
 									}
@@ -1789,9 +1789,9 @@ namespace 通用
 									}
 								}
 								合并片段(saveFolder3, text3, index);
-								Store.gu(saveFolder1);
-								Store.gu(saveFolder3);
-								Store.gu(saveFolder2);
+								Store.DeleteDirectory(saveFolder1);
+								Store.DeleteDirectory(saveFolder3);
+								Store.DeleteDirectory(saveFolder2);
 							}
 						}
 						else
@@ -1803,13 +1803,13 @@ namespace 通用
 			}
 			if (File.Exists(text3))
 			{
-				Store.gp(text3, infilename);
-				Store.gr(text3);
+				Store.CopyFile(text3, infilename);
+				Store.DeleteFile(text3);
 			}
 		}
 
 		/// <summary>
-		/// Frame step: Store.go turns two integer bounds into one value, which fills two slots of a
+		/// Frame step: Store.RandomNumber turns two integer bounds into one value, which fills two slots of a
 		/// single command.
 		/// </summary>
 		private void 抽帧处理(string infilename, int index)
@@ -1825,24 +1825,24 @@ namespace 通用
 					{
 						File.Delete(text3);
 					}
-					string[] array1 = Store.gz(text4, Str.GetString11());
+					string[] array1 = Store.Split(text4, Str.GetString11());
 					int num1 = int.Parse(array1[0]);
 					int num2 = int.Parse(array1[1]);
-					string text7 = Store.go(num1, num2).ToString();
+					string text7 = Store.RandomNumber(num1, num2).ToString();
 					string text8 = Str.GetString64() + text1 + Str.GetString108() + text7 + Str.GetString109() + text7 + Str.GetString110() + text3 + Str.GetString111();
 					Execute(text8);
 				}
 			}
 			if (File.Exists(text3))
 			{
-				Store.gp(text3, infilename);
-				Store.gr(text3);
+				Store.CopyFile(text3, infilename);
+				Store.DeleteFile(text3);
 			}
 		}
 
 		/// <summary>
 		/// Rotate/flip step: a[0] selects one of four fixed filter texts. Str.GetString117 instead
-		/// formats a value Store.go picks between a[1] and a[2] into Str.GetString122. Any other
+		/// formats a value Store.RandomNumber picks between a[1] and a[2] into Str.GetString122. Any other
 		/// a[0] leaves text5 empty, so nothing runs.
 		/// </summary>
 		private void 旋转翻转处理(string infilename, int index)
@@ -1858,7 +1858,7 @@ namespace 通用
 					{
 						File.Delete(text3);
 					}
-					string[] array1 = Store.gz(text4, Str.GetString11());
+					string[] array1 = Store.Split(text4, Str.GetString11());
 					string text5 = string.Empty;
 					string text6 = array1[0];
 					if (text6 == Str.GetString113())
@@ -1881,7 +1881,7 @@ namespace 通用
 					{
 						int num1 = int.Parse(array1[1]);
 						int num2 = int.Parse(array1[2]);
-						int num3 = Store.go(num1, num2);
+						int num3 = Store.RandomNumber(num1, num2);
 						text5 = string.Format(Str.GetString122(), num3);
 					}
 					if (text5 != string.Empty)
@@ -1893,14 +1893,14 @@ namespace 通用
 			}
 			if (File.Exists(text3))
 			{
-				Store.gp(text3, infilename);
-				Store.gr(text3);
+				Store.CopyFile(text3, infilename);
+				Store.DeleteFile(text3);
 			}
 		}
 
 		/// <summary>
 		/// Picture-adjust step: ten numbers in five pairs (floats at 0-1, 2-3 and 8-9, ints at 4-5
-		/// and 6-7), each pair reduced by Store.go to one value. The second value fills two slots.
+		/// and 6-7), each pair reduced by Store.RandomValue or Store.RandomNumber to one value. The second value fills two slots.
 		/// float.Parse uses the current culture, so the stored numbers must use that culture's
 		/// decimal separator.
 		/// </summary>
@@ -1917,37 +1917,37 @@ namespace 通用
 					{
 						File.Delete(text3);
 					}
-					string[] array1 = Store.gz(text4, Str.GetString11());
+					string[] array1 = Store.Split(text4, Str.GetString11());
 					float d1 = float.Parse(array1[0]);
 					float d2 = float.Parse(array1[1]);
-					string item1 = Store.go(d1, d2);
+					string item1 = Store.RandomValue(d1, d2);
 					float d3 = float.Parse(array1[2]);
 					float d4 = float.Parse(array1[3]);
-					string item2 = Store.go(d3, d4);
+					string item2 = Store.RandomValue(d3, d4);
 					int num5 = int.Parse(array1[4]);
 					int num6 = int.Parse(array1[5]);
-					string item3 = Store.go(num5, num6).ToString();
+					string item3 = Store.RandomNumber(num5, num6).ToString();
 					int num7 = int.Parse(array1[6]);
 					int num8 = int.Parse(array1[7]);
-					string item4 = Store.go(num7, num8).ToString();
+					string item4 = Store.RandomNumber(num7, num8).ToString();
 					float d9 = float.Parse(array1[8]);
 					float d10 = float.Parse(array1[9]);
-					string item5 = Store.go(d9, d10);
+					string item5 = Store.RandomValue(d9, d10);
 					string text9 = Str.GetString64() + text1 + Str.GetString126() + item4 + Str.GetString127() + item1 + Str.GetString128() + item5 + Str.GetString129() + item2 + Str.GetString130() + item2 + Str.GetString131() + item3 + Str.GetString132() + text3 + Str.GetString111();
 					Execute(text9);
 				}
 			}
 			if (File.Exists(text3))
 			{
-				Store.gp(text3, infilename);
-				Store.gr(text3);
+				Store.CopyFile(text3, infilename);
+				Store.DeleteFile(text3);
 			}
 		}
 
 		/// <summary>
 		/// Speed step. When a[0] is Str.GetString134, a[2] and a[3] are the bounds: equal bounds
 		/// apply that speed to the whole file in one command, while different bounds cut the file
-		/// into a[1]-second pieces, give each piece its own Store.go value and rejoin them.
+		/// into a[1]-second pieces, give each piece its own Store.RandomValue value and rejoin them.
 		/// Otherwise a[0] and a[1] are the bounds and one value covers the whole file.
 		/// </summary>
 		private void 视频变速处理(string infilename, int index)
@@ -1964,7 +1964,7 @@ namespace 通用
 					{
 						File.Delete(text3);
 					}
-					string[] array1 = Store.gz(text4, Str.GetString11());
+					string[] array1 = Store.Split(text4, Str.GetString11());
 					if (array1[0] == Str.GetString134())
 					{
 						float d1 = float.Parse(array1[2]);
@@ -1978,25 +1978,25 @@ namespace 通用
 						{
 							int num4 = int.Parse(array1[1]);
 							string text8 = 切分视频(text1, text2, num4, 视频时长);
-							string text11 = text2 + Str.GetString61() + Store.gt();
-							Store.hb(text11);
+							string text11 = text2 + Str.GetString61() + Store.GetUniqueName();
+							Store.CreateDirectory(text11);
 							foreach (FileInfo file in new DirectoryInfo(text8).GetFiles())
 							{
 								string text13 = text11 + Str.GetString61() + file.Name;
-								string text14 = Store.go(d1, d2);
+								string text14 = Store.RandomValue(d1, d2);
 								string text15 = Str.GetString64() + file.FullName + Str.GetString136() + text14 + Str.GetString137() + text14 + Str.GetString138() + text13 + Str.GetString111();
 								Execute(text15);
 							}
 							合并片段(text11, text3, index);
-							Store.gu(text8);
-							Store.gu(text11);
+							Store.DeleteDirectory(text8);
+							Store.DeleteDirectory(text11);
 						}
 					}
 					else
 					{
 						float d3 = float.Parse(array1[0]);
 						float d4 = float.Parse(array1[1]);
-						string text16 = Store.go(d3, d4);
+						string text16 = Store.RandomValue(d3, d4);
 						string text17 = Str.GetString64() + text1 + Str.GetString136() + text16 + Str.GetString137() + text16 + Str.GetString139() + text3 + Str.GetString111();
 						Execute(text17);
 					}
@@ -2004,18 +2004,18 @@ namespace 通用
 			}
 			if (File.Exists(text3))
 			{
-				Store.gp(text3, infilename);
-				Store.gr(text3);
+				Store.CopyFile(text3, infilename);
+				Store.DeleteFile(text3);
 			}
 		}
 
 		/// <summary>
-		/// Next numbered piece name in dir: Store.gq's result plus one, so pieces written one after
+		/// Next numbered piece name in dir: Store.CountFiles's result plus one, so pieces written one after
 		/// another are numbered in cut order for 合并片段.
 		/// </summary>
 		private string 下一个片段文件(string dir)
 		{
-			int num = Store.gq(dir, string.Empty) + 1;
+			int num = Store.CountFiles(dir, string.Empty) + 1;
 			return dir + Str.GetString61() + num.ToString() + Str.GetString62();
 		}
 
@@ -2039,15 +2039,15 @@ namespace 通用
 					{
 						File.Delete(text3);
 					}
-					string[] array1 = Store.gz(text4, Str.GetString11());
+					string[] array1 = Store.Split(text4, Str.GetString11());
 					int length = 视频时长;
 					int 头开始 = 0;
 					int 头结束 = 0;
 					int 尾开始 = 0;
 					int 尾结束 = 0;
 					int 时长 = 0;
-					string 片段目录 = text2 + Str.GetString61() + Store.gt();
-					Store.hb(片段目录);
+					string 片段目录 = text2 + Str.GetString61() + Store.GetUniqueName();
+					Store.CreateDirectory(片段目录);
 					if (array1.Length > 4)
 					{
 						头开始 = int.Parse(array1[1]);
@@ -2163,13 +2163,13 @@ namespace 通用
 						}
 					}
 					合并片段(片段目录, text3, index);
-					Store.gu(片段目录);
+					Store.DeleteDirectory(片段目录);
 				}
 			}
 			if (File.Exists(text3))
 			{
-				Store.gp(text3, infilename);
-				Store.gr(text3);
+				Store.CopyFile(text3, infilename);
+				Store.DeleteFile(text3);
 			}
 		}
 
@@ -2182,12 +2182,12 @@ namespace 通用
 		/// </summary>
 		private void 合并片段(string folder, string outfilename, int index)
 		{
-			string tempDir = 输出目录(outfilename, index) + Str.GetString61() + Store.gt();
-			Store.hb(tempDir);
+			string tempDir = 输出目录(outfilename, index) + Str.GetString61() + Store.GetUniqueName();
+			Store.CreateDirectory(tempDir);
 			FileInfo[] files = new DirectoryInfo(folder).GetFiles();
 			foreach (FileInfo file in files)
 			{
-				string name = Store.hf(file.FullName);
+				string name = Store.FileTitle(file.FullName);
 				string target = tempDir + Str.GetString61() + name + Str.GetString143();
 				string command = Str.GetString64() + file.FullName + Str.GetString144() + target + Str.GetString111();
 				Execute(command);
@@ -2210,7 +2210,7 @@ namespace 通用
 			}
 			string concat = Str.GetString146() + list + Str.GetString147() + outfilename + Str.GetString111();
 			Execute(concat);
-			Store.gu(tempDir);
+			Store.DeleteDirectory(tempDir);
 		}
 
 		/// <summary>
@@ -2224,7 +2224,7 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Intro/outro step. A single file is picked from each folder through Store.go(0, count -
+		/// Intro/outro step. A single file is picked from each folder through Store.RandomNumber(0, count -
 		/// 1). Option strings with more than three parts give both an intro folder (a[1]) and an
 		/// outro folder (a[3]), joined as intro, video, outro; shorter ones use a[0] to choose
 		/// intro-only (Str.GetString152) or outro-only (Str.GetString153) with the folder in a[1].
@@ -2242,15 +2242,15 @@ namespace 通用
 					{
 						File.Delete(text3);
 					}
-					string[] array1 = Store.gz(text4, Str.GetString11());
+					string[] array1 = Store.Split(text4, Str.GetString11());
 					if (array1.Length > 3)
 					{
 						string text5 = array1[1];
 						string path_60 = array1[3];
 						FileInfo[] fs_60 = new DirectoryInfo(text5).GetFiles();
-						text5 = fs_60[Store.go(0, fs_60.Length - 1)].FullName;
+						text5 = fs_60[Store.RandomNumber(0, fs_60.Length - 1)].FullName;
 						FileInfo[] fs_1 = new DirectoryInfo(path_60).GetFiles();
-						path_60 = fs_1[Store.go(0, fs_1.Length - 1)].FullName;
+						path_60 = fs_1[Store.RandomNumber(0, fs_1.Length - 1)].FullName;
 						拼接视频(text5 + Str.GetString11() + text1 + Str.GetString11() + path_60, text3, index);
 					}
 					else
@@ -2260,14 +2260,14 @@ namespace 通用
 						{
 							string text1_合并1 = array1[1];
 							FileInfo[] fs_合并1 = new DirectoryInfo(text1_合并1).GetFiles();
-							text1_合并1 = fs_合并1[Store.go(0, fs_合并1.Length - 1)].FullName;
+							text1_合并1 = fs_合并1[Store.RandomNumber(0, fs_合并1.Length - 1)].FullName;
 							拼接视频(text1_合并1 + Str.GetString11() + text1, text3, index);
 						}
 						else if (text5 == Str.GetString153())
 						{
 							string text1_合并1 = array1[1];
 							FileInfo[] fs_合并1 = new DirectoryInfo(text1_合并1).GetFiles();
-							text1_合并1 = fs_合并1[Store.go(0, fs_合并1.Length - 1)].FullName;
+							text1_合并1 = fs_合并1[Store.RandomNumber(0, fs_合并1.Length - 1)].FullName;
 							拼接视频(text1 + Str.GetString11() + text1_合并1, text3, index);
 						}
 					}
@@ -2275,23 +2275,23 @@ namespace 通用
 			}
 			if (File.Exists(text3))
 			{
-				Store.gp(text3, infilename);
-				Store.gr(text3);
+				Store.CopyFile(text3, infilename);
+				Store.DeleteFile(text3);
 			}
 		}
 
 		/// <summary>
 		/// Joins the files in filelist (separated by Str.GetString11) in the order given. Each file
-		/// is converted into a temp folder under the next number Store.gq yields, then the list is
+		/// is converted into a temp folder under the next number Store.CountFiles yields, then the list is
 		/// built for numbers 1..n without checking that each file exists.
 		/// </summary>
 		private void 拼接视频(string filelist, string outfilename, int index)
 		{
-			string tempDir = 输出目录(outfilename, index) + Str.GetString61() + Store.gt();
-			Store.hb(tempDir);
-			foreach (string file in Store.gz(filelist, Str.GetString11()))
+			string tempDir = 输出目录(outfilename, index) + Str.GetString61() + Store.GetUniqueName();
+			Store.CreateDirectory(tempDir);
+			foreach (string file in Store.Split(filelist, Str.GetString11()))
 			{
-				int num = Store.gq(tempDir, Str.GetString154()) + 1;
+				int num = Store.CountFiles(tempDir, Str.GetString154()) + 1;
 				string target = tempDir + Str.GetString61() + num.ToString() + Str.GetString143();
 				string command = Str.GetString64() + file + Str.GetString144() + target + Str.GetString111();
 				Execute(command);
@@ -2311,7 +2311,7 @@ namespace 通用
 			}
 			string concat = Str.GetString146() + list + Str.GetString147() + outfilename + Str.GetString111();
 			Execute(concat);
-			Store.gu(tempDir);
+			Store.DeleteDirectory(tempDir);
 		}
 
 		/// <summary>
@@ -2333,7 +2333,7 @@ namespace 通用
 					{
 						File.Delete(text3);
 					}
-					string[] array1 = Store.gz(text4, Str.GetString11());
+					string[] array1 = Store.Split(text4, Str.GetString11());
 					string text10 = array1[0];
 					if (text10 == Str.GetString156())
 					{
@@ -2363,8 +2363,8 @@ namespace 通用
 						int num10 = num1 * num3 / 100;
 						if (s == Str.GetString117())
 						{
-							string[] array2 = Store.gz(Str.GetString159(), Str.GetString11());
-							s = array2[Store.go(0, array2.Length - 1)];
+							string[] array2 = Store.Split(Str.GetString159(), Str.GetString11());
+							s = array2[Store.RandomNumber(0, array2.Length - 1)];
 						}
 						if (s == Str.GetString160())
 						{
@@ -2398,8 +2398,8 @@ namespace 通用
 			}
 			if (File.Exists(text3))
 			{
-				Store.gp(text3, infilename);
-				Store.gr(text3);
+				Store.CopyFile(text3, infilename);
+				Store.DeleteFile(text3);
 			}
 		}
 
@@ -2424,16 +2424,16 @@ namespace 通用
 					{
 						File.Delete(text3);
 					}
-					string[] array1 = Store.gz(text4, Str.GetString11());
+					string[] array1 = Store.Split(text4, Str.GetString11());
 					string posX = Str.GetString77();
 					string posY = Str.GetString77();
 					string scale = string.Empty;
 					string image = array1[1];
-					string tempImage = text2 + Store.gq(15) + Path.GetExtension(image);
+					string tempImage = text2 + Store.RandomString(15) + Path.GetExtension(image);
 					if (array1[0] == Str.GetString117())
 					{
-						string[] array2 = Store.gz(Str.GetString166(), Str.GetString11());
-						array1[0] = array2[Store.go(0, array2.Length - 1)];
+						string[] array2 = Store.Split(Str.GetString166(), Str.GetString11());
+						array1[0] = array2[Store.RandomNumber(0, array2.Length - 1)];
 					}
 					string position = array1[0];
 					if (position == Str.GetString161())
@@ -2473,8 +2473,8 @@ namespace 通用
 			}
 			if (File.Exists(text3))
 			{
-				Store.gp(text3, infilename);
-				Store.gr(text3);
+				Store.CopyFile(text3, infilename);
+				Store.DeleteFile(text3);
 			}
 		}
 
@@ -2497,14 +2497,14 @@ namespace 通用
 					{
 						File.Delete(text3);
 					}
-					string[] areas = Store.gz(text4, Str.GetString12());
+					string[] areas = Store.Split(text4, Str.GetString12());
 					if (areas != null)
 					{
 						int count = areas.Length - 1;
 						string filter = string.Empty;
 						for (int i = 0; i < count; i++)
 						{
-							string[] area = Store.gz(areas[i], Str.GetString11());
+							string[] area = Store.Split(areas[i], Str.GetString11());
 							if (i != count - 1)
 							{
 								filter = filter + Str.GetString177() + area[0] + Str.GetString178() + area[1] + Str.GetString179() + area[2] + Str.GetString180() + area[3] + Str.GetString181();
@@ -2521,8 +2521,8 @@ namespace 通用
 			}
 			if (File.Exists(text3))
 			{
-				Store.gp(text3, infilename);
-				Store.gr(text3);
+				Store.CopyFile(text3, infilename);
+				Store.DeleteFile(text3);
 			}
 		}
 
@@ -2533,7 +2533,7 @@ namespace 通用
 		/// </summary>
 		public void 视频截图(string infilename, string outfilename, string utime)
 		{
-			int num1 = Store.gs(infilename);
+			int num1 = Store.GetDuration(infilename);
 			int num2 = 0;
 			try
 			{
@@ -2609,7 +2609,7 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Add-files dialog. It first drops rows whose number text Store.hj turns into an empty
+		/// Add-files dialog. It first drops rows whose number text Store.ValidRowNumber turns into an empty
 		/// string, then adds each chosen file that is not already in the list.
 		/// </summary>
 		void 添加文件()
@@ -2626,14 +2626,14 @@ namespace 通用
 				// again.
 				for (int i = 0; i < listView_去重.Items.Count; ++i)
 				{
-					if (Store.hj(listView_去重.Items[i].Text) == string.Empty)
+					if (Store.ValidRowNumber(listView_去重.Items[i].Text) == string.Empty)
 					{
 						listView_去重.Items.Remove(listView_去重.Items[i]);
 					}
 				}
 				for (int j = 0; j < listView_去重.Items.Count; ++j)
 				{
-					if (Store.hj(listView_去重.Items[j].Text) == string.Empty)
+					if (Store.ValidRowNumber(listView_去重.Items[j].Text) == string.Empty)
 					{
 						listView_去重.Items.Remove(listView_去重.Items[j]);
 					}
@@ -2661,20 +2661,20 @@ namespace 通用
 		/// </summary>
 		private void AddFiles(string filename)
 		{
-			int width = Store.gr(filename, Str.GetString15());
-			int height = Store.gr(filename, Str.GetString16());
+			int width = Store.GetMediaValue(filename, Str.GetString15());
+			int height = Store.GetMediaValue(filename, Str.GetString16());
 
-			string catal = Store.go(filename, 315);
-			catal = Store.gw(catal, Str.GetString17());
+			string catal = Store.Truncate(filename, 315);
+			catal = Store.TextAfterLast(catal, Str.GetString17());
 			if (catal.Length > 2)
 			{
 				int t = catal.Length - 2;
 				catal = catal.Substring(t, 2);
 			}
 
-			int length = Store.gs(filename);
+			int length = Store.GetDuration(filename);
 			int index = listView_去重.Items.Count + 1;
-			string v_name = Store.hf(filename);
+			string v_name = Store.FileTitle(filename);
 
 			ListViewItem item2 = new ListViewItem();
 			item2.Tag = width + Str.GetString11() + height + Str.GetString11() + catal + Str.GetString11() + length + Str.GetString11();
@@ -2784,7 +2784,7 @@ namespace 通用
 		/// </summary>
 		private void textBoxDstDir_TextChanged(object sender, EventArgs e)
 		{
-			Store.gy(textBox文件夹.Text, Store.gx() + Str.GetString2());
+			Store.gy(textBox文件夹.Text, Store.SettingsDirectory() + Str.GetString2());
 		}
 
 		/// <summary>
@@ -2792,22 +2792,22 @@ namespace 通用
 		/// </summary>
 		private void comboBox模式_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			Store.gy(comboBox模式.SelectedIndex.ToString(), Store.gx() + Str.GetString3());
+			Store.gy(comboBox模式.SelectedIndex.ToString(), Store.SettingsDirectory() + Str.GetString3());
 		}
 
 		private void comboBox模式_TextChanged(object sender, EventArgs e)
 		{
-			Store.gy(comboBox模式.SelectedIndex.ToString(), Store.gx() + Str.GetString3());
+			Store.gy(comboBox模式.SelectedIndex.ToString(), Store.SettingsDirectory() + Str.GetString3());
 		}
 
 		private void numericUpDown_停顿时间_ValueChanged(object sender, EventArgs e)
 		{
-			Store.gy(numericUpDown_停顿时间.Value.ToString(), Store.gx() + Str.GetString4());
+			Store.gy(numericUpDown_停顿时间.Value.ToString(), Store.SettingsDirectory() + Str.GetString4());
 		}
 
 		private void button_打开_Click(object sender, EventArgs e)
 		{
-			Store.hi(textBox文件夹.Text);
+			Store.Open(textBox文件夹.Text);
 		}
 
 		/// <summary>
@@ -2841,7 +2841,7 @@ namespace 通用
 				string filename = listView_去重.Items[num].SubItems[2].Text;
 				// A Tag that cannot be read sets the sizes and duration to 0; steps that compute
 				// from them then produce nothing usable, or throw into the catch below.
-				string[] info = Store.gz(listView_去重.Items[num].Tag.ToString(), Str.GetString11());
+				string[] info = Store.Split(listView_去重.Items[num].Tag.ToString(), Str.GetString11());
 				try
 				{
 					视频宽 = int.Parse(info[0]);
@@ -2946,13 +2946,13 @@ namespace 通用
 				// The same status is set on success and in the catch, so 统计进度 treats both as
 				// finished; the catch and the output-mode step add to 失败数.
 				界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString214());
-				Store.gr(fs);
+				Store.DeleteFile(fs);
 			}
 			catch (Exception)
 			{
 				Interlocked.Increment(ref 失败数);
 				界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString214());
-				Store.gr(fs);
+				Store.DeleteFile(fs);
 			}
 		}
 
@@ -3089,7 +3089,7 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Returns the cached string or loads it once through Store.go(key). An empty result is not
+		/// Returns the cached string or loads it once through Store.Read(key). An empty result is not
 		/// remembered, so a feature without saved options is looked up again for every file.
 		/// </summary>
 		private string 读取缓存(ref string cache, string key)
@@ -3098,7 +3098,7 @@ namespace 通用
 			{
 				return cache;
 			}
-			cache = Store.go(key);
+			cache = Store.Read(key);
 			return cache;
 		}
 
@@ -3205,8 +3205,8 @@ namespace 通用
 				Console.WriteLine(allfile);
 				// This file is read, turned back into rows and deleted by form_load in the next
 				// instance.
-				Store.gy(allfile, Store.gx() + Str.GetString9());
-				Store.go(th);
+				Store.gy(allfile, Store.SettingsDirectory() + Str.GetString9());
+				Store.StopRun(th);
 				Application.Exit();
 				// Application.Exit returns after closing the forms, so this line still runs and
 				// starts a fresh copy of the executable.
@@ -3256,7 +3256,7 @@ namespace 通用
 					{
 						try
 						{
-							Store.hb(textBox文件夹.Text);
+							Store.CreateDirectory(textBox文件夹.Text);
 						}
 						catch (Exception)
 						{
@@ -3283,7 +3283,7 @@ namespace 通用
 
 		/// <summary>
 		/// Clears every feature box; each change saves the state file through its CheckedChanged
-		/// handler, and no dialogs open. It then shows the text returned by Store.gp().
+		/// handler, and no dialogs open. It then shows the text returned by Store.FeaturesClearedMessage().
 		/// </summary>
 		private void button_清空功能_Click(object sender, EventArgs e)
 		{
@@ -3296,12 +3296,12 @@ namespace 通用
 						((CheckBox)ctrl).Checked = false;
 					}
 				}
-				MessageBox.Show(Store.gp(), Str.GetString223());
+				MessageBox.Show(Store.FeaturesClearedMessage(), Str.GetString223());
 			}
 		}
 
 		/// <summary>
-		/// Clears every feature box, then ticks seven of them when Store.go() returns
+		/// Clears every feature box, then ticks seven of them when Store.RecommendFeatures() returns
 		/// Str.GetString233. Either way it shows that result. Setting Checked from code opens no
 		/// dialogs.
 		/// </summary>
@@ -3316,7 +3316,7 @@ namespace 通用
 						((CheckBox)ctrl).Checked = false;
 					}
 				}
-				string result = Store.go();
+				string result = Store.RecommendFeatures();
 				if (result == Str.GetString233())
 				{
 					checkBox视频变速.Checked = true;
@@ -3333,7 +3333,7 @@ namespace 通用
 
 		private void button_教程_Click(object sender, EventArgs e)
 		{
-			Store.hi(Str.GetString234());
+			Store.Open(Str.GetString234());
 		}
 
 		private void button_结束进程_Click(object sender, EventArgs e)
@@ -3368,7 +3368,7 @@ namespace 通用
 				textBox文件夹.Visible = false;
 				button选.Visible = false;
 				button_打开.Visible = false;
-				Store.gy(Str.GetString7(), Store.gx() + Str.GetString6());
+				Store.gy(Str.GetString7(), Store.SettingsDirectory() + Str.GetString6());
 				MessageBox.Show(Str.GetString235(), Str.GetString223());
 				return;
 			}
@@ -3376,7 +3376,7 @@ namespace 通用
 			textBox文件夹.Visible = true;
 			button选.Visible = true;
 			button_打开.Visible = true;
-			Store.gy(Str.GetString237(), Store.gx() + Str.GetString6());
+			Store.gy(Str.GetString237(), Store.SettingsDirectory() + Str.GetString6());
 		}
 
 		private void pictureBox帮助2_Click(object sender, EventArgs e)
@@ -3392,10 +3392,10 @@ namespace 通用
 		{
 			if (checkBox关机.Checked)
 			{
-				Store.gy(Str.GetString7(), Store.gx() + Str.GetString8());
+				Store.gy(Str.GetString7(), Store.SettingsDirectory() + Str.GetString8());
 				return;
 			}
-			Store.gy(Str.GetString237(), Store.gx() + Str.GetString8());
+			Store.gy(Str.GetString237(), Store.SettingsDirectory() + Str.GetString8());
 		}
 
 		/// <summary>
@@ -3404,7 +3404,7 @@ namespace 通用
 		/// </summary>
 		private void comboBox线程_TextChanged(object sender, EventArgs e)
 		{
-			Store.gy(comboBox线程.SelectedIndex.ToString(), Store.gx() + Str.GetString5());
+			Store.gy(comboBox线程.SelectedIndex.ToString(), Store.SettingsDirectory() + Str.GetString5());
 		}
 
 		/// <summary>

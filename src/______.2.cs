@@ -1,6 +1,6 @@
 /*
  * Lets the user set five ordered value pairs for picture adjustment and saves them as one
- * comma-separated line. Load reads the text from 读取文件所有内容(GetString125()) and fills the ten spin
+ * comma-separated line. Load reads the text from Read(GetString125()) and fills the ten spin
  * boxes, or sets neutral values when the text is empty. Each box's ValueChanged handler snaps an
  * edited box back to its partner when the edit would reverse the pair. FormClosing checks the
  * order again and writes the same ten-field order that Load reads, so the two must change
@@ -66,9 +66,9 @@ namespace 通用
             // Each pair is written smaller value first, for example brightness -0.2 to 0.3 starts
             // the line with "-0.2,0.3"; Load reads indices 0 to 9 in exactly this order.
             string content = $"{Num画面_明度上限.Value},{Num画面_明度下限.Value},{Num画面_gamma值下限.Value},{Num画面_gamma值上限.Value},{Num画面_对比度下限.Value},{Num画面_对比度上限.Value},{Num画面_饱和度上限.Value},{Num画面_饱和度下限.Value},{Num画面_色相上限.Value},{Num画面_色相下限.Value}";
-            // 追加写入 reports success as a bool; on false the owner's checkBox画面调整 is unchecked as
+            // Write reports success as a bool; on false the owner's checkBox画面调整 is unchecked as
             // well as showing the message.
-            bool isTrue = 追加写入(GetString125(), content);
+            bool isTrue = Write(GetString125(), content);
             if (isTrue == false)
             {
                 System.Windows.Forms.MessageBox.Show(GetString552(), GetString223());
@@ -77,11 +77,11 @@ namespace 通用
         }
         private void frm画面调整_Load(object sender, System.EventArgs e)
         {
-            string txt = 读取文件所有内容(GetString125());
+            string txt = Read(GetString125());
             // Any non-empty text is treated as the ten-field line that FormClosing writes.
             if (txt != string.Empty)
             {
-                string[] temp = 分割文本(txt, ",");
+                string[] temp = Split(txt, ",");
                 // Within each pair the larger value is set first; its handler compares it with the
                 // partner's designer default, which is that box's minimum (for example 明度上限 starts
                 // at -1.0), so ordered data never triggers a snap or a message.
@@ -231,8 +231,8 @@ namespace 通用
 
         private void lnk画面调整_Click(object sender, EventArgs e)
         {
-            // hi opens the web address in the default browser; it throws if no opener is there.
-            hi("https://ffmpeg.org/ffmpeg-filters.html#eq");
+            // Open opens the web address in the default browser; it throws if no opener is there.
+            Open("https://ffmpeg.org/ffmpeg-filters.html#eq");
         }
 
         /// <summary>

@@ -3,7 +3,7 @@
  * the form closes and restores the choice on Load. Four preset radio buttons map to fixed strings,
  * while the custom option saves a prefix followed by the X and Y values, each followed by a
  * separator. Two ValueChanged handlers keep X no greater than Y during editing, and the close
- * handler also rejects X above Y. A false result from go clears the owner's 画面旋转翻转 checkbox, so
+ * handler also rejects X above Y. A false result from Write clears the owner's 画面旋转翻转 checkbox, so
  * the form needs a 启动窗口 owner.
  */
 using System;
@@ -73,12 +73,12 @@ namespace 通用
                 else
                 {
                     // Example: X = -30 and Y = 90 give the prefix, "-30", separator, "90",
-                    // separator; Load treats any gz result with more than two elements as this
+                    // separator; Load treats any Split result with more than two elements as this
                     // custom form.
                     msg = StringTable.GetString674() + this.numericUpDownX轴.Value.ToString() + StringTable.GetString11() + this.numericUpDownY轴.Value.ToString() + StringTable.GetString11();
                 }
             }
-            if (!SettingsStore.go(StringTable.GetString112(), msg))
+            if (!SettingsStore.Write(StringTable.GetString112(), msg))
             {
                 MessageBox.Show(StringTable.GetString552(), StringTable.GetString223());
                 ((启动窗口)this.Owner).checkBox画面旋转翻转.Checked = false;
@@ -88,10 +88,10 @@ namespace 通用
         //加载事件
         private void 加载事件(object sender, EventArgs e)
         {
-            string conf = SettingsStore.go(StringTable.GetString112());
+            string conf = SettingsStore.Read(StringTable.GetString112());
             if (conf != string.Empty)
             {
-                string[] confArr = SettingsStore.gz(conf, StringTable.GetString11());
+                string[] confArr = SettingsStore.Split(conf, StringTable.GetString11());
                 // Element 1 is X and element 2 is Y. Y is assigned first, so a stored X above Y is
                 // lowered by X's handler: stored X 20 and Y 10 both end at 10.
                 if (confArr.Length > 2)
@@ -148,7 +148,7 @@ namespace 通用
         //按钮单击事件
         private void 按钮单击事件(object sender, EventArgs e)
         {
-            SettingsStore.hi(StringTable.GetString675());
+            SettingsStore.Open(StringTable.GetString675());
         }
 
         /// <summary>

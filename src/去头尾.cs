@@ -62,7 +62,7 @@ namespace 通用
 				string tailPart = StringTable.GetString142() + sep + this.num尾开始.Value + sep + this.num尾结束.Value;
 				str = both ? headPart + sep + tailPart : (this.check头.Checked ? headPart : tailPart);
 			}
-			if (!SettingsStore.Set(StringTable.GetString140(), str))
+			if (!SettingsStore.Write(StringTable.GetString140(), str))
 			{
 				MessageBox.Show(StringTable.GetString552(), StringTable.GetString223());
 				owner.checkBox去头尾.Checked = false;
@@ -71,7 +71,7 @@ namespace 通用
 
 		private void 去头尾_Load(object sender, EventArgs e)
 		{
-			string saved = SettingsStore.Get(StringTable.GetString140());
+			string saved = SettingsStore.Read(StringTable.GetString140());
 			if (saved == string.Empty)
 			{
 				return;

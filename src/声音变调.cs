@@ -38,7 +38,7 @@ namespace 通用
 
 		private void 声音变调_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			if (!SettingsStore.Set(StringTable.GetString63(), this.num下限.Value + StringTable.GetString11() + this.num上限.Value))
+			if (!SettingsStore.Write(StringTable.GetString63(), this.num下限.Value + StringTable.GetString11() + this.num上限.Value))
 			{
 				MessageBox.Show(StringTable.GetString552(), StringTable.GetString223());
 				((启动窗口)base.Owner).checkBox声音变调.Checked = false;
@@ -47,7 +47,7 @@ namespace 通用
 
 		private void 声音变调_Load(object sender, EventArgs e)
 		{
-			string saved = SettingsStore.Get(StringTable.GetString63());
+			string saved = SettingsStore.Read(StringTable.GetString63());
 			if (saved != string.Empty)
 			{
 				string[] array = SettingsStore.Split(saved, StringTable.GetString11());

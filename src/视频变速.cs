@@ -45,7 +45,7 @@ namespace 通用
 			{
 				str = StringTable.GetString134() + sep + this.numericUpDown秒.Value + sep + str;
 			}
-			if (!SettingsStore.Set(StringTable.GetString133(), str))
+			if (!SettingsStore.Write(StringTable.GetString133(), str))
 			{
 				MessageBox.Show(StringTable.GetString552(), StringTable.GetString223());
 				((启动窗口)base.Owner).checkBox视频变速.Checked = false;
@@ -54,7 +54,7 @@ namespace 通用
 
 		private void 视频变速_Load(object sender, EventArgs e)
 		{
-			string saved = SettingsStore.Get(StringTable.GetString133());
+			string saved = SettingsStore.Read(StringTable.GetString133());
 			if (saved != string.Empty)
 			{
 				string[] array = SettingsStore.Split(saved, StringTable.GetString11());

@@ -30,7 +30,7 @@ namespace 通用.Tests
 		[Fact]
 		public void 抽帧SavesTheFrameRangeAndReopensIt()
 		{
-			SettingsStore.go(StringTable.GetString107(), string.Empty);
+			SettingsStore.Write(StringTable.GetString107(), string.Empty);
 			using (var main = new 启动窗口())
 			{
 				var form = OpenDialog<抽帧>(main);
@@ -98,7 +98,7 @@ namespace 通用.Tests
 		[Fact]
 		public void 画面调整SavesTenValuesAndReopensThem()
 		{
-			SettingsStore.go(StringTable.GetString125(), string.Empty);
+			SettingsStore.Write(StringTable.GetString125(), string.Empty);
 			using (var main = new 启动窗口())
 			{
 				var form = OpenDialog<画面调整>(main);
@@ -141,7 +141,7 @@ namespace 通用.Tests
 		[Fact]
 		public void 裁剪SavesStrengthModeAndTheBoxSentBy截图选取()
 		{
-			SettingsStore.go(StringTable.GetString155(), string.Empty);
+			SettingsStore.Write(StringTable.GetString155(), string.Empty);
 			using (var main = new 启动窗口())
 			{
 				var form = OpenDialog<裁剪>(main);
@@ -168,7 +168,7 @@ namespace 通用.Tests
 		[Fact]
 		public void 去水印TurnsADragIntoFullFramePixelsAndReloadsIt()
 		{
-			SettingsStore.go(StringTable.GetString176(), string.Empty);
+			SettingsStore.Write(StringTable.GetString176(), string.Empty);
 			using (var main = new 启动窗口())
 			{
 				// Shown as the program shows it: its Load makes the capture folder.
@@ -187,9 +187,9 @@ namespace 通用.Tests
 				CallMethod(form, "pictureBox_去水印_MouseMove", form, new MouseEventArgs(MouseButtons.Left, 0, 300, 150, 0));
 				CallMethod(form, "picturebox_去水印_MouseUp", form, new MouseEventArgs(MouseButtons.Left, 1, 300, 150, 0));
 				form.Close();
-				string[] areas = SettingsStore.gz(SettingsStore.go(StringTable.GetString176()), StringTable.GetString12());
+				string[] areas = SettingsStore.Split(SettingsStore.Read(StringTable.GetString176()), StringTable.GetString12());
 				Assert.Equal(2, areas.Length);
-				string[] area = SettingsStore.gz(areas[0], StringTable.GetString11());
+				string[] area = SettingsStore.Split(areas[0], StringTable.GetString11());
 				Assert.Equal(new[] { "200", "100", "400", "200" }, new[] { area[0], area[1], area[2], area[3] });
 				form = OpenDialog<去水印>(main);
 				Assert.Equal(new[] { "200", "100", "400", "200" }, new[] { FieldValue<TextBox>(form, "tb006").Text, FieldValue<TextBox>(form, "tb003").Text, FieldValue<TextBox>(form, "tb002").Text, FieldValue<TextBox>(form, "tb004").Text });

@@ -37,7 +37,7 @@ namespace 通用.Tests
 			public Row(int seconds = 2, string sound = "sine=frequency=440")
 			{
 				// form_load makes the settings folder at each start; the window here is not shown.
-				SettingsStore.hb(SettingsStore.gx());
+				SettingsStore.CreateDirectory(SettingsStore.SettingsDirectory());
 				Source = MakeClip(Dir, "source", seconds, sound);
 				Clip = Path.Combine(Dir, "clip.mp4");
 				File.Copy(Source, Clip);
@@ -216,8 +216,8 @@ namespace 通用.Tests
 		[Fact]
 		public void BoxStatesAndOutputSettingsComeBackAtTheNextStart()
 		{
-			SettingsStore.gr(SettingsStore.gx() + StringTable.GetString3());
-			SettingsStore.gr(SettingsStore.gx() + StringTable.GetString5());
+			SettingsStore.DeleteFile(SettingsStore.SettingsDirectory() + StringTable.GetString3());
+			SettingsStore.DeleteFile(SettingsStore.SettingsDirectory() + StringTable.GetString5());
 			using (var first = new 启动窗口())
 			{
 				first.Show();

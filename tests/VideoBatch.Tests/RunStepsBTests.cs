@@ -23,7 +23,7 @@ namespace 通用.Tests
 
 			public Window()
 			{
-				SettingsStore.hb(SettingsStore.gx());
+				SettingsStore.CreateDirectory(SettingsStore.SettingsDirectory());
 				FieldValue<CheckBox>(Main, "checkBox覆盖").Checked = false;
 				FieldValue<TextBox>(Main, "textBox文件夹").Text = Dir;
 				foreach (CheckBox box in FieldValue<GroupBox>(Main, "groupBox功能").Controls.OfType<CheckBox>())
@@ -138,7 +138,7 @@ namespace 通用.Tests
 			using (var w = new Window())
 			{
 				w.Row(1);
-				Assert.True(SettingsStore.go(StringTable.GetString79(), string.Format(StringTable.GetString692(), Path.Combine(w.Dir, "gone"), "0.5", "1.5", string.Empty)));
+				Assert.True(SettingsStore.Write(StringTable.GetString79(), string.Format(StringTable.GetString692(), Path.Combine(w.Dir, "gone"), "0.5", "1.5", string.Empty)));
 				w.Main.checkBox背景音乐.Checked = true;
 				CallMethod(w.Main, "处理视频");
 				Assert.Equal(StringTable.GetString214(), w.List.Items[0].SubItems[3].Text);
@@ -190,7 +190,7 @@ namespace 通用.Tests
 				Assert.Equal(new[] { "1", "2" }, w.List.Items.Cast<ListViewItem>().Select(i => i.Text));
 				Assert.True(w.List.Items[1].SubItems[3].Text == StringTable.GetString13());
 				Assert.Equal("clip", w.List.Items[0].SubItems[1].Text);
-				string[] tag = SettingsStore.gz(w.List.Items[0].Tag.ToString(), FieldSeparator);
+				string[] tag = SettingsStore.Split(w.List.Items[0].Tag.ToString(), FieldSeparator);
 				Assert.Equal(new[] { "160", "120", "3" }, new[] { tag[0], tag[1], tag[3] });
 				Assert.True((bool)CallMethod(w.Main, "isValid", other));
 				Assert.False((bool)CallMethod(w.Main, "isValid", other.ToUpperInvariant()));
@@ -269,7 +269,7 @@ namespace 通用.Tests
 							Directory.CreateDirectory(output);
 							FieldValue<ComboBox>(w.Main, "comboBox线程").SelectedIndex = 1;
 							FieldValue<ComboBox>(w.Main, "comboBox模式").SelectedIndex = 0;
-							Assert.True(SettingsStore.go(StringTable.GetString155(), string.Format(StringTable.GetString705(), 10m, StringTable.GetString160(), 0)));
+							Assert.True(SettingsStore.Write(StringTable.GetString155(), string.Format(StringTable.GetString705(), 10m, StringTable.GetString160(), 0)));
 							w.Main.checkBox裁剪.Checked = true;
 							shutdown.Checked = true;
 							FieldValue<Button>(w.Main, "button_开始处理").Text = StringTable.GetString18();
@@ -336,17 +336,17 @@ namespace 通用.Tests
 					}
 				}
 				Assert.Equal(1, restarted);
-				Assert.True(File.Exists(SettingsStore.gx() + StringTable.GetString9()));
+				Assert.True(File.Exists(SettingsStore.SettingsDirectory() + StringTable.GetString9()));
 				using (var next = new 启动窗口())
 				{
 					AnswerMessageBoxes(DialogResult.OK, () => { next.Show(); Application.DoEvents(); });
 					var rows = next.listView_去重.Items.Cast<ListViewItem>().Select(i => i.Text + i.SubItems[2].Text + i.SubItems[3].Text);
 					Assert.True(new[] { "1" + b + StringTableText(214), "2" + a + StringTableText(13), "3" + c + StringTableText(13) }.SequenceEqual(rows));
 					Assert.Equal("3", FieldValue<Label>(next, "label数量").Text);
-					Assert.Equal("160", SettingsStore.gz(next.listView_去重.Items[0].Tag.ToString(), FieldSeparator)[0]);
+					Assert.Equal("160", SettingsStore.Split(next.listView_去重.Items[0].Tag.ToString(), FieldSeparator)[0]);
 					next.Close();
 				}
-				Assert.False(File.Exists(SettingsStore.gx() + StringTable.GetString9()));
+				Assert.False(File.Exists(SettingsStore.SettingsDirectory() + StringTable.GetString9()));
 			}
 		}
 
@@ -359,7 +359,7 @@ namespace 通用.Tests
 				AnswerMessageBoxes(DialogResult.OK, () => CallMethod(w.Main, "button_推荐功能_Click", null, EventArgs.Empty));
 				Assert.Equal(7, boxes.Count(b => b.Checked));
 				Assert.False(w.Main.checkBox裁剪.Checked);
-				Assert.NotEqual(string.Empty, SettingsStore.go(StringTable.GetString133()));
+				Assert.NotEqual(string.Empty, SettingsStore.Read(StringTable.GetString133()));
 				AnswerMessageBoxes(DialogResult.OK, () => CallMethod(w.Main, "button_清空功能_Click", null, EventArgs.Empty));
 				Assert.Equal(0, boxes.Count(b => b.Checked));
 			}

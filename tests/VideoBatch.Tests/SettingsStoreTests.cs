@@ -18,10 +18,10 @@ namespace 通用.Tests
 		public void SplittingKeepsEmptyFieldsAndRowNumbersAreChecked()
 		{
 			string queue = 1 + StringTable.GetString11() + StringTable.GetString12() + StringTable.GetString12() + 2;
-			Assert.Equal(3, SettingsStore.gz(queue, StringTable.GetString12()).Length);
-			Assert.Equal(2, SettingsStore.gz(queue, StringTable.GetString11()).Length);
-			Assert.Equal(7.ToString(), SettingsStore.hj(7.ToString()));
-			Assert.Equal(string.Empty, SettingsStore.hj(string.Empty));
+			Assert.Equal(3, SettingsStore.Split(queue, StringTable.GetString12()).Length);
+			Assert.Equal(2, SettingsStore.Split(queue, StringTable.GetString11()).Length);
+			Assert.Equal(7.ToString(), SettingsStore.ValidRowNumber(7.ToString()));
+			Assert.Equal(string.Empty, SettingsStore.ValidRowNumber(string.Empty));
 		}
 
 		[Fact]
@@ -33,11 +33,11 @@ namespace 通用.Tests
 			{
 				for (int i = 0; i < 200; i++)
 				{
-					string text = SettingsStore.go(0.5f, 2f);
+					string text = SettingsStore.RandomValue(0.5f, 2f);
 					Assert.Matches(new Regex(@"^\d+(\.\d+)?$"), text);
 					double value = double.Parse(text, CultureInfo.InvariantCulture);
 					Assert.InRange(value, 0.5, 2.0);
-					Assert.InRange(SettingsStore.go(3, 5), 3, 5);
+					Assert.InRange(SettingsStore.RandomNumber(3, 5), 3, 5);
 				}
 			}
 			finally
@@ -53,7 +53,7 @@ namespace 通用.Tests
 			string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 			try
 			{
-				Assert.True(SettingsStore.go() == StringTable.GetString233());
+				Assert.True(SettingsStore.RecommendFeatures() == StringTable.GetString233());
 				using (启动窗口 form = new 启动窗口())
 				{
 					CallMethod(form, "AddFiles", clip);
@@ -67,13 +67,13 @@ namespace 通用.Tests
 						CallMethod(form, step, clip, 0);
 						Assert.False(before.SequenceEqual(File.ReadAllBytes(clip)), step);
 					}
-					Assert.Equal(320, SettingsStore.gr(clip, StringTable.GetString15()));
+					Assert.Equal(320, SettingsStore.GetMediaValue(clip, StringTable.GetString15()));
 				}
 			}
 			finally
 			{
 				File.Delete(clip);
-				SettingsStore.gu(folder + StringTable.GetString14());
+				SettingsStore.DeleteDirectory(folder + StringTable.GetString14());
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace 通用.Tests
 				}
 			});
 			run.Start();
-			SettingsStore.go(run);
+			SettingsStore.StopRun(run);
 			Assert.False(run.IsAlive);
 		}
 	}

@@ -65,7 +65,7 @@ namespace 通用.Tests
 					}
 					string[] opened = File.ReadAllLines(record);
 					// The two openers run at once, so either may write first.
-					Assert.True(opened.Length == 2 && Array.IndexOf(opened, Resources.StringTable.GetString234()) >= 0 && Array.IndexOf(opened, Properties.SettingsStore.ha()) >= 0);
+					Assert.True(opened.Length == 2 && Array.IndexOf(opened, Resources.StringTable.GetString234()) >= 0 && Array.IndexOf(opened, Properties.SettingsStore.NewVersionAddress()) >= 0);
 				}
 			}
 			finally

@@ -29,7 +29,7 @@ namespace 通用.Tests
 		internal static string StringTableText(int index) => (string)typeof(StringTable).GetMethod("GetString" + index).Invoke(null, null);
 
 		// The saved option string of a feature key, split into its fields.
-		internal static string[] SavedFields(string key) => SettingsStore.gz(SettingsStore.go(key), FieldSeparator);
+		internal static string[] SavedFields(string key) => SettingsStore.Split(SettingsStore.Read(key), FieldSeparator);
 
 		// Runs ffmpeg or ffprobe quietly and returns what it writes to standard output.
 		internal static byte[] RunTool(string tool, string arguments)
@@ -79,7 +79,7 @@ namespace 通用.Tests
 		// Saves the options under the step's key, ticks its box and runs the step on the clip as row 0.
 		internal static string RunStep(启动窗口 main, string step, string box, string key, string options, string clip)
 		{
-			Xunit.Assert.True(SettingsStore.go(key, options));
+			Xunit.Assert.True(SettingsStore.Write(key, options));
 			FieldValue<CheckBox>(main, box).Checked = true;
 			CallMethod(main, step, clip, 0);
 			return clip;
