@@ -1224,22 +1224,21 @@ namespace 通用
 		/// </summary>
 		private void 声音变调处理(string infilename, int index)
 		{
-			string text1 = infilename;
-			string text2 = 临时文件(输出目录(infilename, index));
+			string tempFile = 临时文件(输出目录(infilename, index));
 			if (checkBox声音变调.Checked)
 			{
-				string text4 = 获取设置(Str.GetString63());
-				if (text4 != string.Empty)
+				string options = 获取设置(Str.GetString63());
+				if (options != string.Empty)
 				{
-					if (File.Exists(text2))
+					if (File.Exists(tempFile))
 					{
-						File.Delete(text2);
+						File.Delete(tempFile);
 					}
-					string[] array1 = Store.Split(text4, Str.GetString11());
-					int num1 = int.Parse(array1[0]);
-					int num2 = int.Parse(array1[1]);
+					string[] fields = Store.Split(options, Str.GetString11());
+					int num1 = int.Parse(fields[0]);
+					int num2 = int.Parse(fields[1]);
 					int num6 = Store.RandomNumber(num1, num2);
-					string text7 = Str.GetString64() + text1 + Str.GetString65();
+					string text7 = Str.GetString64() + infilename + Str.GetString65();
 					string 采样率;
 					lock (采样率锁)
 					{
@@ -1248,7 +1247,7 @@ namespace 通用
 					}
 					if (采样率 != string.Empty)
 					{
-						text7 = string.Format(Str.GetString66(), new object[] { text1, 采样率, num6, num6, text2 });
+						text7 = string.Format(Str.GetString66(), new object[] { infilename, 采样率, num6, num6, tempFile });
 						Execute(text7);
 					}
 				}
@@ -1257,10 +1256,10 @@ namespace 通用
 			// temp and the working path, then Store.DeleteFile gets the temp. 处理视频 passes the same working
 			// path to each step in turn, so this hand-over is how one step's result reaches the
 			// next.
-			if (File.Exists(text2))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text2, infilename);
-				Store.DeleteFile(text2);
+				Store.CopyFile(tempFile, infilename);
+				Store.DeleteFile(tempFile);
 			}
 		}
 
@@ -1273,11 +1272,10 @@ namespace 通用
 		/// </summary>
 		private void 停顿画面处理(string infilename, string out_path, int index)
 		{
-			string text1 = infilename;
-			string text2 = 临时文件(输出目录(infilename, index));
-			if (File.Exists(text2))
+			string tempFile = 临时文件(输出目录(infilename, index));
+			if (File.Exists(tempFile))
 			{
-				File.Delete(text2);
+				File.Delete(tempFile);
 			}
 			int int1 = 0;
 			int width = 0;
@@ -1287,10 +1285,10 @@ namespace 通用
 			{
 				if (a_zp == Str.GetString67())
 				{
-					FileInfo file_text = new FileInfo(text1);
+					FileInfo file_text = new FileInfo(infilename);
 					if (file_text.Exists)
 					{
-						file_text.CopyTo(text2, true);
+						file_text.CopyTo(tempFile, true);
 					}
 				}
 				else if (a_zp == Str.GetString68())
@@ -1299,35 +1297,35 @@ namespace 通用
 					// Str.GetString75 command, while 1280x720 and 7680x4320 use Str.GetString76.
 					int1 = 1920;
 					width = 1080;
-					text3 = string.Format(Str.GetString75(), new object[] { text1, int1, width, text2 });
+					text3 = string.Format(Str.GetString75(), new object[] { infilename, int1, width, tempFile });
 					Execute(text3);
 				}
 				else if (a_zp == Str.GetString72())
 				{
 					int1 = 1280;
 					width = 720;
-					text3 = string.Format(Str.GetString76(), new object[] { text1, int1, width, text2 });
+					text3 = string.Format(Str.GetString76(), new object[] { infilename, int1, width, tempFile });
 					Execute(text3);
 				}
 				else if (a_zp == Str.GetString69())
 				{
 					int1 = 2560;
 					width = 1440;
-					text3 = string.Format(Str.GetString75(), new object[] { text1, int1, width, text2 });
+					text3 = string.Format(Str.GetString75(), new object[] { infilename, int1, width, tempFile });
 					Execute(text3);
 				}
 				else if (a_zp == Str.GetString70())
 				{
 					int1 = 3840;
 					width = 2160;
-					text3 = string.Format(Str.GetString75(), new object[] { text1, int1, width, text2 });
+					text3 = string.Format(Str.GetString75(), new object[] { infilename, int1, width, tempFile });
 					Execute(text3);
 				}
 				else if (a_zp == Str.GetString71())
 				{
 					int1 = 7680;
 					width = 4320;
-					text3 = string.Format(Str.GetString76(), new object[] { text1, int1, width, text2 });
+					text3 = string.Format(Str.GetString76(), new object[] { infilename, int1, width, tempFile });
 					Execute(text3);
 				}
 				else if (a_zp == Str.GetString73())
@@ -1339,7 +1337,7 @@ namespace 通用
 					// int.Parse throws, ending the row in 处理视频's catch.
 					int1 = 540;
 					width = 960;
-					text1 = text1.Trim();
+					infilename = infilename.Trim();
 					int num5 = 视频宽;
 					int num6 = 视频高;
 					int num7 = 540;
@@ -1352,7 +1350,7 @@ namespace 通用
 					{
 						num10 = (960 - text5) / 2;
 					}
-					text3 = string.Format(Str.GetString78(), new object[] { text1, int1, width, num7, text5, num10, text2 });
+					text3 = string.Format(Str.GetString78(), new object[] { infilename, int1, width, num7, text5, num10, tempFile });
 					Execute(text3);
 				}
 				else if (a_zp == Str.GetString74())
@@ -1362,7 +1360,7 @@ namespace 通用
 					// 1080) / 2 = 420.
 					int1 = 1080;
 					width = 1920;
-					text1 = text1.Trim();
+					infilename = infilename.Trim();
 					int num11 = 视频宽;
 					int num12 = 视频高;
 					int num13 = 1080;
@@ -1373,15 +1371,15 @@ namespace 通用
 					{
 						num16 = (1920 - text6) / 2;
 					}
-					text3 = string.Format(Str.GetString78(), new object[] { text1, int1, width, num13, text6, num16, text2 });
+					text3 = string.Format(Str.GetString78(), new object[] { infilename, int1, width, num13, text6, num16, tempFile });
 					Execute(text3);
 				}
 			}
 
-			if (File.Exists(text2))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text2, out_path);
-				Store.DeleteFile(text2);
+				Store.CopyFile(tempFile, out_path);
+				Store.DeleteFile(tempFile);
 				return;
 			}
 			// Reached only when no temp file exists, for example when the tool produced nothing or
@@ -1394,44 +1392,43 @@ namespace 通用
 		/// count - 1) picks one file, and a[1] and a[2] are values where Str.GetString81 means
 		/// none. When a[2] is set, the video is first processed with it into text9; otherwise text9
 		/// is the working file itself. The chosen audio is then processed into text8 (using a[1]
-		/// when set), and a third command combines text9, text8 and 视频时长 into text3. The music
+		/// when set), and a third command combines text9, text8 and 视频时长 into tempFile. The music
 		/// folder must contain files for the pick to find a valid index.
 		/// </summary>
 		private void 背景音乐处理(string infilename, int index)
 		{
-			string text1 = infilename;
-			string text2 = 输出目录(infilename, index);
-			string text3 = 临时文件(text2);
+			string workDir = 输出目录(infilename, index);
+			string tempFile = 临时文件(workDir);
 			if (checkBox背景音乐.Checked)
 			{
-				string text4 = 获取设置(Str.GetString79());
-				if (text4 != string.Empty)
+				string options = 获取设置(Str.GetString79());
+				if (options != string.Empty)
 				{
-					if (File.Exists(text3))
+					if (File.Exists(tempFile))
 					{
-						File.Delete(text3);
+						File.Delete(tempFile);
 					}
-					string[] array1 = Store.Split(text4, Str.GetString11());
-					string path = array1[0];
+					string[] fields = Store.Split(options, Str.GetString11());
+					string path = fields[0];
 					DirectoryInfo Folder = new DirectoryInfo(path);
 					FileInfo[] fs = Folder.GetFiles();
 					path = fs[Store.RandomNumber(0, fs.Length - 1)].FullName;
-					string text5 = array1[1];
-					string text6 = array1[2];
+					string text5 = fields[1];
+					string text6 = fields[2];
 					int num1 = 视频时长;
-					string text8 = text2 + Str.GetString61() + Store.GetUniqueName() + Str.GetString80();
-					string text9 = 临时文件(text2);
+					string text8 = workDir + Str.GetString61() + Store.GetUniqueName() + Str.GetString80();
+					string text9 = 临时文件(workDir);
 					if (File.Exists(path))
 					{
 						string s = string.Empty;
 						if (text6 != Str.GetString81())
 						{
-							s = Str.GetString64() + text1 + Str.GetString82() + text6 + Str.GetString83() + text9 + Str.GetString65();
+							s = Str.GetString64() + infilename + Str.GetString82() + text6 + Str.GetString83() + text9 + Str.GetString65();
 							Execute(s);
 						}
 						else
 						{
-							text9 = text1;
+							text9 = infilename;
 						}
 						if (text5 != Str.GetString81())
 						{
@@ -1442,9 +1439,9 @@ namespace 通用
 							s = Str.GetString64() + path + Str.GetString86() + text8 + Str.GetString65();
 						}
 						Execute(s);
-						s = string.Format(Str.GetString87(), new object[] { text9, text8, num1, text3 });
+						s = string.Format(Str.GetString87(), new object[] { text9, text8, num1, tempFile });
 						Execute(s);
-						if (text9 != text1)
+						if (text9 != infilename)
 						{
 							Store.DeleteFile(text9);
 						}
@@ -1452,10 +1449,10 @@ namespace 通用
 					}
 				}
 			}
-			if (File.Exists(text3))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text3, infilename);
-				Store.DeleteFile(text3);
+				Store.CopyFile(tempFile, infilename);
+				Store.DeleteFile(tempFile);
 			}
 		}
 
@@ -1573,32 +1570,31 @@ namespace 通用
 		/// </summary>
 		private void 宫格分屏处理(string infilename, int index)
 		{
-			string text1 = infilename;
-			string text2 = 输出目录(infilename, index);
-			string text3 = 临时文件(text2);
+			string workDir = 输出目录(infilename, index);
+			string tempFile = 临时文件(workDir);
 			if (checkBox宫格分频.Checked)
 			{
-				string text4 = 获取设置(Str.GetString88());
-				if (text4 != string.Empty)
+				string options = 获取设置(Str.GetString88());
+				if (options != string.Empty)
 				{
-					if (File.Exists(text3))
+					if (File.Exists(tempFile))
 					{
-						File.Delete(text3);
+						File.Delete(tempFile);
 					}
-					string[] array1 = Store.Split(text4, Str.GetString11());
-					string text5 = array1[0];
-					string text6 = array1[1];
+					string[] fields = Store.Split(options, Str.GetString11());
+					string text5 = fields[0];
+					string text6 = fields[1];
 					int num1 = 视频宽;
 					int num2 = 视频高;
 					string text8 = string.Empty;
 					string next;
-					if (array1[4] == Str.GetString89())
+					if (fields[4] == Str.GetString89())
 					{
-						int num5 = int.Parse(array1[5]);
-						string text10 = array1[6];
-						string text11 = 切分视频(text1, text2, num5, 视频时长);
-						string 目录A = text2 + Str.GetString61() + Store.GetUniqueName();
-						string 目录B = text2 + Str.GetString61() + Store.GetUniqueName();
+						int num5 = int.Parse(fields[5]);
+						string text10 = fields[6];
+						string text11 = 切分视频(infilename, workDir, num5, 视频时长);
+						string 目录A = workDir + Str.GetString61() + Store.GetUniqueName();
+						string 目录B = workDir + Str.GetString61() + Store.GetUniqueName();
 						Store.CreateDirectory(目录A);
 						Store.CreateDirectory(目录B);
 						FileInfo[] files = new DirectoryInfo(text11).GetFiles();
@@ -1620,14 +1616,14 @@ namespace 通用
 										Execute(text8);
 									}
 								}
-								合并片段(目录A, text3, index);
+								合并片段(目录A, tempFile, index);
 								Store.DeleteDirectory(text11);
 								Store.DeleteDirectory(目录A);
 								Store.DeleteDirectory(目录B);
 							}
 							else
 							{
-								next = 宫格命令(text5, text6, num1, num2, text1, text3, text8);
+								next = 宫格命令(text5, text6, num1, num2, infilename, tempFile, text8);
 								if (next != null)
 								{
 									text8 = next;
@@ -1654,7 +1650,7 @@ namespace 通用
 									files[i].MoveTo(target);
 								}
 							}
-							合并片段(目录A, text3, index);
+							合并片段(目录A, tempFile, index);
 							Store.DeleteDirectory(text11);
 							Store.DeleteDirectory(目录A);
 							Store.DeleteDirectory(目录B);
@@ -1662,7 +1658,7 @@ namespace 通用
 					}
 					else
 					{
-						next = 宫格命令(text5, text6, num1, num2, text1, text3, text8);
+						next = 宫格命令(text5, text6, num1, num2, infilename, tempFile, text8);
 						if (next != null)
 						{
 							text8 = next;
@@ -1671,10 +1667,10 @@ namespace 通用
 					}
 				}
 			}
-			if (File.Exists(text3))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text3, infilename);
-				Store.DeleteFile(text3);
+				Store.CopyFile(tempFile, infilename);
+				Store.DeleteFile(tempFile);
 			}
 		}
 
@@ -1718,35 +1714,34 @@ namespace 通用
 		/// </summary>
 		private void 画中画处理(string infilename, int index)
 		{
-			string text1 = infilename;
-			string text2 = 输出目录(infilename, index);
-			string text3 = 临时文件(text2);
+			string workDir = 输出目录(infilename, index);
+			string tempFile = 临时文件(workDir);
 			if (checkBox画中画.Checked)
 			{
-				string text4 = 获取设置(Str.GetString103());
-				if (text4 != string.Empty)
+				string options = 获取设置(Str.GetString103());
+				if (options != string.Empty)
 				{
-					if (File.Exists(text3))
+					if (File.Exists(tempFile))
 					{
-						File.Delete(text3);
+						File.Delete(tempFile);
 					}
-					string[] array1 = Store.Split(text4, Str.GetString11());
-					string source = array1[0];
-					string text5 = array1[1];
-					string text6 = array1[2];
+					string[] fields = Store.Split(options, Str.GetString11());
+					string source = fields[0];
+					string text5 = fields[1];
+					string text6 = fields[2];
 					int num1 = 视频宽;
 					int num64 = 视频高;
 					int num3 = num64 - int.Parse(text5) - int.Parse(text5);
 					int num4 = num1 - int.Parse(text6) - int.Parse(text6);
 					if (num3 > 0 && num4 > 0)
 					{
-						if (array1[3] == Str.GetString89())
+						if (fields[3] == Str.GetString89())
 						{
-							int num5 = int.Parse(array1[4]);
-							string text8 = array1[5];
-							string saveFolder1 = 切分视频(text1, text2, num5, 视频时长);
-							string saveFolder3 = text2 + Str.GetString61() + Store.GetUniqueName();
-							string saveFolder2 = text2 + Str.GetString61() + Store.GetUniqueName();
+							int num5 = int.Parse(fields[4]);
+							string text8 = fields[5];
+							string saveFolder1 = 切分视频(infilename, workDir, num5, 视频时长);
+							string saveFolder3 = workDir + Str.GetString61() + Store.GetUniqueName();
+							string saveFolder2 = workDir + Str.GetString61() + Store.GetUniqueName();
 							Store.CreateDirectory(saveFolder3);
 							Store.CreateDirectory(saveFolder2);
 							FileInfo[] fileInfos1 = new DirectoryInfo(saveFolder1).GetFiles();
@@ -1761,14 +1756,14 @@ namespace 通用
 										string outfile = saveFolder3 + Str.GetString61() + fileInfo.Name;
 										Execute(画中画命令(fileInfo.FullName, outfile, num1, num64, source, num4, num3, text6, text5));
 									}
-									合并片段(saveFolder3, text3, index);
+									合并片段(saveFolder3, tempFile, index);
 									Store.DeleteDirectory(saveFolder1);
 									Store.DeleteDirectory(saveFolder3);
 									Store.DeleteDirectory(saveFolder2);
 								}
 								else
 								{
-									Execute(画中画命令(text1, text3, num1, num64, source, num4, num3, text6, text5));
+									Execute(画中画命令(infilename, tempFile, num1, num64, source, num4, num3, text6, text5));
 									Store.DeleteDirectory(saveFolder1);
 									Store.DeleteDirectory(saveFolder3);
 									Store.DeleteDirectory(saveFolder2);
@@ -1788,7 +1783,7 @@ namespace 通用
 										fileInfos1[i].MoveTo(outfile);
 									}
 								}
-								合并片段(saveFolder3, text3, index);
+								合并片段(saveFolder3, tempFile, index);
 								Store.DeleteDirectory(saveFolder1);
 								Store.DeleteDirectory(saveFolder3);
 								Store.DeleteDirectory(saveFolder2);
@@ -1796,15 +1791,15 @@ namespace 通用
 						}
 						else
 						{
-							Execute(画中画命令(text1, text3, num1, num64, source, num4, num3, text6, text5));
+							Execute(画中画命令(infilename, tempFile, num1, num64, source, num4, num3, text6, text5));
 						}
 					}
 				}
 			}
-			if (File.Exists(text3))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text3, infilename);
-				Store.DeleteFile(text3);
+				Store.CopyFile(tempFile, infilename);
+				Store.DeleteFile(tempFile);
 			}
 		}
 
@@ -1814,29 +1809,28 @@ namespace 通用
 		/// </summary>
 		private void 抽帧处理(string infilename, int index)
 		{
-			string text1 = infilename;
-			string text3 = 临时文件(输出目录(infilename, index));
+			string tempFile = 临时文件(输出目录(infilename, index));
 			if (checkBox抽帧.Checked)
 			{
-				string text4 = 获取设置(Str.GetString107());
-				if (text4 != string.Empty)
+				string options = 获取设置(Str.GetString107());
+				if (options != string.Empty)
 				{
-					if (File.Exists(text3))
+					if (File.Exists(tempFile))
 					{
-						File.Delete(text3);
+						File.Delete(tempFile);
 					}
-					string[] array1 = Store.Split(text4, Str.GetString11());
-					int num1 = int.Parse(array1[0]);
-					int num2 = int.Parse(array1[1]);
+					string[] fields = Store.Split(options, Str.GetString11());
+					int num1 = int.Parse(fields[0]);
+					int num2 = int.Parse(fields[1]);
 					string text7 = Store.RandomNumber(num1, num2).ToString();
-					string text8 = Str.GetString64() + text1 + Str.GetString108() + text7 + Str.GetString109() + text7 + Str.GetString110() + text3 + Str.GetString111();
+					string text8 = Str.GetString64() + infilename + Str.GetString108() + text7 + Str.GetString109() + text7 + Str.GetString110() + tempFile + Str.GetString111();
 					Execute(text8);
 				}
 			}
-			if (File.Exists(text3))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text3, infilename);
-				Store.DeleteFile(text3);
+				Store.CopyFile(tempFile, infilename);
+				Store.DeleteFile(tempFile);
 			}
 		}
 
@@ -1847,20 +1841,19 @@ namespace 通用
 		/// </summary>
 		private void 旋转翻转处理(string infilename, int index)
 		{
-			string text1 = infilename;
-			string text3 = 临时文件(输出目录(infilename, index));
+			string tempFile = 临时文件(输出目录(infilename, index));
 			if (checkBox画面旋转翻转.Checked)
 			{
-				string text4 = 获取设置(Str.GetString112());
-				if (text4 != string.Empty)
+				string options = 获取设置(Str.GetString112());
+				if (options != string.Empty)
 				{
-					if (File.Exists(text3))
+					if (File.Exists(tempFile))
 					{
-						File.Delete(text3);
+						File.Delete(tempFile);
 					}
-					string[] array1 = Store.Split(text4, Str.GetString11());
+					string[] fields = Store.Split(options, Str.GetString11());
 					string text5 = string.Empty;
-					string text6 = array1[0];
+					string text6 = fields[0];
 					if (text6 == Str.GetString113())
 					{
 						text5 = Str.GetString118();
@@ -1879,22 +1872,22 @@ namespace 通用
 					}
 					else if (text6 == Str.GetString117())
 					{
-						int num1 = int.Parse(array1[1]);
-						int num2 = int.Parse(array1[2]);
+						int num1 = int.Parse(fields[1]);
+						int num2 = int.Parse(fields[2]);
 						int num3 = Store.RandomNumber(num1, num2);
 						text5 = string.Format(Str.GetString122(), num3);
 					}
 					if (text5 != string.Empty)
 					{
-						string text7 = Str.GetString64() + text1 + Str.GetString123() + text5 + Str.GetString124() + text3 + Str.GetString111();
+						string text7 = Str.GetString64() + infilename + Str.GetString123() + text5 + Str.GetString124() + tempFile + Str.GetString111();
 						Execute(text7);
 					}
 				}
 			}
-			if (File.Exists(text3))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text3, infilename);
-				Store.DeleteFile(text3);
+				Store.CopyFile(tempFile, infilename);
+				Store.DeleteFile(tempFile);
 			}
 		}
 
@@ -1906,41 +1899,40 @@ namespace 通用
 		/// </summary>
 		private void 画面调整处理(string infilename, int index)
 		{
-			string text1 = infilename;
-			string text3 = 临时文件(输出目录(infilename, index));
+			string tempFile = 临时文件(输出目录(infilename, index));
 			if (checkBox画面调整.Checked)
 			{
-				string text4 = 获取设置(Str.GetString125());
-				if (text4 != string.Empty)
+				string options = 获取设置(Str.GetString125());
+				if (options != string.Empty)
 				{
-					if (File.Exists(text3))
+					if (File.Exists(tempFile))
 					{
-						File.Delete(text3);
+						File.Delete(tempFile);
 					}
-					string[] array1 = Store.Split(text4, Str.GetString11());
-					float d1 = float.Parse(array1[0]);
-					float d2 = float.Parse(array1[1]);
+					string[] fields = Store.Split(options, Str.GetString11());
+					float d1 = float.Parse(fields[0]);
+					float d2 = float.Parse(fields[1]);
 					string item1 = Store.RandomValue(d1, d2);
-					float d3 = float.Parse(array1[2]);
-					float d4 = float.Parse(array1[3]);
+					float d3 = float.Parse(fields[2]);
+					float d4 = float.Parse(fields[3]);
 					string item2 = Store.RandomValue(d3, d4);
-					int num5 = int.Parse(array1[4]);
-					int num6 = int.Parse(array1[5]);
+					int num5 = int.Parse(fields[4]);
+					int num6 = int.Parse(fields[5]);
 					string item3 = Store.RandomNumber(num5, num6).ToString();
-					int num7 = int.Parse(array1[6]);
-					int num8 = int.Parse(array1[7]);
+					int num7 = int.Parse(fields[6]);
+					int num8 = int.Parse(fields[7]);
 					string item4 = Store.RandomNumber(num7, num8).ToString();
-					float d9 = float.Parse(array1[8]);
-					float d10 = float.Parse(array1[9]);
+					float d9 = float.Parse(fields[8]);
+					float d10 = float.Parse(fields[9]);
 					string item5 = Store.RandomValue(d9, d10);
-					string text9 = Str.GetString64() + text1 + Str.GetString126() + item4 + Str.GetString127() + item1 + Str.GetString128() + item5 + Str.GetString129() + item2 + Str.GetString130() + item2 + Str.GetString131() + item3 + Str.GetString132() + text3 + Str.GetString111();
+					string text9 = Str.GetString64() + infilename + Str.GetString126() + item4 + Str.GetString127() + item1 + Str.GetString128() + item5 + Str.GetString129() + item2 + Str.GetString130() + item2 + Str.GetString131() + item3 + Str.GetString132() + tempFile + Str.GetString111();
 					Execute(text9);
 				}
 			}
-			if (File.Exists(text3))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text3, infilename);
-				Store.DeleteFile(text3);
+				Store.CopyFile(tempFile, infilename);
+				Store.DeleteFile(tempFile);
 			}
 		}
 
@@ -1952,33 +1944,32 @@ namespace 通用
 		/// </summary>
 		private void 视频变速处理(string infilename, int index)
 		{
-			string text1 = infilename;
-			string text2 = 输出目录(infilename, index);
-			string text3 = 临时文件(text2);
+			string workDir = 输出目录(infilename, index);
+			string tempFile = 临时文件(workDir);
 			if (checkBox视频变速.Checked)
 			{
-				string text4 = 获取设置(Str.GetString133());
-				if (text4 != string.Empty)
+				string options = 获取设置(Str.GetString133());
+				if (options != string.Empty)
 				{
-					if (File.Exists(text3))
+					if (File.Exists(tempFile))
 					{
-						File.Delete(text3);
+						File.Delete(tempFile);
 					}
-					string[] array1 = Store.Split(text4, Str.GetString11());
-					if (array1[0] == Str.GetString134())
+					string[] fields = Store.Split(options, Str.GetString11());
+					if (fields[0] == Str.GetString134())
 					{
-						float d1 = float.Parse(array1[2]);
-						float d2 = float.Parse(array1[3]);
+						float d1 = float.Parse(fields[2]);
+						float d2 = float.Parse(fields[3]);
 						if (d1 == d2)
 						{
-							string text7 = string.Format(Str.GetString135(), new object[] { text1, d1, d1, text3 });
+							string text7 = string.Format(Str.GetString135(), new object[] { infilename, d1, d1, tempFile });
 							Execute(text7);
 						}
 						else
 						{
-							int num4 = int.Parse(array1[1]);
-							string text8 = 切分视频(text1, text2, num4, 视频时长);
-							string text11 = text2 + Str.GetString61() + Store.GetUniqueName();
+							int num4 = int.Parse(fields[1]);
+							string text8 = 切分视频(infilename, workDir, num4, 视频时长);
+							string text11 = workDir + Str.GetString61() + Store.GetUniqueName();
 							Store.CreateDirectory(text11);
 							foreach (FileInfo file in new DirectoryInfo(text8).GetFiles())
 							{
@@ -1987,25 +1978,25 @@ namespace 通用
 								string text15 = Str.GetString64() + file.FullName + Str.GetString136() + text14 + Str.GetString137() + text14 + Str.GetString138() + text13 + Str.GetString111();
 								Execute(text15);
 							}
-							合并片段(text11, text3, index);
+							合并片段(text11, tempFile, index);
 							Store.DeleteDirectory(text8);
 							Store.DeleteDirectory(text11);
 						}
 					}
 					else
 					{
-						float d3 = float.Parse(array1[0]);
-						float d4 = float.Parse(array1[1]);
+						float d3 = float.Parse(fields[0]);
+						float d4 = float.Parse(fields[1]);
 						string text16 = Store.RandomValue(d3, d4);
-						string text17 = Str.GetString64() + text1 + Str.GetString136() + text16 + Str.GetString137() + text16 + Str.GetString139() + text3 + Str.GetString111();
+						string text17 = Str.GetString64() + infilename + Str.GetString136() + text16 + Str.GetString137() + text16 + Str.GetString139() + tempFile + Str.GetString111();
 						Execute(text17);
 					}
 				}
 			}
-			if (File.Exists(text3))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text3, infilename);
-				Store.DeleteFile(text3);
+				Store.CopyFile(tempFile, infilename);
+				Store.DeleteFile(tempFile);
 			}
 		}
 
@@ -2027,33 +2018,32 @@ namespace 通用
 		/// </summary>
 		private void 去头尾处理(string infilename, int index)
 		{
-			string text1 = infilename;
-			string text2 = 输出目录(infilename, index);
-			string text3 = 临时文件(text2);
+			string workDir = 输出目录(infilename, index);
+			string tempFile = 临时文件(workDir);
 			if (checkBox去头尾.Checked)
 			{
-				string text4 = 获取设置(Str.GetString140());
-				if (text4 != string.Empty)
+				string options = 获取设置(Str.GetString140());
+				if (options != string.Empty)
 				{
-					if (File.Exists(text3))
+					if (File.Exists(tempFile))
 					{
-						File.Delete(text3);
+						File.Delete(tempFile);
 					}
-					string[] array1 = Store.Split(text4, Str.GetString11());
+					string[] fields = Store.Split(options, Str.GetString11());
 					int length = 视频时长;
 					int 头开始 = 0;
 					int 头结束 = 0;
 					int 尾开始 = 0;
 					int 尾结束 = 0;
 					int 时长 = 0;
-					string 片段目录 = text2 + Str.GetString61() + Store.GetUniqueName();
+					string 片段目录 = workDir + Str.GetString61() + Store.GetUniqueName();
 					Store.CreateDirectory(片段目录);
-					if (array1.Length > 4)
+					if (fields.Length > 4)
 					{
-						头开始 = int.Parse(array1[1]);
-						头结束 = int.Parse(array1[2]);
-						尾开始 = int.Parse(array1[4]);
-						尾结束 = int.Parse(array1[5]);
+						头开始 = int.Parse(fields[1]);
+						头结束 = int.Parse(fields[2]);
+						尾开始 = int.Parse(fields[4]);
+						尾结束 = int.Parse(fields[5]);
 						// 99999999 in the tail-end slot makes the values amounts to drop instead
 						// of times. For example, length 60 with 头结束 5 and 尾开始 8 keeps 5 to 52 as
 						// one 47-second piece; with 尾开始 0 it keeps 5 to the end; with 头结束 0 it
@@ -2068,19 +2058,19 @@ namespace 通用
 									时长 = length - 头结束 - 尾开始;
 									if (时长 > 0)
 									{
-										截取片段(text1, 下一个片段文件(片段目录), 头结束.ToString(), 时长.ToString());
+										截取片段(infilename, 下一个片段文件(片段目录), 头结束.ToString(), 时长.ToString());
 									}
 								}
 								else if (length > 头结束)
 								{
 									时长 = length - 头结束;
-									截取片段(text1, 下一个片段文件(片段目录), 头结束.ToString(), 时长.ToString());
+									截取片段(infilename, 下一个片段文件(片段目录), 头结束.ToString(), 时长.ToString());
 								}
 							}
 							else
 							{
 								时长 = length - 尾开始;
-								截取片段(text1, 下一个片段文件(片段目录), Str.GetString77(), 时长.ToString());
+								截取片段(infilename, 下一个片段文件(片段目录), Str.GetString77(), 时长.ToString());
 							}
 						}
 						else
@@ -2100,30 +2090,30 @@ namespace 通用
 							if (头开始 == 0)
 							{
 								时长 = 尾开始 - 头结束;
-								截取片段(text1, 下一个片段文件(片段目录), 头结束.ToString(), 时长.ToString());
+								截取片段(infilename, 下一个片段文件(片段目录), 头结束.ToString(), 时长.ToString());
 							}
 							else
 							{
-								截取片段(text1, 下一个片段文件(片段目录), Str.GetString77(), 头开始.ToString());
+								截取片段(infilename, 下一个片段文件(片段目录), Str.GetString77(), 头开始.ToString());
 								时长 = 尾开始 - 头结束;
-								截取片段(text1, 下一个片段文件(片段目录), 头结束.ToString(), 时长.ToString());
+								截取片段(infilename, 下一个片段文件(片段目录), 头结束.ToString(), 时长.ToString());
 							}
 							if (尾结束 != length)
 							{
 								时长 = length - 尾结束;
-								截取片段(text1, 下一个片段文件(片段目录), 尾结束.ToString(), 时长.ToString());
+								截取片段(infilename, 下一个片段文件(片段目录), 尾结束.ToString(), 时长.ToString());
 							}
 						}
 					}
 					else
 					{
-						string mode = array1[0];
+						string mode = fields[0];
 						// Head only: it drops 头开始..头结束 and keeps the rest up to the end; with 头开始
 						// 0 only the part after 头结束 remains.
 						if (mode == Str.GetString141())
 						{
-							头开始 = int.Parse(array1[1]);
-							头结束 = int.Parse(array1[2]);
+							头开始 = int.Parse(fields[1]);
+							头结束 = int.Parse(fields[2]);
 							if (头开始 < 0)
 							{
 								头开始 = 0;
@@ -2131,45 +2121,45 @@ namespace 通用
 							if (头开始 == 0)
 							{
 								时长 = length - 头结束;
-								截取片段(text1, 下一个片段文件(片段目录), 头结束.ToString(), 时长.ToString());
+								截取片段(infilename, 下一个片段文件(片段目录), 头结束.ToString(), 时长.ToString());
 							}
 							else
 							{
-								截取片段(text1, 下一个片段文件(片段目录), Str.GetString77(), 头开始.ToString());
+								截取片段(infilename, 下一个片段文件(片段目录), Str.GetString77(), 头开始.ToString());
 								时长 = length - 头结束;
-								截取片段(text1, 下一个片段文件(片段目录), 头结束.ToString(), 时长.ToString());
+								截取片段(infilename, 下一个片段文件(片段目录), 头结束.ToString(), 时长.ToString());
 							}
 						}
 						else if (mode == Str.GetString142())
 						{
 							// Tail only: it keeps 0..尾开始 and, when 尾结束 is before the end, also 尾结束
 							// to the end.
-							尾开始 = int.Parse(array1[1]);
-							尾结束 = int.Parse(array1[2]);
+							尾开始 = int.Parse(fields[1]);
+							尾结束 = int.Parse(fields[2]);
 							if (尾结束 > length)
 							{
 								尾结束 = length;
 							}
 							if (尾结束 == length)
 							{
-								截取片段(text1, 下一个片段文件(片段目录), Str.GetString77(), 尾开始.ToString());
+								截取片段(infilename, 下一个片段文件(片段目录), Str.GetString77(), 尾开始.ToString());
 							}
 							else
 							{
-								截取片段(text1, 下一个片段文件(片段目录), Str.GetString77(), 尾开始.ToString());
+								截取片段(infilename, 下一个片段文件(片段目录), Str.GetString77(), 尾开始.ToString());
 								时长 = length - 尾结束;
-								截取片段(text1, 下一个片段文件(片段目录), 尾结束.ToString(), 时长.ToString());
+								截取片段(infilename, 下一个片段文件(片段目录), 尾结束.ToString(), 时长.ToString());
 							}
 						}
 					}
-					合并片段(片段目录, text3, index);
+					合并片段(片段目录, tempFile, index);
 					Store.DeleteDirectory(片段目录);
 				}
 			}
-			if (File.Exists(text3))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text3, infilename);
-				Store.DeleteFile(text3);
+				Store.CopyFile(tempFile, infilename);
+				Store.DeleteFile(tempFile);
 			}
 		}
 
@@ -2231,52 +2221,51 @@ namespace 通用
 		/// </summary>
 		private void 加头尾处理(string infilename, int index)
 		{
-			string text1 = infilename;
-			string text3 = 临时文件(输出目录(infilename, index));
+			string tempFile = 临时文件(输出目录(infilename, index));
 			if (checkBox加头尾.Checked)
 			{
-				string text4 = 获取设置(Str.GetString151());
-				if (text4 != string.Empty)
+				string options = 获取设置(Str.GetString151());
+				if (options != string.Empty)
 				{
-					if (File.Exists(text3))
+					if (File.Exists(tempFile))
 					{
-						File.Delete(text3);
+						File.Delete(tempFile);
 					}
-					string[] array1 = Store.Split(text4, Str.GetString11());
-					if (array1.Length > 3)
+					string[] fields = Store.Split(options, Str.GetString11());
+					if (fields.Length > 3)
 					{
-						string text5 = array1[1];
-						string path_60 = array1[3];
+						string text5 = fields[1];
+						string path_60 = fields[3];
 						FileInfo[] fs_60 = new DirectoryInfo(text5).GetFiles();
 						text5 = fs_60[Store.RandomNumber(0, fs_60.Length - 1)].FullName;
 						FileInfo[] fs_1 = new DirectoryInfo(path_60).GetFiles();
 						path_60 = fs_1[Store.RandomNumber(0, fs_1.Length - 1)].FullName;
-						拼接视频(text5 + Str.GetString11() + text1 + Str.GetString11() + path_60, text3, index);
+						拼接视频(text5 + Str.GetString11() + infilename + Str.GetString11() + path_60, tempFile, index);
 					}
 					else
 					{
-						string text5 = array1[0];
+						string text5 = fields[0];
 						if (text5 == Str.GetString152())
 						{
-							string text1_合并1 = array1[1];
+							string text1_合并1 = fields[1];
 							FileInfo[] fs_合并1 = new DirectoryInfo(text1_合并1).GetFiles();
 							text1_合并1 = fs_合并1[Store.RandomNumber(0, fs_合并1.Length - 1)].FullName;
-							拼接视频(text1_合并1 + Str.GetString11() + text1, text3, index);
+							拼接视频(text1_合并1 + Str.GetString11() + infilename, tempFile, index);
 						}
 						else if (text5 == Str.GetString153())
 						{
-							string text1_合并1 = array1[1];
+							string text1_合并1 = fields[1];
 							FileInfo[] fs_合并1 = new DirectoryInfo(text1_合并1).GetFiles();
 							text1_合并1 = fs_合并1[Store.RandomNumber(0, fs_合并1.Length - 1)].FullName;
-							拼接视频(text1 + Str.GetString11() + text1_合并1, text3, index);
+							拼接视频(infilename + Str.GetString11() + text1_合并1, tempFile, index);
 						}
 					}
 				}
 			}
-			if (File.Exists(text3))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text3, infilename);
-				Store.DeleteFile(text3);
+				Store.CopyFile(tempFile, infilename);
+				Store.DeleteFile(tempFile);
 			}
 		}
 
@@ -2322,33 +2311,32 @@ namespace 通用
 		/// </summary>
 		private void 裁剪处理(string infilename, int index)
 		{
-			string text1 = infilename;
-			string text3 = 临时文件(输出目录(infilename, index));
+			string tempFile = 临时文件(输出目录(infilename, index));
 			if (checkBox裁剪.Checked)
 			{
-				string text4 = 获取设置(Str.GetString155());
-				if (text4 != string.Empty)
+				string options = 获取设置(Str.GetString155());
+				if (options != string.Empty)
 				{
-					if (File.Exists(text3))
+					if (File.Exists(tempFile))
 					{
-						File.Delete(text3);
+						File.Delete(tempFile);
 					}
-					string[] array1 = Store.Split(text4, Str.GetString11());
-					string text10 = array1[0];
+					string[] fields = Store.Split(options, Str.GetString11());
+					string text10 = fields[0];
 					if (text10 == Str.GetString156())
 					{
-						Console.WriteLine(text4);
-						int cropWidth = int.Parse(array1[1]);
-						int cropHeight = int.Parse(array1[2]);
-						int cropX = int.Parse(array1[3]);
-						int cropY = int.Parse(array1[4]);
-						string text5 = string.Format(Str.GetString158(), new object[] { text1, cropX, cropY, cropWidth, cropHeight, text3 });
+						Console.WriteLine(options);
+						int cropWidth = int.Parse(fields[1]);
+						int cropHeight = int.Parse(fields[2]);
+						int cropX = int.Parse(fields[3]);
+						int cropY = int.Parse(fields[4]);
+						string text5 = string.Format(Str.GetString158(), new object[] { infilename, cropX, cropY, cropWidth, cropHeight, tempFile });
 						Execute(text5);
 					}
 					else if (text10 == Str.GetString157())
 					{
-						int num1 = int.Parse(array1[1]);
-						string s = array1[2];
+						int num1 = int.Parse(fields[1]);
+						string s = fields[2];
 						int num9 = 视频宽;
 						int num3 = 视频高;
 						int num4 = 0;
@@ -2391,15 +2379,15 @@ namespace 通用
 							num4 = 0;
 							num5 = 0;
 						}
-						string text5 = string.Format(Str.GetString158(), new object[] { text1, num6, num7, num4, num5, text3 });
+						string text5 = string.Format(Str.GetString158(), new object[] { infilename, num6, num7, num4, num5, tempFile });
 						Execute(text5);
 					}
 				}
 			}
-			if (File.Exists(text3))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text3, infilename);
-				Store.DeleteFile(text3);
+				Store.CopyFile(tempFile, infilename);
+				Store.DeleteFile(tempFile);
 			}
 		}
 
@@ -2412,30 +2400,29 @@ namespace 通用
 		/// </summary>
 		private void 加水印处理(string infilename, int index)
 		{
-			string text1 = infilename;
-			string text2 = 输出目录(infilename, index);
-			string text3 = 临时文件(text2);
+			string workDir = 输出目录(infilename, index);
+			string tempFile = 临时文件(workDir);
 			if (checkBox加水印.Checked)
 			{
-				string text4 = 获取设置(Str.GetString165());
-				if (text4 != string.Empty)
+				string options = 获取设置(Str.GetString165());
+				if (options != string.Empty)
 				{
-					if (File.Exists(text3))
+					if (File.Exists(tempFile))
 					{
-						File.Delete(text3);
+						File.Delete(tempFile);
 					}
-					string[] array1 = Store.Split(text4, Str.GetString11());
+					string[] fields = Store.Split(options, Str.GetString11());
 					string posX = Str.GetString77();
 					string posY = Str.GetString77();
 					string scale = string.Empty;
-					string image = array1[1];
-					string tempImage = text2 + Store.RandomString(15) + Path.GetExtension(image);
-					if (array1[0] == Str.GetString117())
+					string image = fields[1];
+					string tempImage = workDir + Store.RandomString(15) + Path.GetExtension(image);
+					if (fields[0] == Str.GetString117())
 					{
 						string[] array2 = Store.Split(Str.GetString166(), Str.GetString11());
-						array1[0] = array2[Store.RandomNumber(0, array2.Length - 1)];
+						fields[0] = array2[Store.RandomNumber(0, array2.Length - 1)];
 					}
-					string position = array1[0];
+					string position = fields[0];
 					if (position == Str.GetString161())
 					{
 						posX = Str.GetString167();
@@ -2456,25 +2443,25 @@ namespace 通用
 						posX = Str.GetString169();
 						posY = Str.GetString168();
 					}
-					if (array1[2] == Str.GetString77())
+					if (fields[2] == Str.GetString77())
 					{
 						scale = Str.GetString170();
 					}
 					else
 					{
-						scale = array1[2] + Str.GetString171();
+						scale = fields[2] + Str.GetString171();
 					}
 					string command = Str.GetString64() + image + Str.GetString172() + scale + Str.GetString83() + tempImage + Str.GetString65();
 					Execute(command);
-					command = Str.GetString64() + text1 + Str.GetString173() + tempImage + Str.GetString174() + posX + Str.GetString175() + posY + Str.GetString83() + text3 + Str.GetString65();
+					command = Str.GetString64() + infilename + Str.GetString173() + tempImage + Str.GetString174() + posX + Str.GetString175() + posY + Str.GetString83() + tempFile + Str.GetString65();
 					Execute(command);
 					File.Delete(tempImage);
 				}
 			}
-			if (File.Exists(text3))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text3, infilename);
-				Store.DeleteFile(text3);
+				Store.CopyFile(tempFile, infilename);
+				Store.DeleteFile(tempFile);
 			}
 		}
 
@@ -2486,18 +2473,17 @@ namespace 通用
 		/// </summary>
 		private void 去水印处理(string infilename, int index)
 		{
-			string text1 = infilename;
-			string text3 = 临时文件(输出目录(infilename, index));
+			string tempFile = 临时文件(输出目录(infilename, index));
 			if (checkBox去水印.Checked)
 			{
-				string text4 = 获取设置(Str.GetString176());
-				if (text4 != string.Empty)
+				string options = 获取设置(Str.GetString176());
+				if (options != string.Empty)
 				{
-					if (File.Exists(text3))
+					if (File.Exists(tempFile))
 					{
-						File.Delete(text3);
+						File.Delete(tempFile);
 					}
-					string[] areas = Store.Split(text4, Str.GetString12());
+					string[] areas = Store.Split(options, Str.GetString12());
 					if (areas != null)
 					{
 						int count = areas.Length - 1;
@@ -2514,15 +2500,15 @@ namespace 通用
 								filter = filter + Str.GetString177() + area[0] + Str.GetString178() + area[1] + Str.GetString179() + area[2] + Str.GetString180() + area[3];
 							}
 						}
-						string command = Str.GetString64() + text1 + Str.GetString123() + filter + Str.GetString182() + text3 + Str.GetString183();
+						string command = Str.GetString64() + infilename + Str.GetString123() + filter + Str.GetString182() + tempFile + Str.GetString183();
 						Execute(command);
 					}
 				}
 			}
-			if (File.Exists(text3))
+			if (File.Exists(tempFile))
 			{
-				Store.CopyFile(text3, infilename);
-				Store.DeleteFile(text3);
+				Store.CopyFile(tempFile, infilename);
+				Store.DeleteFile(tempFile);
 			}
 		}
 
