@@ -1277,102 +1277,100 @@ namespace 通用
 			{
 				File.Delete(tempFile);
 			}
-			int int1 = 0;
-			int width = 0;
-			string text3 = string.Empty;
-			string a_zp = comboBox模式.Text;
-			if (a_zp != null)
+			int canvasWidth = 0;
+			int canvasHeight = 0;
+			string command = string.Empty;
+			string mode = comboBox模式.Text;
+			if (mode != null)
 			{
-				if (a_zp == Str.GetString67())
+				if (mode == Str.GetString67())
 				{
-					FileInfo file_text = new FileInfo(infilename);
-					if (file_text.Exists)
+					FileInfo source = new FileInfo(infilename);
+					if (source.Exists)
 					{
-						file_text.CopyTo(tempFile, true);
+						source.CopyTo(tempFile, true);
 					}
 				}
-				else if (a_zp == Str.GetString68())
+				else if (mode == Str.GetString68())
 				{
 					// Fixed sizes by mode: 1920x1080, 2560x1440 and 3840x2160 use the
 					// Str.GetString75 command, while 1280x720 and 7680x4320 use Str.GetString76.
-					int1 = 1920;
-					width = 1080;
-					text3 = string.Format(Str.GetString75(), new object[] { infilename, int1, width, tempFile });
-					Execute(text3);
+					canvasWidth = 1920;
+					canvasHeight = 1080;
+					command = string.Format(Str.GetString75(), new object[] { infilename, canvasWidth, canvasHeight, tempFile });
+					Execute(command);
 				}
-				else if (a_zp == Str.GetString72())
+				else if (mode == Str.GetString72())
 				{
-					int1 = 1280;
-					width = 720;
-					text3 = string.Format(Str.GetString76(), new object[] { infilename, int1, width, tempFile });
-					Execute(text3);
+					canvasWidth = 1280;
+					canvasHeight = 720;
+					command = string.Format(Str.GetString76(), new object[] { infilename, canvasWidth, canvasHeight, tempFile });
+					Execute(command);
 				}
-				else if (a_zp == Str.GetString69())
+				else if (mode == Str.GetString69())
 				{
-					int1 = 2560;
-					width = 1440;
-					text3 = string.Format(Str.GetString75(), new object[] { infilename, int1, width, tempFile });
-					Execute(text3);
+					canvasWidth = 2560;
+					canvasHeight = 1440;
+					command = string.Format(Str.GetString75(), new object[] { infilename, canvasWidth, canvasHeight, tempFile });
+					Execute(command);
 				}
-				else if (a_zp == Str.GetString70())
+				else if (mode == Str.GetString70())
 				{
-					int1 = 3840;
-					width = 2160;
-					text3 = string.Format(Str.GetString75(), new object[] { infilename, int1, width, tempFile });
-					Execute(text3);
+					canvasWidth = 3840;
+					canvasHeight = 2160;
+					command = string.Format(Str.GetString75(), new object[] { infilename, canvasWidth, canvasHeight, tempFile });
+					Execute(command);
 				}
-				else if (a_zp == Str.GetString71())
+				else if (mode == Str.GetString71())
 				{
-					int1 = 7680;
-					width = 4320;
-					text3 = string.Format(Str.GetString76(), new object[] { infilename, int1, width, tempFile });
-					Execute(text3);
+					canvasWidth = 7680;
+					canvasHeight = 4320;
+					command = string.Format(Str.GetString76(), new object[] { infilename, canvasWidth, canvasHeight, tempFile });
+					Execute(command);
 				}
-				else if (a_zp == Str.GetString73())
+				else if (mode == Str.GetString73())
 				{
-					// Portrait fit for a 540x960 canvas, with the scaled height = 540 / width *
-					// height. A 1080x1920 source gives 960 and offset 0. A 1080x1080 source gives
+					// Portrait fit for a 540x960 canvas, with the scaled height = 540 / source width *
+					// source height. A 1080x1920 source gives 960 and offset 0. A 1080x1080 source gives
 					// 540 and offset (960 - 540) / 2 = 210, half the unused height. With 视频宽 = 0
 					// (a row whose Tag could not be read) the result is not a finite number and
 					// int.Parse throws, ending the row in 处理视频's catch.
-					int1 = 540;
-					width = 960;
+					canvasWidth = 540;
+					canvasHeight = 960;
 					infilename = infilename.Trim();
-					int num5 = 视频宽;
-					int num6 = 视频高;
-					int num7 = 540;
-					float num8 = 540f / num5 * num6;
+					int sourceWidth = 视频宽;
+					int sourceHeight = 视频高;
+					float height = 540f / sourceWidth * sourceHeight;
 					// The float is formatted with the Str.GetString77 format and parsed back, so
 					// that format has to produce an integer string.
-					int text5 = int.Parse(num8.ToString(Str.GetString77()));
-					int num10 = 0;
-					if (text5 < 960)
+					int scaledHeight = int.Parse(height.ToString(Str.GetString77()));
+					int top = 0;
+					if (scaledHeight < canvasHeight)
 					{
-						num10 = (960 - text5) / 2;
+						top = (canvasHeight - scaledHeight) / 2;
 					}
-					text3 = string.Format(Str.GetString78(), new object[] { infilename, int1, width, num7, text5, num10, tempFile });
-					Execute(text3);
+					command = string.Format(Str.GetString78(), new object[] { infilename, canvasWidth, canvasHeight, canvasWidth, scaledHeight, top, tempFile });
+					Execute(command);
 				}
-				else if (a_zp == Str.GetString74())
+				else if (mode == Str.GetString74())
 				{
 					// Same fit for a 1080x1920 canvas: a 720x1280 source gives 1080 / 720 * 1280 =
 					// 1920 and offset 0, while a 1080x1080 source gives 1080 and offset (1920 -
 					// 1080) / 2 = 420.
-					int1 = 1080;
-					width = 1920;
+					canvasWidth = 1080;
+					canvasHeight = 1920;
 					infilename = infilename.Trim();
-					int num11 = 视频宽;
-					int num12 = 视频高;
-					int num13 = 1080;
-					float num14 = 1080f / num11 * num12;
-					int text6 = int.Parse(num14.ToString(Str.GetString77()));
-					int num16 = 0;
-					if (text6 < 1920)
+					int sourceWidth = 视频宽;
+					int sourceHeight = 视频高;
+					float height = 1080f / sourceWidth * sourceHeight;
+					int scaledHeight = int.Parse(height.ToString(Str.GetString77()));
+					int top = 0;
+					if (scaledHeight < canvasHeight)
 					{
-						num16 = (1920 - text6) / 2;
+						top = (canvasHeight - scaledHeight) / 2;
 					}
-					text3 = string.Format(Str.GetString78(), new object[] { infilename, int1, width, num13, text6, num16, tempFile });
-					Execute(text3);
+					command = string.Format(Str.GetString78(), new object[] { infilename, canvasWidth, canvasHeight, canvasWidth, scaledHeight, top, tempFile });
+					Execute(command);
 				}
 			}
 
