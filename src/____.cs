@@ -1247,7 +1247,7 @@ namespace 通用
 					}
 					if (采样率 != string.Empty)
 					{
-						text7 = string.Format(Str.GetString66(), new object[] { infilename, 采样率, num6, num6, tempFile });
+						text7 = string.Format(Str.GetString66(), infilename, 采样率, num6, num6, tempFile);
 						Execute(text7);
 					}
 				}
@@ -1297,35 +1297,35 @@ namespace 通用
 					// Str.GetString75 command, while 1280x720 and 7680x4320 use Str.GetString76.
 					canvasWidth = 1920;
 					canvasHeight = 1080;
-					command = string.Format(Str.GetString75(), new object[] { infilename, canvasWidth, canvasHeight, tempFile });
+					command = string.Format(Str.GetString75(), infilename, canvasWidth, canvasHeight, tempFile);
 					Execute(command);
 				}
 				else if (mode == Str.GetString72())
 				{
 					canvasWidth = 1280;
 					canvasHeight = 720;
-					command = string.Format(Str.GetString76(), new object[] { infilename, canvasWidth, canvasHeight, tempFile });
+					command = string.Format(Str.GetString76(), infilename, canvasWidth, canvasHeight, tempFile);
 					Execute(command);
 				}
 				else if (mode == Str.GetString69())
 				{
 					canvasWidth = 2560;
 					canvasHeight = 1440;
-					command = string.Format(Str.GetString75(), new object[] { infilename, canvasWidth, canvasHeight, tempFile });
+					command = string.Format(Str.GetString75(), infilename, canvasWidth, canvasHeight, tempFile);
 					Execute(command);
 				}
 				else if (mode == Str.GetString70())
 				{
 					canvasWidth = 3840;
 					canvasHeight = 2160;
-					command = string.Format(Str.GetString75(), new object[] { infilename, canvasWidth, canvasHeight, tempFile });
+					command = string.Format(Str.GetString75(), infilename, canvasWidth, canvasHeight, tempFile);
 					Execute(command);
 				}
 				else if (mode == Str.GetString71())
 				{
 					canvasWidth = 7680;
 					canvasHeight = 4320;
-					command = string.Format(Str.GetString76(), new object[] { infilename, canvasWidth, canvasHeight, tempFile });
+					command = string.Format(Str.GetString76(), infilename, canvasWidth, canvasHeight, tempFile);
 					Execute(command);
 				}
 				else if (mode == Str.GetString73())
@@ -1349,7 +1349,7 @@ namespace 通用
 					{
 						top = (canvasHeight - scaledHeight) / 2;
 					}
-					command = string.Format(Str.GetString78(), new object[] { infilename, canvasWidth, canvasHeight, canvasWidth, scaledHeight, top, tempFile });
+					command = string.Format(Str.GetString78(), infilename, canvasWidth, canvasHeight, canvasWidth, scaledHeight, top, tempFile);
 					Execute(command);
 				}
 				else if (mode == Str.GetString74())
@@ -1369,7 +1369,7 @@ namespace 通用
 					{
 						top = (canvasHeight - scaledHeight) / 2;
 					}
-					command = string.Format(Str.GetString78(), new object[] { infilename, canvasWidth, canvasHeight, canvasWidth, scaledHeight, top, tempFile });
+					command = string.Format(Str.GetString78(), infilename, canvasWidth, canvasHeight, canvasWidth, scaledHeight, top, tempFile);
 					Execute(command);
 				}
 			}
@@ -1437,7 +1437,7 @@ namespace 通用
 							s = Str.GetString64() + path + Str.GetString86() + text8 + Str.GetString65();
 						}
 						Execute(s);
-						s = string.Format(Str.GetString87(), new object[] { text9, text8, num1, tempFile });
+						s = string.Format(Str.GetString87(), text9, text8, num1, tempFile);
 						Execute(s);
 						if (text9 != infilename)
 						{
@@ -1531,11 +1531,11 @@ namespace 通用
 			{
 				if (方向 == Str.GetString96())
 				{
-					text8 = string.Format(Str.GetString97(), new object[] { src, src, num1 * 2, num2, num1, num2, num1, num2, num1, dst });
+					text8 = string.Format(Str.GetString97(), src, src, num1 * 2, num2, num1, num2, num1, num2, num1, dst);
 				}
 				if (方向 == Str.GetString98())
 				{
-					text8 = string.Format(Str.GetString99(), new object[] { src, src, num1, num2 * 2, num1, num2, num1, num2, num2, dst });
+					text8 = string.Format(Str.GetString99(), src, src, num1, num2 * 2, num1, num2, num1, num2, num2, dst);
 				}
 				return text8;
 			}
@@ -1543,17 +1543,17 @@ namespace 通用
 			{
 				if (方向 == Str.GetString96())
 				{
-					text8 = string.Format(Str.GetString100(), new object[] { src, src, src, num1 * 3, num2, num1, num2, num1, num2, num1, num2, num1, num1 * 2, dst });
+					text8 = string.Format(Str.GetString100(), src, src, src, num1 * 3, num2, num1, num2, num1, num2, num1, num2, num1, num1 * 2, dst);
 				}
 				if (方向 == Str.GetString98())
 				{
-					text8 = string.Format(Str.GetString101(), new object[] { src, src, src, num1, num2 * 3, num1, num2, num1, num2, num1, num2, num2, num2 * 2, dst });
+					text8 = string.Format(Str.GetString101(), src, src, src, num1, num2 * 3, num1, num2, num1, num2, num1, num2, num2, num2 * 2, dst);
 				}
 				return text8;
 			}
 			if (宫格 == Str.GetString95())
 			{
-				return string.Format(Str.GetString102(), new object[] { src, src, src, src, num1 * 2, num2 * 2, num1, num2, num1, num2, num1, num2, num1, num2, num1, num2, num1, num2, dst });
+				return string.Format(Str.GetString102(), src, src, src, src, num1 * 2, num2 * 2, num1, num2, num1, num2, num1, num2, num1, num2, num1, num2, num1, num2, dst);
 			}
 			return null;
 		}
@@ -1699,7 +1699,7 @@ namespace 通用
 		/// </summary>
 		private string 画中画命令(string src, string dst, int width, int height, string 素材, int 剩余宽, int 剩余高, string 横边距, string 竖边距)
 		{
-			return string.Format(Str.GetString106(), new object[] { src, width, height, 素材, 素材, 剩余宽, 剩余高, 横边距, 竖边距, dst });
+			return string.Format(Str.GetString106(), src, width, height, 素材, 素材, 剩余宽, 剩余高, 横边距, 竖边距, dst);
 		}
 
 		/// <summary>
@@ -1960,7 +1960,7 @@ namespace 通用
 						float d2 = float.Parse(fields[3]);
 						if (d1 == d2)
 						{
-							string text7 = string.Format(Str.GetString135(), new object[] { infilename, d1, d1, tempFile });
+							string text7 = string.Format(Str.GetString135(), infilename, d1, d1, tempFile);
 							Execute(text7);
 						}
 						else
@@ -2328,7 +2328,7 @@ namespace 通用
 						int cropHeight = int.Parse(fields[2]);
 						int cropX = int.Parse(fields[3]);
 						int cropY = int.Parse(fields[4]);
-						string text5 = string.Format(Str.GetString158(), new object[] { infilename, cropX, cropY, cropWidth, cropHeight, tempFile });
+						string text5 = string.Format(Str.GetString158(), infilename, cropX, cropY, cropWidth, cropHeight, tempFile);
 						Execute(text5);
 					}
 					else if (text10 == Str.GetString157())
@@ -2377,7 +2377,7 @@ namespace 通用
 							num4 = 0;
 							num5 = 0;
 						}
-						string text5 = string.Format(Str.GetString158(), new object[] { infilename, num6, num7, num4, num5, tempFile });
+						string text5 = string.Format(Str.GetString158(), infilename, num6, num7, num4, num5, tempFile);
 						Execute(text5);
 					}
 				}
