@@ -66,7 +66,7 @@ namespace 通用
 		/// <summary>
 		/// Thread running 开始处理, started by 切换处理状态 and handed to Store.StopRun when a run is stopped.
 		/// </summary>
-		private Thread th;
+		private Thread 处理线程;
 		/// <summary>
 		/// Width, height and duration of the row this worker thread loaded in 处理视频. Every
 		/// feature step reads these instead of probing the file; each worker has its own copy, so
@@ -181,7 +181,7 @@ namespace 通用
 		private 裁剪 裁剪窗口 = new 裁剪();
 
 		/// <summary>
-		/// Filled by printData while 取音频采样率 runs: cleared at each probe and set only when a probe
+		/// Filled by 读取采样率 while 取音频采样率 runs: cleared at each probe and set only when a probe
 		/// line matches. 声音变调处理 probes and reads it under 采样率锁, so workers never mix rates.
 		/// </summary>
 		private string 音频采样率 = string.Empty;
@@ -437,7 +437,7 @@ namespace 通用
 
 					File.Delete(Store.SettingsDirectory() + Str.GetString9());
 					// Refreshes the row-count label, which 开始处理 later uses as the total.
-					objectListView0_sx();
+					更新数量();
 					if (!checkBox覆盖.Checked)
 					{
 						Store.DeleteDirectory(textBox文件夹.Text + Str.GetString14());
@@ -629,7 +629,7 @@ namespace 通用
 
 		/// <summary>
 		/// Makes a write to the window's controls on the UI thread, which owns them, for the run's
-		/// threads: Invoke waits for it; with 等待 false, BeginInvoke does not, as printData0 needs,
+		/// threads: Invoke waits for it; with 等待 false, BeginInvoke does not, as 显示处理进度 needs,
 		/// because the UI thread may itself be waiting in Execute. While the window has no handle
 		/// (not shown yet, or closed) no UI thread takes it, and the write is made here.
 		/// </summary>
@@ -1069,7 +1069,7 @@ namespace 通用
 
 		/// <summary>
 		/// Runs the media tool at Store.gw() + Str.GetString46 that every feature step uses, and
-		/// blocks the calling worker until the tool exits. Each stderr line goes to printData0 on a
+		/// blocks the calling worker until the tool exits. Each stderr line goes to 显示处理进度 on a
 		/// pool thread, which feeds the progress label. Several workers can be inside this method
 		/// at once, each with its own child process.
 		/// </summary>
@@ -1081,7 +1081,7 @@ namespace 通用
 			myProcess.StartInfo.UseShellExecute = false;
 			myProcess.StartInfo.RedirectStandardError = true;
 			myProcess.StartInfo.CreateNoWindow = true;
-			myProcess.ErrorDataReceived += new DataReceivedEventHandler(printData0);
+			myProcess.ErrorDataReceived += new DataReceivedEventHandler(显示处理进度);
 			myProcess.Start();
 			myProcess.BeginErrorReadLine();
 			myProcess.WaitForExit();
@@ -1090,7 +1090,7 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Same launch as Execute but with printData as the handler, so its only effect is on
+		/// Same launch as Execute but with 读取采样率 as the handler, so its only effect is on
 		/// 音频采样率. WaitForExit without a timeout also waits for the asynchronous reader to finish,
 		/// so the field is set by the time this returns.
 		/// </summary>
@@ -1103,7 +1103,7 @@ namespace 通用
 			myProcess.StartInfo.UseShellExecute = false;
 			myProcess.StartInfo.RedirectStandardError = true;
 			myProcess.StartInfo.CreateNoWindow = true;
-			myProcess.ErrorDataReceived += new DataReceivedEventHandler(printData);
+			myProcess.ErrorDataReceived += new DataReceivedEventHandler(读取采样率);
 			myProcess.Start();
 			myProcess.BeginErrorReadLine();
 			myProcess.WaitForExit();
@@ -1115,7 +1115,7 @@ namespace 通用
 		/// Keeps the part of a matching line that Store.TextBetween extracts between the two marker texts;
 		/// if several lines match, the last one wins.
 		/// </summary>
-		private void printData(object sender, DataReceivedEventArgs e)
+		private void 读取采样率(object sender, DataReceivedEventArgs e)
 		{
 			if (!string.IsNullOrEmpty(e.Data))
 			{
@@ -1128,7 +1128,7 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Same launch as Execute, but printData1 ignores every line, so only waiting for the exit
+		/// Same launch as Execute, but 忽略输出 ignores every line, so only waiting for the exit
 		/// matters.
 		/// </summary>
 		public void RunProbe(string command)
@@ -1139,7 +1139,7 @@ namespace 通用
 			myProcess.StartInfo.UseShellExecute = false;
 			myProcess.StartInfo.RedirectStandardError = true;
 			myProcess.StartInfo.CreateNoWindow = true;
-			myProcess.ErrorDataReceived += new DataReceivedEventHandler(printData1);
+			myProcess.ErrorDataReceived += new DataReceivedEventHandler(忽略输出);
 			myProcess.Start();
 			myProcess.BeginErrorReadLine();
 			myProcess.WaitForExit();
@@ -1147,7 +1147,7 @@ namespace 通用
 			myProcess.Dispose();
 		}
 
-		private void printData1(object sender, DataReceivedEventArgs e)
+		private void 忽略输出(object sender, DataReceivedEventArgs e)
 		{
 		}
 
@@ -1157,7 +1157,7 @@ namespace 通用
 		/// Str.GetString58 and Str.GetString59. With several workers, the label shows whichever
 		/// child wrote last.
 		/// </summary>
-		private void printData0(object sender, DataReceivedEventArgs e)
+		private void 显示处理进度(object sender, DataReceivedEventArgs e)
 		{
 			if (!string.IsNullOrEmpty(e.Data))
 			{
@@ -2634,7 +2634,7 @@ namespace 通用
 					}
 				}
 			}
-			objectListView0_sx();
+			更新数量();
 		}
 
 		/// <summary>
@@ -2702,7 +2702,7 @@ namespace 通用
 			{
 				listView_去重.Items.Clear();
 			}
-			objectListView0_sx();
+			更新数量();
 		}
 
 		/// <summary>
@@ -2730,13 +2730,13 @@ namespace 通用
 			{
 				MessageBox.Show(Str.GetString196());
 			}
-			objectListView0_sx();
+			更新数量();
 		}
 
 		/// <summary>
 		/// The label text also serves as the total that 开始处理 uses in its summary.
 		/// </summary>
-		private void objectListView0_sx()
+		private void 更新数量()
 		{
 			label数量.Text = listView_去重.Items.Count.ToString();
 		}
@@ -2976,7 +2976,7 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Run loop on thread th. While rows are pending it starts a worker for row 最后项 + 1
+		/// Run loop on thread 处理线程. While rows are pending it starts a worker for row 最后项 + 1
 		/// whenever fewer workers are running than the number in comboBox线程, checking once per
 		/// second. It then waits for the running ones, writes the summary and optionally starts the
 		/// shutdown command.
@@ -3153,7 +3153,7 @@ namespace 通用
 
 		/// <summary>
 		/// Start and stop share one button, and its text is the state: Str.GetString18 means idle
-		/// and Str.GetString225 means running. Starting moves 开始处理 onto th so the UI thread stays
+		/// and Str.GetString225 means running. Starting moves 开始处理 onto 处理线程 so the UI thread stays
 		/// free. Stopping kills the tool processes, saves the queue and restarts the program
 		/// instead of stopping the workers in place.
 		/// </summary>
@@ -3162,8 +3162,8 @@ namespace 通用
 			if (button_开始处理.Text == Str.GetString18())
 			{
 				button_开始处理.Text = Str.GetString225();
-				th = new Thread(new ThreadStart(开始处理));
-				th.Start();
+				处理线程 = new Thread(new ThreadStart(开始处理));
+				处理线程.Start();
 				return;
 			}
 			if (button_开始处理.Text == Str.GetString225())
@@ -3190,7 +3190,7 @@ namespace 通用
 				// This file is read, turned back into rows and deleted by form_load in the next
 				// instance.
 				Store.gy(allfile, Store.SettingsDirectory() + Str.GetString9());
-				Store.StopRun(th);
+				Store.StopRun(处理线程);
 				Application.Exit();
 				// Application.Exit returns after closing the forms, so this line still runs and
 				// starts a fresh copy of the executable.

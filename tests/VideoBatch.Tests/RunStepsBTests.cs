@@ -264,7 +264,7 @@ namespace 通用.Tests
 							{
 								CallMethod(w.Main, "AddFiles", MakeClip(w.Dir, name, 1));
 							}
-							CallMethod(w.Main, "objectListView0_sx");
+							CallMethod(w.Main, "更新数量");
 							FieldValue<TextBox>(w.Main, "textBox文件夹").Text = output;
 							Directory.CreateDirectory(output);
 							FieldValue<ComboBox>(w.Main, "comboBox线程").SelectedIndex = 1;
@@ -274,7 +274,7 @@ namespace 通用.Tests
 							shutdown.Checked = true;
 							FieldValue<Button>(w.Main, "button_开始处理").Text = StringTable.GetString18();
 							CallMethod(w.Main, "切换处理状态");
-							run = FieldValue<System.Threading.Thread>(w.Main, "th");
+							run = FieldValue<System.Threading.Thread>(w.Main, "处理线程");
 						}
 						// The run ends with a message box on its own thread, answered here.
 						foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
