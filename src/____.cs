@@ -249,8 +249,8 @@ namespace 通用
 		{
 			Store.go(this);
 			// Runs before any setting is read. Setting each checkbox raises CheckedChanged, which
-			// rewrites the state file through 保存递归状态.
-			恢复递归状态();
+			// rewrites the state file through 保存功能状态.
+			恢复功能状态();
 			Store.CreateDirectory(Store.gw() + Str.GetString0());
 			Store.CreateDirectory(Store.gw() + Str.GetString1());
 
@@ -820,7 +820,7 @@ namespace 通用
 		/// prefix, the box text, then Str.GetString12. The box text is the key, so renaming a box
 		/// drops its saved state. This runs on every feature box's CheckedChanged.
 		/// </summary>
-		private void 保存递归状态()
+		private void 保存功能状态()
 		{
 			string saveStr = string.Empty;
 			foreach (Control ctrl in groupBox功能.Controls)
@@ -841,12 +841,12 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Applies the state file written by 保存递归状态 to the box with the same text. The file content
+		/// Applies the state file written by 保存功能状态 to the box with the same text. The file content
 		/// is read into an array before the loop, so the saves triggered by setting Checked do not
 		/// change this pass. Entries for which Store.ha returns false are skipped, and a matching
 		/// entry checks its box only when its first part equals Str.GetString44.
 		/// </summary>
-		private void 恢复递归状态()
+		private void 恢复功能状态()
 		{
 			if (File.Exists(Store.SettingsDirectory() + Str.GetString43()))
 			{
@@ -880,67 +880,67 @@ namespace 通用
 		/// </summary>
 		private void checkBox去水印_CheckedChanged(object sender, EventArgs e)
 		{
-			保存递归状态();
+			保存功能状态();
 		}
 
 		private void checkBox加水印_CheckedChanged(object sender, EventArgs e)
 		{
-			保存递归状态();
+			保存功能状态();
 		}
 
 		private void checkBox裁剪_CheckedChanged(object sender, EventArgs e)
 		{
-			保存递归状态();
+			保存功能状态();
 		}
 
 		private void checkBox去头尾_CheckedChanged(object sender, EventArgs e)
 		{
-			保存递归状态();
+			保存功能状态();
 		}
 
 		private void checkBox加头尾_CheckedChanged(object sender, EventArgs e)
 		{
-			保存递归状态();
+			保存功能状态();
 		}
 
 		private void checkBox视频变速_CheckedChanged(object sender, EventArgs e)
 		{
-			保存递归状态();
+			保存功能状态();
 		}
 
 		private void checkBox画面调整_CheckedChanged(object sender, EventArgs e)
 		{
-			保存递归状态();
+			保存功能状态();
 		}
 
 		private void checkBox画面旋转翻转_CheckedChanged(object sender, EventArgs e)
 		{
-			保存递归状态();
+			保存功能状态();
 		}
 
 		private void checkBox抽帧_CheckedChanged(object sender, EventArgs e)
 		{
-			保存递归状态();
+			保存功能状态();
 		}
 
 		private void checkBox画中画_CheckedChanged(object sender, EventArgs e)
 		{
-			保存递归状态();
+			保存功能状态();
 		}
 
 		private void checkBox宫格分频_CheckedChanged(object sender, EventArgs e)
 		{
-			保存递归状态();
+			保存功能状态();
 		}
 
 		private void checkBox背景音乐_CheckedChanged(object sender, EventArgs e)
 		{
-			保存递归状态();
+			保存功能状态();
 		}
 
 		private void checkBox声音变调_CheckedChanged(object sender, EventArgs e)
 		{
-			保存递归状态();
+			保存功能状态();
 		}
 
 		/// <summary>
@@ -2560,13 +2560,13 @@ namespace 通用
 
 			// All of stderr is read before WaitForExit, so the child cannot block on a full pipe.
 			// Standard output is redirected but never read.
-			string stdoutStr = myP.StandardError.ReadToEnd();
+			string stderrText = myP.StandardError.ReadToEnd();
 			myP.WaitForExit();
 			myP.Dispose();
 
-			Match reg = Regex.Match(stdoutStr, Str.GetString187());
-			Match reg2 = Regex.Match(stdoutStr, Str.GetString188());
-			Match reg3 = Regex.Match(stdoutStr, Str.GetString189());
+			Match reg = Regex.Match(stderrText, Str.GetString187());
+			Match reg2 = Regex.Match(stderrText, Str.GetString188());
+			Match reg3 = Regex.Match(stderrText, Str.GetString189());
 
 			int v_s = 0;
 			try
@@ -3420,7 +3420,7 @@ namespace 通用
 
 		/// <summary>
 		/// Places a feature checkbox at x = 8 and the given y inside groupBox功能 and wires its
-		/// handlers. The text set here is the key that 打开功能设置, 保存递归状态 and 恢复递归状态 match on.
+		/// handlers. The text set here is the key that 打开功能设置, 保存功能状态 and 恢复功能状态 match on.
 		/// </summary>
 		private void 设置功能复选框(CheckBox checkBox, int y, int width, int tabIndex, string name, string text, EventHandler checkedChanged, EventHandler click)
 		{
