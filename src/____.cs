@@ -2302,10 +2302,10 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Crop step. Mode Str.GetString156 passes an explicit width, height, x and y from the
-		/// options. Mode Str.GetString157 crops by a percentage instead: a[1] is the percent and
-		/// a[2] the position, where Str.GetString117 is replaced by an entry taken from the
-		/// Str.GetString159 list.
+		/// Crop step. Mode Str.GetString156 takes an explicit x, y, width and height from the
+		/// options and passes them as width, height, x and y. Mode Str.GetString157 crops by a
+		/// percentage instead: a[1] is the percent and a[2] the position, where Str.GetString117 is
+		/// replaced by an entry taken from the Str.GetString159 list.
 		/// </summary>
 		private void 裁剪处理(string infilename, int index)
 		{
@@ -2320,65 +2320,65 @@ namespace 通用
 						File.Delete(tempFile);
 					}
 					string[] fields = Store.Split(options, Str.GetString11());
-					string text10 = fields[0];
-					if (text10 == Str.GetString156())
+					string mode = fields[0];
+					if (mode == Str.GetString156())
 					{
 						Console.WriteLine(options);
-						int cropWidth = int.Parse(fields[1]);
-						int cropHeight = int.Parse(fields[2]);
-						int cropX = int.Parse(fields[3]);
-						int cropY = int.Parse(fields[4]);
-						string text5 = string.Format(Str.GetString158(), infilename, cropX, cropY, cropWidth, cropHeight, tempFile);
-						Execute(text5);
+						int cropX = int.Parse(fields[1]);
+						int cropY = int.Parse(fields[2]);
+						int cropWidth = int.Parse(fields[3]);
+						int cropHeight = int.Parse(fields[4]);
+						string command = string.Format(Str.GetString158(), infilename, cropWidth, cropHeight, cropX, cropY, tempFile);
+						Execute(command);
 					}
-					else if (text10 == Str.GetString157())
+					else if (mode == Str.GetString157())
 					{
-						int num1 = int.Parse(fields[1]);
-						string s = fields[2];
-						int num9 = 视频宽;
-						int num3 = 视频高;
-						int num4 = 0;
-						int num5 = 0;
+						int percent = int.Parse(fields[1]);
+						string position = fields[2];
+						int sourceWidth = 视频宽;
+						int sourceHeight = 视频高;
+						int cropX = 0;
+						int cropY = 0;
 						// Integer maths with the multiplication first: 10% of 1080x1920 removes
 						// 108 and 192, leaving 972x1728. The centre position uses offsets 54 and
 						// 96, and the other positions use the full amount or 0 on each axis. 7% of
 						// 1080 gives 7560 / 100 = 75 after truncation.
-						int num6 = num9 - num1 * num9 / 100;
-						int num7 = num3 - num1 * num3 / 100;
-						int num8 = num1 * num9 / 100;
-						int num10 = num1 * num3 / 100;
-						if (s == Str.GetString117())
+						int cropWidth = sourceWidth - percent * sourceWidth / 100;
+						int cropHeight = sourceHeight - percent * sourceHeight / 100;
+						int cutWidth = percent * sourceWidth / 100;
+						int cutHeight = percent * sourceHeight / 100;
+						if (position == Str.GetString117())
 						{
-							string[] array2 = Store.Split(Str.GetString159(), Str.GetString11());
-							s = array2[Store.RandomNumber(0, array2.Length - 1)];
+							string[] positions = Store.Split(Str.GetString159(), Str.GetString11());
+							position = positions[Store.RandomNumber(0, positions.Length - 1)];
 						}
-						if (s == Str.GetString160())
+						if (position == Str.GetString160())
 						{
-							num4 = num8 / 2;
-							num5 = num10 / 2;
+							cropX = cutWidth / 2;
+							cropY = cutHeight / 2;
 						}
-						else if (s == Str.GetString161())
+						else if (position == Str.GetString161())
 						{
-							num4 = num8;
-							num5 = num10;
+							cropX = cutWidth;
+							cropY = cutHeight;
 						}
-						else if (s == Str.GetString162())
+						else if (position == Str.GetString162())
 						{
-							num4 = num8;
-							num5 = 0;
+							cropX = cutWidth;
+							cropY = 0;
 						}
-						else if (s == Str.GetString163())
+						else if (position == Str.GetString163())
 						{
-							num4 = 0;
-							num5 = num10;
+							cropX = 0;
+							cropY = cutHeight;
 						}
-						else if (s == Str.GetString164())
+						else if (position == Str.GetString164())
 						{
-							num4 = 0;
-							num5 = 0;
+							cropX = 0;
+							cropY = 0;
 						}
-						string text5 = string.Format(Str.GetString158(), infilename, num6, num7, num4, num5, tempFile);
-						Execute(text5);
+						string command = string.Format(Str.GetString158(), infilename, cropWidth, cropHeight, cropX, cropY, tempFile);
+						Execute(command);
 					}
 				}
 			}
