@@ -1235,20 +1235,20 @@ namespace 通用
 						File.Delete(tempFile);
 					}
 					string[] fields = Store.Split(options, Str.GetString11());
-					int num1 = int.Parse(fields[0]);
-					int num2 = int.Parse(fields[1]);
-					int num6 = Store.RandomNumber(num1, num2);
-					string text7 = Str.GetString64() + infilename + Str.GetString65();
+					int low = int.Parse(fields[0]);
+					int high = int.Parse(fields[1]);
+					int value = Store.RandomNumber(low, high);
+					string command = Str.GetString64() + infilename + Str.GetString65();
 					string 采样率;
 					lock (采样率锁)
 					{
-						取音频采样率(text7);
+						取音频采样率(command);
 						采样率 = 音频采样率;
 					}
 					if (采样率 != string.Empty)
 					{
-						text7 = string.Format(Str.GetString66(), infilename, 采样率, num6, num6, tempFile);
-						Execute(text7);
+						command = string.Format(Str.GetString66(), infilename, 采样率, value, value, tempFile);
+						Execute(command);
 					}
 				}
 			}
@@ -1388,10 +1388,10 @@ namespace 通用
 		/// <summary>
 		/// Background-music step. In the option string, a[0] is a folder from which Store.RandomNumber(0,
 		/// count - 1) picks one file, and a[1] and a[2] are values where Str.GetString81 means
-		/// none. When a[2] is set, the video is first processed with it into text9; otherwise text9
-		/// is the working file itself. The chosen audio is then processed into text8 (using a[1]
-		/// when set), and a third command combines text9, text8 and 视频时长 into tempFile. The music
-		/// folder must contain files for the pick to find a valid index.
+		/// none. When a[2] is set, the video is first processed with it into videoFile; otherwise
+		/// videoFile is the working file itself. The chosen audio is then processed into musicFile
+		/// (using a[1] when set), and a third command combines videoFile, musicFile and 视频时长 into
+		/// tempFile. The music folder must contain files for the pick to find a valid index.
 		/// </summary>
 		private void 背景音乐处理(string infilename, int index)
 		{
@@ -1407,43 +1407,43 @@ namespace 通用
 						File.Delete(tempFile);
 					}
 					string[] fields = Store.Split(options, Str.GetString11());
-					string path = fields[0];
-					DirectoryInfo Folder = new DirectoryInfo(path);
-					FileInfo[] fs = Folder.GetFiles();
-					path = fs[Store.RandomNumber(0, fs.Length - 1)].FullName;
-					string text5 = fields[1];
-					string text6 = fields[2];
-					int num1 = 视频时长;
-					string text8 = workDir + Str.GetString61() + Store.GetUniqueName() + Str.GetString80();
-					string text9 = 临时文件(workDir);
-					if (File.Exists(path))
+					string music = fields[0];
+					DirectoryInfo folder = new DirectoryInfo(music);
+					FileInfo[] files = folder.GetFiles();
+					music = files[Store.RandomNumber(0, files.Length - 1)].FullName;
+					string musicSetting = fields[1];
+					string videoSetting = fields[2];
+					int duration = 视频时长;
+					string musicFile = workDir + Str.GetString61() + Store.GetUniqueName() + Str.GetString80();
+					string videoFile = 临时文件(workDir);
+					if (File.Exists(music))
 					{
-						string s = string.Empty;
-						if (text6 != Str.GetString81())
+						string command = string.Empty;
+						if (videoSetting != Str.GetString81())
 						{
-							s = Str.GetString64() + infilename + Str.GetString82() + text6 + Str.GetString83() + text9 + Str.GetString65();
-							Execute(s);
+							command = Str.GetString64() + infilename + Str.GetString82() + videoSetting + Str.GetString83() + videoFile + Str.GetString65();
+							Execute(command);
 						}
 						else
 						{
-							text9 = infilename;
+							videoFile = infilename;
 						}
-						if (text5 != Str.GetString81())
+						if (musicSetting != Str.GetString81())
 						{
-							s = Str.GetString64() + path + Str.GetString84() + text5 + Str.GetString85() + text8 + Str.GetString65();
+							command = Str.GetString64() + music + Str.GetString84() + musicSetting + Str.GetString85() + musicFile + Str.GetString65();
 						}
 						else
 						{
-							s = Str.GetString64() + path + Str.GetString86() + text8 + Str.GetString65();
+							command = Str.GetString64() + music + Str.GetString86() + musicFile + Str.GetString65();
 						}
-						Execute(s);
-						s = string.Format(Str.GetString87(), text9, text8, num1, tempFile);
-						Execute(s);
-						if (text9 != infilename)
+						Execute(command);
+						command = string.Format(Str.GetString87(), videoFile, musicFile, duration, tempFile);
+						Execute(command);
+						if (videoFile != infilename)
 						{
-							Store.DeleteFile(text9);
+							Store.DeleteFile(videoFile);
 						}
-						Store.DeleteFile(text8);
+						Store.DeleteFile(musicFile);
 					}
 				}
 			}
