@@ -1818,11 +1818,11 @@ namespace 通用
 						File.Delete(tempFile);
 					}
 					string[] fields = Store.Split(options, Str.GetString11());
-					int num1 = int.Parse(fields[0]);
-					int num2 = int.Parse(fields[1]);
-					string text7 = Store.RandomNumber(num1, num2).ToString();
-					string text8 = Str.GetString64() + infilename + Str.GetString108() + text7 + Str.GetString109() + text7 + Str.GetString110() + tempFile + Str.GetString111();
-					Execute(text8);
+					int low = int.Parse(fields[0]);
+					int high = int.Parse(fields[1]);
+					string value = Store.RandomNumber(low, high).ToString();
+					string command = Str.GetString64() + infilename + Str.GetString108() + value + Str.GetString109() + value + Str.GetString110() + tempFile + Str.GetString111();
+					Execute(command);
 				}
 			}
 			if (File.Exists(tempFile))
@@ -1835,7 +1835,7 @@ namespace 通用
 		/// <summary>
 		/// Rotate/flip step: a[0] selects one of four fixed filter texts. Str.GetString117 instead
 		/// formats a value Store.RandomNumber picks between a[1] and a[2] into Str.GetString122. Any other
-		/// a[0] leaves text5 empty, so nothing runs.
+		/// a[0] leaves filter empty, so nothing runs.
 		/// </summary>
 		private void 旋转翻转处理(string infilename, int index)
 		{
@@ -1850,35 +1850,35 @@ namespace 通用
 						File.Delete(tempFile);
 					}
 					string[] fields = Store.Split(options, Str.GetString11());
-					string text5 = string.Empty;
-					string text6 = fields[0];
-					if (text6 == Str.GetString113())
+					string filter = string.Empty;
+					string mode = fields[0];
+					if (mode == Str.GetString113())
 					{
-						text5 = Str.GetString118();
+						filter = Str.GetString118();
 					}
-					else if (text6 == Str.GetString114())
+					else if (mode == Str.GetString114())
 					{
-						text5 = Str.GetString119();
+						filter = Str.GetString119();
 					}
-					else if (text6 == Str.GetString115())
+					else if (mode == Str.GetString115())
 					{
-						text5 = Str.GetString120();
+						filter = Str.GetString120();
 					}
-					else if (text6 == Str.GetString116())
+					else if (mode == Str.GetString116())
 					{
-						text5 = Str.GetString121();
+						filter = Str.GetString121();
 					}
-					else if (text6 == Str.GetString117())
+					else if (mode == Str.GetString117())
 					{
-						int num1 = int.Parse(fields[1]);
-						int num2 = int.Parse(fields[2]);
-						int num3 = Store.RandomNumber(num1, num2);
-						text5 = string.Format(Str.GetString122(), num3);
+						int low = int.Parse(fields[1]);
+						int high = int.Parse(fields[2]);
+						int angle = Store.RandomNumber(low, high);
+						filter = string.Format(Str.GetString122(), angle);
 					}
-					if (text5 != string.Empty)
+					if (filter != string.Empty)
 					{
-						string text7 = Str.GetString64() + infilename + Str.GetString123() + text5 + Str.GetString124() + tempFile + Str.GetString111();
-						Execute(text7);
+						string command = Str.GetString64() + infilename + Str.GetString123() + filter + Str.GetString124() + tempFile + Str.GetString111();
+						Execute(command);
 					}
 				}
 			}
@@ -1908,23 +1908,23 @@ namespace 通用
 						File.Delete(tempFile);
 					}
 					string[] fields = Store.Split(options, Str.GetString11());
-					float d1 = float.Parse(fields[0]);
-					float d2 = float.Parse(fields[1]);
-					string item1 = Store.RandomValue(d1, d2);
-					float d3 = float.Parse(fields[2]);
-					float d4 = float.Parse(fields[3]);
-					string item2 = Store.RandomValue(d3, d4);
-					int num5 = int.Parse(fields[4]);
-					int num6 = int.Parse(fields[5]);
-					string item3 = Store.RandomNumber(num5, num6).ToString();
-					int num7 = int.Parse(fields[6]);
-					int num8 = int.Parse(fields[7]);
-					string item4 = Store.RandomNumber(num7, num8).ToString();
-					float d9 = float.Parse(fields[8]);
-					float d10 = float.Parse(fields[9]);
-					string item5 = Store.RandomValue(d9, d10);
-					string text9 = Str.GetString64() + infilename + Str.GetString126() + item4 + Str.GetString127() + item1 + Str.GetString128() + item5 + Str.GetString129() + item2 + Str.GetString130() + item2 + Str.GetString131() + item3 + Str.GetString132() + tempFile + Str.GetString111();
-					Execute(text9);
+					float brightnessFrom = float.Parse(fields[0]);
+					float brightnessTo = float.Parse(fields[1]);
+					string brightness = Store.RandomValue(brightnessFrom, brightnessTo);
+					float gammaFrom = float.Parse(fields[2]);
+					float gammaTo = float.Parse(fields[3]);
+					string gamma = Store.RandomValue(gammaFrom, gammaTo);
+					int contrastFrom = int.Parse(fields[4]);
+					int contrastTo = int.Parse(fields[5]);
+					string contrast = Store.RandomNumber(contrastFrom, contrastTo).ToString();
+					int saturationFrom = int.Parse(fields[6]);
+					int saturationTo = int.Parse(fields[7]);
+					string saturation = Store.RandomNumber(saturationFrom, saturationTo).ToString();
+					float hueFrom = float.Parse(fields[8]);
+					float hueTo = float.Parse(fields[9]);
+					string hue = Store.RandomValue(hueFrom, hueTo);
+					string command = Str.GetString64() + infilename + Str.GetString126() + saturation + Str.GetString127() + brightness + Str.GetString128() + hue + Str.GetString129() + gamma + Str.GetString130() + gamma + Str.GetString131() + contrast + Str.GetString132() + tempFile + Str.GetString111();
+					Execute(command);
 				}
 			}
 			if (File.Exists(tempFile))
@@ -1956,38 +1956,38 @@ namespace 通用
 					string[] fields = Store.Split(options, Str.GetString11());
 					if (fields[0] == Str.GetString134())
 					{
-						float d1 = float.Parse(fields[2]);
-						float d2 = float.Parse(fields[3]);
-						if (d1 == d2)
+						float low = float.Parse(fields[2]);
+						float high = float.Parse(fields[3]);
+						if (low == high)
 						{
-							string text7 = string.Format(Str.GetString135(), infilename, d1, d1, tempFile);
-							Execute(text7);
+							string command = string.Format(Str.GetString135(), infilename, low, low, tempFile);
+							Execute(command);
 						}
 						else
 						{
-							int num4 = int.Parse(fields[1]);
-							string text8 = 切分视频(infilename, workDir, num4, 视频时长);
-							string text11 = workDir + Str.GetString61() + Store.GetUniqueName();
-							Store.CreateDirectory(text11);
-							foreach (FileInfo file in new DirectoryInfo(text8).GetFiles())
+							int pieceLength = int.Parse(fields[1]);
+							string pieceDir = 切分视频(infilename, workDir, pieceLength, 视频时长);
+							string spedDir = workDir + Str.GetString61() + Store.GetUniqueName();
+							Store.CreateDirectory(spedDir);
+							foreach (FileInfo file in new DirectoryInfo(pieceDir).GetFiles())
 							{
-								string text13 = text11 + Str.GetString61() + file.Name;
-								string text14 = Store.RandomValue(d1, d2);
-								string text15 = Str.GetString64() + file.FullName + Str.GetString136() + text14 + Str.GetString137() + text14 + Str.GetString138() + text13 + Str.GetString111();
-								Execute(text15);
+								string target = spedDir + Str.GetString61() + file.Name;
+								string speed = Store.RandomValue(low, high);
+								string command = Str.GetString64() + file.FullName + Str.GetString136() + speed + Str.GetString137() + speed + Str.GetString138() + target + Str.GetString111();
+								Execute(command);
 							}
-							合并片段(text11, tempFile, index);
-							Store.DeleteDirectory(text8);
-							Store.DeleteDirectory(text11);
+							合并片段(spedDir, tempFile, index);
+							Store.DeleteDirectory(pieceDir);
+							Store.DeleteDirectory(spedDir);
 						}
 					}
 					else
 					{
-						float d3 = float.Parse(fields[0]);
-						float d4 = float.Parse(fields[1]);
-						string text16 = Store.RandomValue(d3, d4);
-						string text17 = Str.GetString64() + infilename + Str.GetString136() + text16 + Str.GetString137() + text16 + Str.GetString139() + tempFile + Str.GetString111();
-						Execute(text17);
+						float low = float.Parse(fields[0]);
+						float high = float.Parse(fields[1]);
+						string speed = Store.RandomValue(low, high);
+						string command = Str.GetString64() + infilename + Str.GetString136() + speed + Str.GetString137() + speed + Str.GetString139() + tempFile + Str.GetString111();
+						Execute(command);
 					}
 				}
 			}
