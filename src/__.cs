@@ -19,7 +19,7 @@ namespace 通用
 			this.InitializeComponent();
 		}
 
-		private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+		private void numericUpDown前_ValueChanged(object sender, EventArgs e)
 		{
 			// Runs when numericUpDown前 changes: a start above the end is lowered to the end.
 			bool flag = this.numericUpDown1.Value < this.numericUpDown前.Value;
@@ -29,7 +29,7 @@ namespace 通用
 			}
 		}
 
-		private void numericUpDown_前_ValueChanged(object sender, EventArgs e)
+		private void numericUpDown1_ValueChanged(object sender, EventArgs e)
 		{
 			// Runs when numericUpDown1 changes: an end below the start is raised to the start.
 			bool flag = this.numericUpDown1.Value < this.numericUpDown前.Value;
@@ -118,7 +118,7 @@ namespace 通用
 			this.numericUpDown1.TabIndex = 16;
 			this.numericUpDown1.TextAlign = HorizontalAlignment.Center;
 			this.numericUpDown1.Value = new decimal(new int[] { 60, 0, 0, 0 });
-			this.numericUpDown1.ValueChanged += this.numericUpDown_前_ValueChanged;
+			this.numericUpDown1.ValueChanged += this.numericUpDown1_ValueChanged;
 			this.numericUpDown前.Font = new Font(Resources.StringTable.GetString271(), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)134);
 			this.numericUpDown前.Location = new Point(40, 32);
 			this.numericUpDown前.Maximum = new decimal(new int[] { 60, 0, 0, 0 });
@@ -128,7 +128,7 @@ namespace 通用
 			this.numericUpDown前.TabIndex = 15;
 			this.numericUpDown前.TextAlign = HorizontalAlignment.Center;
 			this.numericUpDown前.Value = new decimal(new int[] { 2, 0, 0, 0 });
-			this.numericUpDown前.ValueChanged += this.numericUpDown1_ValueChanged;
+			this.numericUpDown前.ValueChanged += this.numericUpDown前_ValueChanged;
 			this.label_单位.AutoSize = true;
 			this.label_单位.Location = new Point(183, 35);
 			this.label_单位.Name = Resources.StringTable.GetString317();
