@@ -22,8 +22,7 @@ namespace 通用
 		private void numericUpDown前_ValueChanged(object sender, EventArgs e)
 		{
 			// Runs when numericUpDown前 changes: a start above the end is lowered to the end.
-			bool flag = this.numericUpDown1.Value < this.numericUpDown前.Value;
-			if (flag)
+			if (this.numericUpDown1.Value < this.numericUpDown前.Value)
 			{
 				this.numericUpDown前.Value = this.numericUpDown1.Value;
 			}
@@ -32,8 +31,7 @@ namespace 通用
 		private void numericUpDown1_ValueChanged(object sender, EventArgs e)
 		{
 			// Runs when numericUpDown1 changes: an end below the start is raised to the start.
-			bool flag = this.numericUpDown1.Value < this.numericUpDown前.Value;
-			if (flag)
+			if (this.numericUpDown1.Value < this.numericUpDown前.Value)
 			{
 				this.numericUpDown1.Value = this.numericUpDown前.Value;
 			}
@@ -43,8 +41,7 @@ namespace 通用
 		{
 			// Stored as start, separator, end, separator; Load reads field 0 as the start and
 			// field 1 as the end.
-			bool flag = !Properties.SettingsStore.Write(Resources.StringTable.GetString107(), this.numericUpDown前.Value.ToString() + Resources.StringTable.GetString11() + this.numericUpDown1.Value.ToString() + Resources.StringTable.GetString11());
-			if (flag)
+			if (!Properties.SettingsStore.Write(Resources.StringTable.GetString107(), this.numericUpDown前.Value.ToString() + Resources.StringTable.GetString11() + this.numericUpDown1.Value.ToString() + Resources.StringTable.GetString11()))
 			{
 				MessageBox.Show(Resources.StringTable.GetString552(), Resources.StringTable.GetString223());
 				((启动窗口)base.Owner).checkBox抽帧.Checked = false;
@@ -54,8 +51,7 @@ namespace 通用
 		private void 抽帧_Load(object sender, EventArgs e)
 		{
 			string key = Properties.SettingsStore.Read(Resources.StringTable.GetString107());
-			bool flag = key != string.Empty;
-			if (flag)
+			if (key != string.Empty)
 			{
 				string[] array = Properties.SettingsStore.Split(key, Resources.StringTable.GetString11());
 				// There is no try block, so a non-number throws, and a value outside 2 to 60 makes

@@ -123,13 +123,11 @@ namespace 通用
 
 		private void pictureBox裁剪选取_MouseMove(object sender, MouseEventArgs e)
 		{
-			bool flag = this.cutting;
-			if (flag)
+			if (this.cutting)
 			{
 				// Moves without the left button held are ignored, so the box only changes while
 				// dragging.
-				bool flag2 = e.Button != MouseButtons.Left;
-				if (!flag2)
+				if (e.Button == MouseButtons.Left)
 				{
 					Point location = e.Location;
 					// imageRect is the box normalized to its top-left corner whichever way the
@@ -153,32 +151,27 @@ namespace 通用
 					// same box; the checks below set every value to zero for an empty box.
 					this.oriWidth = this.imageRect.Right - this.oriX;
 					this.oriHeight = this.imageRect.Bottom - this.oriY;
-					bool flag3 = this.oriWidth <= 0;
-					if (flag3)
+					if (this.oriWidth <= 0)
 					{
 						this.oriX = (this.oriY = (this.oriWidth = (this.oriHeight = 0)));
 					}
-					bool flag4 = this.oriHeight <= 0;
-					if (flag4)
+					if (this.oriHeight <= 0)
 					{
 						this.oriX = (this.oriY = (this.oriWidth = (this.oriHeight = 0)));
 					}
 					// A box whose corner lies outside the displayed image also reports zeros.
-					bool flag5 = this.imageRect.X >= this.width || this.imageRect.Y >= this.height;
-					if (flag5)
+					if (this.imageRect.X >= this.width || this.imageRect.Y >= this.height)
 					{
 						this.oriX = (this.oriY = (this.oriWidth = (this.oriHeight = 0)));
 					}
 					// The picture box is docked across the form and can be wider than the image,
 					// so a box past the right or bottom edge is clamped to the image edge; a box
 					// already set to zeros stays zero.
-					bool flag6 = this.oriX + this.oriWidth >= this.width;
-					if (flag6)
+					if (this.oriX + this.oriWidth >= this.width)
 					{
 						this.oriWidth = this.width - this.oriX;
 					}
-					bool flag7 = this.oriY + this.oriHeight >= this.height;
-					if (flag7)
+					if (this.oriY + this.oriHeight >= this.height)
 					{
 						this.oriHeight = this.height - this.oriY;
 					}
@@ -211,12 +204,10 @@ namespace 通用
 		{
 			// The box is drawn only during a drag; once cutting is cleared, later repaints show
 			// the image alone.
-			bool flag = this.cutting && this.pictureBox裁剪选取.Image != null;
-			if (flag)
+			if (this.cutting && this.pictureBox裁剪选取.Image != null)
 			{
 				Rectangle rect = this.imageRect;
-				bool flag2 = rect.Width > 0 && rect.Height > 0;
-				if (flag2)
+				if (rect.Width > 0 && rect.Height > 0)
 				{
 					e.Graphics.DrawRectangle(Pens.Red, rect);
 				}

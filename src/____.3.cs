@@ -28,8 +28,7 @@ namespace 通用
 			this.comboBox_分硬件.SelectedIndex = 0;
 			this.comboBox_带宽.SelectedIndex = 0;
 			string key = Properties.SettingsStore.Read(Resources.StringTable.GetString88());
-			bool flag = key != string.Empty;
-			if (flag)
+			if (key != string.Empty)
 			{
 				// A bad or short saved value stops parsing and is ignored; fields applied before
 				// the failure stay, and the rest keep their defaults.
@@ -42,8 +41,7 @@ namespace 通用
 					// Only the indexes are read back; the text fields 1 and 6 are stored but not
 					// read here.
 					this.comboBox_分硬件.SelectedIndex = int.Parse(array[3]);
-					bool flag2 = array[2] == Resources.StringTable.GetString77();
-					if (flag2)
+					if (array[2] == Resources.StringTable.GetString77())
 					{
 						this.checkBox_帧.Checked = false;
 					}
@@ -51,8 +49,7 @@ namespace 通用
 					{
 						this.checkBox_帧.Checked = true;
 					}
-					bool flag3 = array[4] == Resources.StringTable.GetString89();
-					if (flag3)
+					if (array[4] == Resources.StringTable.GetString89())
 					{
 						this.checkBox_上限.Checked = true;
 					}
@@ -80,8 +77,7 @@ namespace 通用
 			}
 			// An empty selection is replaced by the first item, so the stored text and index are
 			// never blank or -1.
-			bool flag = this.comboBox_分硬件.Text == string.Empty;
-			if (flag)
+			if (this.comboBox_分硬件.Text == string.Empty)
 			{
 				this.comboBox_分硬件.SelectedIndex = 0;
 			}
@@ -105,8 +101,7 @@ namespace 通用
 				this.comboBox_带宽.SelectedIndex
 			});
 			// The form still closes when saving fails; only the owner's checkbox is cleared.
-			bool flag2 = !Properties.SettingsStore.Write(Resources.StringTable.GetString88(), pVal);
-			if (flag2)
+			if (!Properties.SettingsStore.Write(Resources.StringTable.GetString88(), pVal))
 			{
 				MessageBox.Show(Resources.StringTable.GetString552(), Resources.StringTable.GetString223());
 				((启动窗口)base.Owner).checkBox宫格分频.Checked = false;
@@ -118,16 +113,14 @@ namespace 通用
 			decimal num = this.numericUpDown.Value;
 			// The range is 2 to 4, so every value hits one branch: 2 or 3 shows the split combo
 			// box and 4 hides it, while checkBox_帧 is hidden in both.
-			bool flag = num == 2m || num == 3m;
-			if (flag)
+			if (num == 2m || num == 3m)
 			{
 				this.comboBox_分硬件.Visible = true;
 				this.checkBox_帧.Visible = false;
 			}
 			else
 			{
-				bool flag2 = num == 4m;
-				if (flag2)
+				if (num == 4m)
 				{
 					this.comboBox_分硬件.Visible = false;
 					this.checkBox_帧.Visible = false;
