@@ -2625,8 +2625,8 @@ namespace 通用
 				string[] files = ofd.FileNames;
 				foreach (var item in files)
 				{
-					// isValid returns true for a path already listed, so only new paths get added.
-					if (!isValid(item))
+					// Only paths not yet listed get added.
+					if (!isListed(item))
 					{
 						Application.DoEvents();
 						AddFiles(item);
@@ -2679,17 +2679,17 @@ namespace 通用
 		/// True when some row's path column equals filename exactly; the check is ordinal, so paths
 		/// differing only in case count as different.
 		/// </summary>
-		private bool isValid(string filename)
+		private bool isListed(string filename)
 		{
-			bool flag = false;
+			bool listed = false;
 			for (int i = 0; i < listView_去重.Items.Count; i++)
 			{
 				if (listView_去重.Items[i].SubItems[2].Text == filename)
 				{
-					flag = true;
+					listed = true;
 				}
 			}
-			return flag;
+			return listed;
 		}
 
 		/// <summary>

@@ -192,8 +192,8 @@ namespace 通用.Tests
 				Assert.Equal("clip", w.List.Items[0].SubItems[1].Text);
 				string[] tag = SettingsStore.Split(w.List.Items[0].Tag.ToString(), FieldSeparator);
 				Assert.Equal(new[] { "160", "120", "3" }, new[] { tag[0], tag[1], tag[3] });
-				Assert.True((bool)CallMethod(w.Main, "isValid", other));
-				Assert.False((bool)CallMethod(w.Main, "isValid", other.ToUpperInvariant()));
+				Assert.True((bool)CallMethod(w.Main, "isListed", other));
+				Assert.False((bool)CallMethod(w.Main, "isListed", other.ToUpperInvariant()));
 				string frame = Path.Combine(w.Dir, "frame.jpg");
 				w.Main.视频截图(clip, frame, "2");
 				Assert.Equal(160, 启动窗口.取视频信息(frame, StringTable.GetString15()));
