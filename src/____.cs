@@ -1498,15 +1498,15 @@ namespace 通用
 			int moved = 0;
 			while (moved < half)
 			{
-				FileInfo[] files1 = new DirectoryInfo(片段目录).GetFiles();
-				int num13 = Store.RandomNumber(1, files1.Length - 1);
-				string text15 = files1[num13].Name;
+				FileInfo[] files = new DirectoryInfo(片段目录).GetFiles();
+				int pick = Store.RandomNumber(1, files.Length - 1);
+				string name = files[pick].Name;
 				// A file named Str.GetString92 is never moved; the loop simply tries another pick.
-				if (text15 != Str.GetString92())
+				if (name != Str.GetString92())
 				{
-					string text16 = files1[num13].FullName;
-					string text17 = 目录B + Str.GetString61() + text15;
-					new FileInfo(text16).MoveTo(text17);
+					string source = files[pick].FullName;
+					string target = 目录B + Str.GetString61() + name;
+					new FileInfo(source).MoveTo(target);
 					moved = new DirectoryInfo(目录B).GetFiles().Length;
 				}
 			}
@@ -2232,30 +2232,30 @@ namespace 通用
 					string[] fields = Store.Split(options, Str.GetString11());
 					if (fields.Length > 3)
 					{
-						string text5 = fields[1];
-						string path_60 = fields[3];
-						FileInfo[] fs_60 = new DirectoryInfo(text5).GetFiles();
-						text5 = fs_60[Store.RandomNumber(0, fs_60.Length - 1)].FullName;
-						FileInfo[] fs_1 = new DirectoryInfo(path_60).GetFiles();
-						path_60 = fs_1[Store.RandomNumber(0, fs_1.Length - 1)].FullName;
-						拼接视频(text5 + Str.GetString11() + infilename + Str.GetString11() + path_60, tempFile, index);
+						string intro = fields[1];
+						string outro = fields[3];
+						FileInfo[] introFiles = new DirectoryInfo(intro).GetFiles();
+						intro = introFiles[Store.RandomNumber(0, introFiles.Length - 1)].FullName;
+						FileInfo[] outroFiles = new DirectoryInfo(outro).GetFiles();
+						outro = outroFiles[Store.RandomNumber(0, outroFiles.Length - 1)].FullName;
+						拼接视频(intro + Str.GetString11() + infilename + Str.GetString11() + outro, tempFile, index);
 					}
 					else
 					{
-						string text5 = fields[0];
-						if (text5 == Str.GetString152())
+						string mode = fields[0];
+						if (mode == Str.GetString152())
 						{
-							string text1_合并1 = fields[1];
-							FileInfo[] fs_合并1 = new DirectoryInfo(text1_合并1).GetFiles();
-							text1_合并1 = fs_合并1[Store.RandomNumber(0, fs_合并1.Length - 1)].FullName;
-							拼接视频(text1_合并1 + Str.GetString11() + infilename, tempFile, index);
+							string clip = fields[1];
+							FileInfo[] clipFiles = new DirectoryInfo(clip).GetFiles();
+							clip = clipFiles[Store.RandomNumber(0, clipFiles.Length - 1)].FullName;
+							拼接视频(clip + Str.GetString11() + infilename, tempFile, index);
 						}
-						else if (text5 == Str.GetString153())
+						else if (mode == Str.GetString153())
 						{
-							string text1_合并1 = fields[1];
-							FileInfo[] fs_合并1 = new DirectoryInfo(text1_合并1).GetFiles();
-							text1_合并1 = fs_合并1[Store.RandomNumber(0, fs_合并1.Length - 1)].FullName;
-							拼接视频(infilename + Str.GetString11() + text1_合并1, tempFile, index);
+							string clip = fields[1];
+							FileInfo[] clipFiles = new DirectoryInfo(clip).GetFiles();
+							clip = clipFiles[Store.RandomNumber(0, clipFiles.Length - 1)].FullName;
+							拼接视频(infilename + Str.GetString11() + clip, tempFile, index);
 						}
 					}
 				}
