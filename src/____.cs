@@ -1522,38 +1522,38 @@ namespace 通用
 		/// Str values (the same strings that fill comboBox线程), and 方向 selects side-by-side or
 		/// stacked. The canvas sizes passed are multiples of the source size: for 720x1280, two
 		/// across gives 1440x1280 and two down 720x2560, three across 2160x1280, and the four-input
-		/// case 1440x2560. An unknown 方向 returns text8 as passed, an unknown 宫格 returns null, and
+		/// case 1440x2560. An unknown 方向 returns command as passed, an unknown 宫格 returns null, and
 		/// callers run the command only when it is not null.
 		/// </summary>
-		private string 宫格命令(string 宫格, string 方向, int num1, int num2, string src, string dst, string text8)
+		private string 宫格命令(string 宫格, string 方向, int width, int height, string src, string dst, string command)
 		{
 			if (宫格 == Str.GetString93())
 			{
 				if (方向 == Str.GetString96())
 				{
-					text8 = string.Format(Str.GetString97(), src, src, num1 * 2, num2, num1, num2, num1, num2, num1, dst);
+					command = string.Format(Str.GetString97(), src, src, width * 2, height, width, height, width, height, width, dst);
 				}
 				if (方向 == Str.GetString98())
 				{
-					text8 = string.Format(Str.GetString99(), src, src, num1, num2 * 2, num1, num2, num1, num2, num2, dst);
+					command = string.Format(Str.GetString99(), src, src, width, height * 2, width, height, width, height, height, dst);
 				}
-				return text8;
+				return command;
 			}
 			if (宫格 == Str.GetString94())
 			{
 				if (方向 == Str.GetString96())
 				{
-					text8 = string.Format(Str.GetString100(), src, src, src, num1 * 3, num2, num1, num2, num1, num2, num1, num2, num1, num1 * 2, dst);
+					command = string.Format(Str.GetString100(), src, src, src, width * 3, height, width, height, width, height, width, height, width, width * 2, dst);
 				}
 				if (方向 == Str.GetString98())
 				{
-					text8 = string.Format(Str.GetString101(), src, src, src, num1, num2 * 3, num1, num2, num1, num2, num1, num2, num2, num2 * 2, dst);
+					command = string.Format(Str.GetString101(), src, src, src, width, height * 3, width, height, width, height, width, height, height, height * 2, dst);
 				}
-				return text8;
+				return command;
 			}
 			if (宫格 == Str.GetString95())
 			{
-				return string.Format(Str.GetString102(), src, src, src, src, num1 * 2, num2 * 2, num1, num2, num1, num2, num1, num2, num1, num2, num1, num2, num1, num2, dst);
+				return string.Format(Str.GetString102(), src, src, src, src, width * 2, height * 2, width, height, width, height, width, height, width, height, width, height, width, height, dst);
 			}
 			return null;
 		}
@@ -1580,67 +1580,67 @@ namespace 通用
 						File.Delete(tempFile);
 					}
 					string[] fields = Store.Split(options, Str.GetString11());
-					string text5 = fields[0];
-					string text6 = fields[1];
-					int num1 = 视频宽;
-					int num2 = 视频高;
-					string text8 = string.Empty;
+					string grid = fields[0];
+					string direction = fields[1];
+					int width = 视频宽;
+					int height = 视频高;
+					string command = string.Empty;
 					string next;
 					if (fields[4] == Str.GetString89())
 					{
-						int num5 = int.Parse(fields[5]);
-						string text10 = fields[6];
-						string text11 = 切分视频(infilename, workDir, num5, 视频时长);
+						int pieceLength = int.Parse(fields[5]);
+						string pieceMode = fields[6];
+						string pieceDir = 切分视频(infilename, workDir, pieceLength, 视频时长);
 						string 目录A = workDir + Str.GetString61() + Store.GetUniqueName();
 						string 目录B = workDir + Str.GetString61() + Store.GetUniqueName();
 						Store.CreateDirectory(目录A);
 						Store.CreateDirectory(目录B);
-						FileInfo[] files = new DirectoryInfo(text11).GetFiles();
-						if (text10 == Str.GetString90())
+						FileInfo[] files = new DirectoryInfo(pieceDir).GetFiles();
+						if (pieceMode == Str.GetString90())
 						{
-							int num11 = files.Length / 2;
+							int half = files.Length / 2;
 							// With fewer than two pieces half is 0, so the whole working file is
 							// tiled in one command instead.
-							if (num11 != 0)
+							if (half != 0)
 							{
-								随机分组(text11, 目录A, 目录B, num11);
-								foreach (FileInfo files2 in new DirectoryInfo(目录B).GetFiles())
+								随机分组(pieceDir, 目录A, 目录B, half);
+								foreach (FileInfo piece in new DirectoryInfo(目录B).GetFiles())
 								{
-									string text19 = 目录A + Str.GetString61() + files2.Name;
-									next = 宫格命令(text5, text6, num1, num2, files2.FullName, text19, text8);
+									string target = 目录A + Str.GetString61() + piece.Name;
+									next = 宫格命令(grid, direction, width, height, piece.FullName, target, command);
 									if (next != null)
 									{
-										text8 = next;
-										Execute(text8);
+										command = next;
+										Execute(command);
 									}
 								}
 								合并片段(目录A, tempFile, index);
-								Store.DeleteDirectory(text11);
+								Store.DeleteDirectory(pieceDir);
 								Store.DeleteDirectory(目录A);
 								Store.DeleteDirectory(目录B);
 							}
 							else
 							{
-								next = 宫格命令(text5, text6, num1, num2, infilename, tempFile, text8);
+								next = 宫格命令(grid, direction, width, height, infilename, tempFile, command);
 								if (next != null)
 								{
-									text8 = next;
-									Execute(text8);
+									command = next;
+									Execute(command);
 								}
 							}
 						}
-						else if (text10 == Str.GetString91())
+						else if (pieceMode == Str.GetString91())
 						{
 							for (int i = 0; i < files.Length; i++)
 							{
 								string target = 目录A + Str.GetString61() + files[i].Name;
 								if (!Store.SkipsPiece(i))
 								{
-									next = 宫格命令(text5, text6, num1, num2, files[i].FullName, target, text8);
+									next = 宫格命令(grid, direction, width, height, files[i].FullName, target, command);
 									if (next != null)
 									{
-										text8 = next;
-										Execute(text8);
+										command = next;
+										Execute(command);
 									}
 								}
 								else
@@ -1649,18 +1649,18 @@ namespace 通用
 								}
 							}
 							合并片段(目录A, tempFile, index);
-							Store.DeleteDirectory(text11);
+							Store.DeleteDirectory(pieceDir);
 							Store.DeleteDirectory(目录A);
 							Store.DeleteDirectory(目录B);
 						}
 					}
 					else
 					{
-						next = 宫格命令(text5, text6, num1, num2, infilename, tempFile, text8);
+						next = 宫格命令(grid, direction, width, height, infilename, tempFile, command);
 						if (next != null)
 						{
-							text8 = next;
-							Execute(text8);
+							command = next;
+							Execute(command);
 						}
 					}
 				}
@@ -1725,71 +1725,71 @@ namespace 通用
 					}
 					string[] fields = Store.Split(options, Str.GetString11());
 					string source = fields[0];
-					string text5 = fields[1];
-					string text6 = fields[2];
-					int num1 = 视频宽;
-					int num64 = 视频高;
-					int num3 = num64 - int.Parse(text5) - int.Parse(text5);
-					int num4 = num1 - int.Parse(text6) - int.Parse(text6);
-					if (num3 > 0 && num4 > 0)
+					string verticalMargin = fields[1];
+					string horizontalMargin = fields[2];
+					int width = 视频宽;
+					int height = 视频高;
+					int remainingHeight = height - int.Parse(verticalMargin) - int.Parse(verticalMargin);
+					int remainingWidth = width - int.Parse(horizontalMargin) - int.Parse(horizontalMargin);
+					if (remainingHeight > 0 && remainingWidth > 0)
 					{
 						if (fields[3] == Str.GetString89())
 						{
-							int num5 = int.Parse(fields[4]);
-							string text8 = fields[5];
-							string saveFolder1 = 切分视频(infilename, workDir, num5, 视频时长);
-							string saveFolder3 = workDir + Str.GetString61() + Store.GetUniqueName();
-							string saveFolder2 = workDir + Str.GetString61() + Store.GetUniqueName();
-							Store.CreateDirectory(saveFolder3);
-							Store.CreateDirectory(saveFolder2);
-							FileInfo[] fileInfos1 = new DirectoryInfo(saveFolder1).GetFiles();
-							if (text8 == Str.GetString104())
+							int pieceLength = int.Parse(fields[4]);
+							string pieceMode = fields[5];
+							string pieceDir = 切分视频(infilename, workDir, pieceLength, 视频时长);
+							string 目录A = workDir + Str.GetString61() + Store.GetUniqueName();
+							string 目录B = workDir + Str.GetString61() + Store.GetUniqueName();
+							Store.CreateDirectory(目录A);
+							Store.CreateDirectory(目录B);
+							FileInfo[] files = new DirectoryInfo(pieceDir).GetFiles();
+							if (pieceMode == Str.GetString104())
 							{
-								int num8 = fileInfos1.Length / 2;
-								if (num8 != 0)
+								int half = files.Length / 2;
+								if (half != 0)
 								{
-									随机分组(saveFolder1, saveFolder3, saveFolder2, num8);
-									foreach (FileInfo fileInfo in new DirectoryInfo(saveFolder2).GetFiles())
+									随机分组(pieceDir, 目录A, 目录B, half);
+									foreach (FileInfo piece in new DirectoryInfo(目录B).GetFiles())
 									{
-										string outfile = saveFolder3 + Str.GetString61() + fileInfo.Name;
-										Execute(画中画命令(fileInfo.FullName, outfile, num1, num64, source, num4, num3, text6, text5));
+										string outfile = 目录A + Str.GetString61() + piece.Name;
+										Execute(画中画命令(piece.FullName, outfile, width, height, source, remainingWidth, remainingHeight, horizontalMargin, verticalMargin));
 									}
-									合并片段(saveFolder3, tempFile, index);
-									Store.DeleteDirectory(saveFolder1);
-									Store.DeleteDirectory(saveFolder3);
-									Store.DeleteDirectory(saveFolder2);
+									合并片段(目录A, tempFile, index);
+									Store.DeleteDirectory(pieceDir);
+									Store.DeleteDirectory(目录A);
+									Store.DeleteDirectory(目录B);
 								}
 								else
 								{
-									Execute(画中画命令(infilename, tempFile, num1, num64, source, num4, num3, text6, text5));
-									Store.DeleteDirectory(saveFolder1);
-									Store.DeleteDirectory(saveFolder3);
-									Store.DeleteDirectory(saveFolder2);
+									Execute(画中画命令(infilename, tempFile, width, height, source, remainingWidth, remainingHeight, horizontalMargin, verticalMargin));
+									Store.DeleteDirectory(pieceDir);
+									Store.DeleteDirectory(目录A);
+									Store.DeleteDirectory(目录B);
 								}
 							}
-							else if (text8 == Str.GetString105())
+							else if (pieceMode == Str.GetString105())
 							{
-								for (int i = 0; i < fileInfos1.Length; i++)
+								for (int i = 0; i < files.Length; i++)
 								{
-									string outfile = saveFolder3 + Str.GetString61() + fileInfos1[i].Name;
+									string outfile = 目录A + Str.GetString61() + files[i].Name;
 									if (!Store.SkipsPiece(i))
 									{
-										Execute(画中画命令(fileInfos1[i].FullName, outfile, num1, num64, source, num4, num3, text6, text5));
+										Execute(画中画命令(files[i].FullName, outfile, width, height, source, remainingWidth, remainingHeight, horizontalMargin, verticalMargin));
 									}
 									else
 									{
-										fileInfos1[i].MoveTo(outfile);
+										files[i].MoveTo(outfile);
 									}
 								}
-								合并片段(saveFolder3, tempFile, index);
-								Store.DeleteDirectory(saveFolder1);
-								Store.DeleteDirectory(saveFolder3);
-								Store.DeleteDirectory(saveFolder2);
+								合并片段(目录A, tempFile, index);
+								Store.DeleteDirectory(pieceDir);
+								Store.DeleteDirectory(目录A);
+								Store.DeleteDirectory(目录B);
 							}
 						}
 						else
 						{
-							Execute(画中画命令(infilename, tempFile, num1, num64, source, num4, num3, text6, text5));
+							Execute(画中画命令(infilename, tempFile, width, height, source, remainingWidth, remainingHeight, horizontalMargin, verticalMargin));
 						}
 					}
 				}
