@@ -2207,8 +2207,8 @@ namespace 通用
 		/// </summary>
 		private void 截取片段(string infilename, string outfilename, string begin_time, string duration)
 		{
-			string text2 = Str.GetString64() + infilename + Str.GetString148() + begin_time + Str.GetString149() + duration + Str.GetString150() + outfilename + Str.GetString111();
-			Execute(text2);
+			string command = Str.GetString64() + infilename + Str.GetString148() + begin_time + Str.GetString149() + duration + Str.GetString150() + outfilename + Str.GetString111();
+			Execute(command);
 		}
 
 		/// <summary>
@@ -2517,24 +2517,24 @@ namespace 通用
 		/// </summary>
 		public void 视频截图(string infilename, string outfilename, string utime)
 		{
-			int num1 = Store.GetDuration(infilename);
-			int num2 = 0;
+			int duration = Store.GetDuration(infilename);
+			int seconds = 0;
 			try
 			{
-				num2 = int.Parse(utime);
+				seconds = int.Parse(utime);
 			}
 			catch (Exception)
 			{
-				num2 = 0;
+				seconds = 0;
 				utime = Str.GetString77();
 			}
-			if (num1 < num2)
+			if (duration < seconds)
 			{
 				MessageBox.Show(Str.GetString184(), Str.GetString40());
 				utime = Str.GetString77();
 			}
-			string text2 = Str.GetString64() + infilename + Str.GetString185() + utime + Str.GetString186() + outfilename + Str.GetString65();
-			Execute(text2);
+			string command = Str.GetString64() + infilename + Str.GetString185() + utime + Str.GetString186() + outfilename + Str.GetString65();
+			Execute(command);
 		}
 
 		/// <summary>
