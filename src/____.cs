@@ -2796,7 +2796,7 @@ namespace 通用
 
 		/// <summary>
 		/// Worker body for one row, run on its own thread. It loads the row's Tag into the shared
-		/// size fields, copies the source into the working file fs, then calls every step in a
+		/// size fields, copies the source into the working file workFile, then calls every step in a
 		/// fixed order: head/tail removal, watermark removal, frames, crop, speed, pitch, picture
 		/// adjust, rotation, picture-in-picture, watermark, music, grid, intro/outro and finally
 		/// the output mode. Each step checks its own box, so the status text changes only for
@@ -2805,27 +2805,27 @@ namespace 通用
 		private void 处理视频()
 		{
 			// Copied into a local on entry, because 开始处理 may overwrite 当前项 for the next row.
-			int num = 当前项;
-			string fs = 临时文件(输出目录(listView_去重.Items[num].SubItems[2].Text, num));
-			if (File.Exists(fs))
+			int row = 当前项;
+			string workFile = 临时文件(输出目录(listView_去重.Items[row].SubItems[2].Text, row));
+			if (File.Exists(workFile))
 			{
-				File.Delete(fs);
+				File.Delete(workFile);
 			}
 			try
 			{
-				界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString198());
-				界面线程写入(() => listView_去重.Items[num].Selected = true);
-				界面线程写入(() => listView_去重.Items[num].EnsureVisible());
-				if (num > 0)
+				界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString198());
+				界面线程写入(() => listView_去重.Items[row].Selected = true);
+				界面线程写入(() => listView_去重.Items[row].EnsureVisible());
+				if (row > 0)
 				{
-					界面线程写入(() => listView_去重.Items[num - 1].Selected = false);
+					界面线程写入(() => listView_去重.Items[row - 1].Selected = false);
 				}
-				下一项 = num + 1;
-				string name = listView_去重.Items[num].SubItems[1].Text;
-				string filename = listView_去重.Items[num].SubItems[2].Text;
+				下一项 = row + 1;
+				string name = listView_去重.Items[row].SubItems[1].Text;
+				string filename = listView_去重.Items[row].SubItems[2].Text;
 				// A Tag that cannot be read sets the sizes and duration to 0; steps that compute
 				// from them then produce nothing usable, or throw into the catch below.
-				string[] info = Store.Split(listView_去重.Items[num].Tag.ToString(), Str.GetString11());
+				string[] info = Store.Split(listView_去重.Items[row].Tag.ToString(), Str.GetString11());
 				try
 				{
 					视频宽 = int.Parse(info[0]);
@@ -2852,91 +2852,91 @@ namespace 通用
 					target = textBox文件夹.Text + Str.GetString61() + name + Str.GetString62();
 				}
 				// Creates the working copy that every later step reads and rewrites.
-				string command = Str.GetString64() + filename + Str.GetString199() + fs + Str.GetString111();
+				string command = Str.GetString64() + filename + Str.GetString199() + workFile + Str.GetString111();
 				Execute(command);
 
 				if (checkBox去头尾.Checked)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString200());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString200());
 				}
-				去头尾处理(fs, num);
+				去头尾处理(workFile, row);
 				if (checkBox去水印.Checked)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString201());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString201());
 				}
-				去水印处理(fs, num);
+				去水印处理(workFile, row);
 				if (checkBox抽帧.Checked)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString202());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString202());
 				}
-				抽帧处理(fs, num);
+				抽帧处理(workFile, row);
 				if (checkBox裁剪.Checked)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString203());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString203());
 				}
-				裁剪处理(fs, num);
+				裁剪处理(workFile, row);
 				if (checkBox视频变速.Checked)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString204());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString204());
 				}
-				视频变速处理(fs, num);
+				视频变速处理(workFile, row);
 				if (checkBox声音变调.Checked)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString205());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString205());
 				}
-				声音变调处理(fs, num);
+				声音变调处理(workFile, row);
 				if (checkBox画面调整.Checked)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString206());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString206());
 				}
-				画面调整处理(fs, num);
+				画面调整处理(workFile, row);
 				if (checkBox画面旋转翻转.Checked)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString207());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString207());
 				}
-				旋转翻转处理(fs, num);
+				旋转翻转处理(workFile, row);
 				if (checkBox画中画.Checked)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString208());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString208());
 				}
-				画中画处理(fs, num);
+				画中画处理(workFile, row);
 				if (checkBox加水印.Checked)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString209());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString209());
 				}
-				加水印处理(fs, num);
+				加水印处理(workFile, row);
 				if (checkBox背景音乐.Checked)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString210());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString210());
 				}
-				背景音乐处理(fs, num);
+				背景音乐处理(workFile, row);
 				if (checkBox宫格分频.Checked)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString211());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString211());
 				}
-				宫格分屏处理(fs, num);
+				宫格分屏处理(workFile, row);
 				if (checkBox加头尾.Checked)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString212());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString212());
 				}
-				加头尾处理(fs, num);
+				加头尾处理(workFile, row);
 				// Output mode 0 keeps the current status text, but 停顿画面处理 still runs and copies
 				// the file to target.
 				if (comboBox模式.SelectedIndex != 0)
 				{
-					界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString213());
+					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString213());
 				}
-				停顿画面处理(fs, target, num);
+				停顿画面处理(workFile, target, row);
 				// The same status is set on success and in the catch, so 统计进度 treats both as
 				// finished; the catch and the output-mode step add to 失败数.
-				界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString214());
-				Store.DeleteFile(fs);
+				界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString214());
+				Store.DeleteFile(workFile);
 			}
 			catch (Exception)
 			{
 				Interlocked.Increment(ref 失败数);
-				界面线程写入(() => listView_去重.Items[num].SubItems[3].Text = Str.GetString214());
-				Store.DeleteFile(fs);
+				界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString214());
+				Store.DeleteFile(workFile);
 			}
 		}
 
