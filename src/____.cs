@@ -258,12 +258,12 @@ namespace 通用
 			// left in place and the loop goes on.
 			try
 			{
-				DirectoryInfo Folder = new DirectoryInfo(Store.gw() + Str.GetString1());
-				foreach (FileInfo NextFile in Folder.GetFiles())
+				DirectoryInfo folder = new DirectoryInfo(Store.gw() + Str.GetString1());
+				foreach (FileInfo file in folder.GetFiles())
 				{
 					try
 					{
-						File.Delete(NextFile.FullName);
+						File.Delete(file.FullName);
 					}
 					catch (Exception)
 					{
@@ -279,10 +279,10 @@ namespace 通用
 				// missing or empty value falls back to index 0.
 				if (File.Exists(Store.SettingsDirectory() + Str.GetString3()))
 				{
-					var fs_s = Store.hh(Store.SettingsDirectory() + Str.GetString3());
-					if (fs_s != string.Empty)
+					var saved = Store.hh(Store.SettingsDirectory() + Str.GetString3());
+					if (saved != string.Empty)
 					{
-						comboBox模式.SelectedIndex = int.Parse(fs_s);
+						comboBox模式.SelectedIndex = int.Parse(saved);
 					}
 					else
 					{
@@ -298,10 +298,10 @@ namespace 通用
 				// to 20 range throws and ends the restore through the outer catch.
 				if (File.Exists(Store.SettingsDirectory() + Str.GetString4()))
 				{
-					var fs_s = Store.hh(Store.SettingsDirectory() + Str.GetString4());
-					if (fs_s != string.Empty)
+					var saved = Store.hh(Store.SettingsDirectory() + Str.GetString4());
+					if (saved != string.Empty)
 					{
-						numericUpDown_停顿时间.Value = int.Parse(fs_s);
+						numericUpDown_停顿时间.Value = int.Parse(saved);
 					}
 				}
 
@@ -309,10 +309,10 @@ namespace 通用
 				// fourth entry of comboBox线程.
 				if (File.Exists(Store.SettingsDirectory() + Str.GetString5()))
 				{
-					var fs_s = Store.hh(Store.SettingsDirectory() + Str.GetString5());
-					if (fs_s != string.Empty)
+					var saved = Store.hh(Store.SettingsDirectory() + Str.GetString5());
+					if (saved != string.Empty)
 					{
-						comboBox线程.SelectedIndex = int.Parse(fs_s);
+						comboBox线程.SelectedIndex = int.Parse(saved);
 					}
 					else
 					{
@@ -366,19 +366,19 @@ namespace 通用
 				if (File.Exists(Store.SettingsDirectory() + Str.GetString9()))
 				{
 					MessageBox.Show(Str.GetString10());
-					string t_file = Store.hh(Store.SettingsDirectory() + Str.GetString9());
-					if (t_file != string.Empty)
+					string queue = Store.hh(Store.SettingsDirectory() + Str.GetString9());
+					if (queue != string.Empty)
 					{
 						// By default the entries are split on the Str.GetString11 separator. When
 						// the text contains Str.GetString12, entries are split on that instead,
 						// and each entry is split again on Str.GetString11 into a path and a saved
 						// status.
-						string[] files = Store.Split(t_file, Str.GetString11());
-						bool has_ = false;
-						if (t_file.Contains(Str.GetString12()))
+						string[] files = Store.Split(queue, Str.GetString11());
+						bool hasStatus = false;
+						if (queue.Contains(Str.GetString12()))
 						{
-							has_ = true;
-							files = Store.Split(t_file, Str.GetString12());
+							hasStatus = true;
+							files = Store.Split(queue, Str.GetString12());
 						}
 						for (int i = 0; i < files.Length; i++)
 						{
@@ -387,10 +387,10 @@ namespace 通用
 								// Keeps the window painting while each file is probed, because
 								// probing runs the external tool per file on the UI thread.
 								Application.DoEvents();
-								string yy = Str.GetString13();
-								if (has_)
+								string status = Str.GetString13();
+								if (hasStatus)
 								{
-									yy = Store.Split(files[i], Str.GetString11())[1];
+									status = Store.Split(files[i], Str.GetString11())[1];
 									files[i] = Store.Split(files[i], Str.GetString11())[0];
 								}
 								string filePath = files[i];
@@ -405,14 +405,14 @@ namespace 通用
 								// layout that 处理视频 reads back.
 								int width = Store.GetMediaValue(filePath, Str.GetString15());
 								int height = Store.GetMediaValue(filePath, Str.GetString16());
-								string catal = Store.Truncate(filePath, 315);
-								catal = Store.TextAfterLast(catal, Str.GetString17());
+								string tag = Store.Truncate(filePath, 315);
+								tag = Store.TextAfterLast(tag, Str.GetString17());
 								// Only the last two characters are kept: a seven-character result
 								// keeps characters 6 and 7, and a shorter one is kept whole.
-								if (catal.Length > 2)
+								if (tag.Length > 2)
 								{
-									int t = catal.Length - 2;
-									catal = catal.Substring(t, 2);
+									int t = tag.Length - 2;
+									tag = tag.Substring(t, 2);
 								}
 								int length = Store.GetDuration(filePath);
 								// Restored rows are renumbered from 1 in file order.
@@ -421,13 +421,13 @@ namespace 通用
 								Application.DoEvents();
 								// Each value is followed by Str.GetString11; 处理视频 reads them back
 								// by position as width 0, height 1, tag 2 and duration 3.
-								item.Tag = width + Str.GetString11() + height + Str.GetString11() + catal + Str.GetString11() + length + Str.GetString11();
+								item.Tag = width + Str.GetString11() + height + Str.GetString11() + tag + Str.GetString11() + length + Str.GetString11();
 								item.Text = index.ToString();
 								item.SubItems.Add(Store.FileTitle(files[i]));
 								item.SubItems.Add(files[i]);
 								// Status column: Str.GetString13 marks a pending row for 统计进度,
 								// while a saved status brings a finished row back as finished.
-								item.SubItems.Add(yy);
+								item.SubItems.Add(status);
 
 								listView_去重.Items.Add(item);
 								Application.DoEvents();
@@ -2648,25 +2648,25 @@ namespace 通用
 			int width = Store.GetMediaValue(filename, Str.GetString15());
 			int height = Store.GetMediaValue(filename, Str.GetString16());
 
-			string catal = Store.Truncate(filename, 315);
-			catal = Store.TextAfterLast(catal, Str.GetString17());
-			if (catal.Length > 2)
+			string tag = Store.Truncate(filename, 315);
+			tag = Store.TextAfterLast(tag, Str.GetString17());
+			if (tag.Length > 2)
 			{
-				int t = catal.Length - 2;
-				catal = catal.Substring(t, 2);
+				int t = tag.Length - 2;
+				tag = tag.Substring(t, 2);
 			}
 
 			int length = Store.GetDuration(filename);
 			int index = listView_去重.Items.Count + 1;
-			string v_name = Store.FileTitle(filename);
+			string name = Store.FileTitle(filename);
 
-			ListViewItem item2 = new ListViewItem();
-			item2.Tag = width + Str.GetString11() + height + Str.GetString11() + catal + Str.GetString11() + length + Str.GetString11();
-			item2.Text = index.ToString();
-			item2.SubItems.Add(v_name);
-			item2.SubItems.Add(filename);
-			item2.SubItems.Add(Str.GetString13());
-			listView_去重.Items.Add(item2);
+			ListViewItem item = new ListViewItem();
+			item.Tag = width + Str.GetString11() + height + Str.GetString11() + tag + Str.GetString11() + length + Str.GetString11();
+			item.Text = index.ToString();
+			item.SubItems.Add(name);
+			item.SubItems.Add(filename);
+			item.SubItems.Add(Str.GetString13());
+			listView_去重.Items.Add(item);
 			listView_去重.Items[listView_去重.Items.Count - 1].EnsureVisible();
 		}
 
