@@ -1026,16 +1026,14 @@ namespace 通用
 		{
 			int Width;
 			int Height;
-			Width = (int)(M * (float)SourceImage.Width);
-			Height = (int)(N * (float)SourceImage.Height);
+			Width = (int)(M * SourceImage.Width);
+			Height = (int)(N * SourceImage.Height);
 			try
 			{
 				Bitmap bitmap = new Bitmap(Width, Height);
 				Graphics g = Graphics.FromImage(bitmap);
 				g.Clear(Color.White);
-				int destHeight = Height;
-				int destWidth = Width;
-				g.DrawImage(SourceImage, 0, 0, destWidth, destHeight);
+				g.DrawImage(SourceImage, 0, 0, Width, Height);
 				g.Dispose();
 				SourceImage.Dispose();
 				return bitmap;
