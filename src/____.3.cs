@@ -104,7 +104,7 @@ namespace 通用
 			if (!Properties.SettingsStore.Write(Resources.StringTable.GetString88(), pVal))
 			{
 				MessageBox.Show(Resources.StringTable.GetString552(), Resources.StringTable.GetString223());
-				((启动窗口)base.Owner).checkBox宫格分频.Checked = false;
+				((启动窗口)base.Owner).checkBox宫格分屏.Checked = false;
 			}
 		}
 

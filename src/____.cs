@@ -149,7 +149,7 @@ namespace 通用
 		public CheckBox checkBox画面旋转翻转;
 		public CheckBox checkBox抽帧;
 		public CheckBox checkBox画中画;
-		public CheckBox checkBox宫格分频;
+		public CheckBox checkBox宫格分屏;
 		public CheckBox checkBox背景音乐;
 		private ComboBox comboBox模式;
 		private Label label模式;
@@ -201,7 +201,7 @@ namespace 通用
 		private string 缓存_画面旋转翻转 = string.Empty;
 		private string 缓存_抽帧 = string.Empty;
 		private string 缓存_画中画 = string.Empty;
-		private string 缓存_宫格分频 = string.Empty;
+		private string 缓存_宫格分屏 = string.Empty;
 		private string 缓存_背景音乐 = string.Empty;
 		private string 缓存_声音变调 = string.Empty;
 
@@ -499,7 +499,7 @@ namespace 通用
 			checkBox画面旋转翻转.Visible = false;
 			checkBox抽帧.Visible = false;
 			checkBox画中画.Visible = false;
-			checkBox宫格分频.Visible = false;
+			checkBox宫格分屏.Visible = false;
 			checkBox声音变调.Visible = false;
 			checkBox加头尾.Visible = false;
 			checkBox去头尾.Visible = false;
@@ -518,7 +518,7 @@ namespace 通用
 			checkBox画面旋转翻转.Visible = true;
 			checkBox抽帧.Visible = true;
 			checkBox画中画.Visible = true;
-			checkBox宫格分频.Visible = true;
+			checkBox宫格分屏.Visible = true;
 			checkBox声音变调.Visible = true;
 			checkBox加头尾.Visible = true;
 			checkBox去头尾.Visible = true;
@@ -928,7 +928,7 @@ namespace 通用
 			保存功能状态();
 		}
 
-		private void checkBox宫格分频_CheckedChanged(object sender, EventArgs e)
+		private void checkBox宫格分屏_CheckedChanged(object sender, EventArgs e)
 		{
 			保存功能状态();
 		}
@@ -997,9 +997,9 @@ namespace 通用
 			打开功能设置(checkBox去头尾);
 		}
 
-		private void checkBox宫格分频_Click(object sender, EventArgs e)
+		private void checkBox宫格分屏_Click(object sender, EventArgs e)
 		{
-			打开功能设置(checkBox宫格分频);
+			打开功能设置(checkBox宫格分屏);
 		}
 
 		private void checkBox背景音乐_Click(object sender, EventArgs e)
@@ -1568,7 +1568,7 @@ namespace 通用
 		{
 			string workDir = 输出目录(infilename, index);
 			string tempFile = 临时文件(workDir);
-			if (checkBox宫格分频.Checked)
+			if (checkBox宫格分屏.Checked)
 			{
 				string options = 获取设置(Str.GetString88());
 				if (options != string.Empty)
@@ -2908,7 +2908,7 @@ namespace 通用
 					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString210());
 				}
 				背景音乐处理(workFile, row);
-				if (checkBox宫格分频.Checked)
+				if (checkBox宫格分屏.Checked)
 				{
 					界面线程写入(() => listView_去重.Items[row].SubItems[3].Text = Str.GetString211());
 				}
@@ -3139,7 +3139,7 @@ namespace 通用
 				}
 				else if (key == Str.GetString88())
 				{
-					s = 读取缓存(ref 缓存_宫格分频, key);
+					s = 读取缓存(ref 缓存_宫格分屏, key);
 				}
 				else if (key == Str.GetString63())
 				{
@@ -3215,7 +3215,7 @@ namespace 通用
 			缓存_画面旋转翻转 = string.Empty;
 			缓存_抽帧 = string.Empty;
 			缓存_画中画 = string.Empty;
-			缓存_宫格分频 = string.Empty;
+			缓存_宫格分屏 = string.Empty;
 			缓存_背景音乐 = string.Empty;
 			缓存_声音变调 = string.Empty;
 			失败数 = 0;
@@ -3306,7 +3306,7 @@ namespace 通用
 					checkBox画面旋转翻转.Checked = true;
 					checkBox抽帧.Checked = true;
 					checkBox画中画.Checked = true;
-					checkBox宫格分频.Checked = true;
+					checkBox宫格分屏.Checked = true;
 					checkBox声音变调.Checked = true;
 				}
 				MessageBox.Show(result, Str.GetString223());
@@ -3511,7 +3511,7 @@ namespace 通用
 			comboBox模式 = new ComboBox();
 			label模式 = new Label();
 			checkBox背景音乐 = new CheckBox();
-			checkBox宫格分频 = new CheckBox();
+			checkBox宫格分屏 = new CheckBox();
 			checkBox画中画 = new CheckBox();
 			checkBox抽帧 = new CheckBox();
 			checkBox画面旋转翻转 = new CheckBox();
@@ -3780,7 +3780,7 @@ namespace 通用
 			groupBox功能.Controls.Add(comboBox模式);
 			groupBox功能.Controls.Add(label模式);
 			groupBox功能.Controls.Add(checkBox背景音乐);
-			groupBox功能.Controls.Add(checkBox宫格分频);
+			groupBox功能.Controls.Add(checkBox宫格分屏);
 			groupBox功能.Controls.Add(checkBox画中画);
 			groupBox功能.Controls.Add(checkBox抽帧);
 			groupBox功能.Controls.Add(checkBox画面旋转翻转);
@@ -3854,7 +3854,7 @@ namespace 通用
 			label模式.Text = Str.GetString288();
 
 			设置功能复选框(checkBox背景音乐, 379, 84, 15, Str.GetString289(), Str.GetString27(), new EventHandler(checkBox背景音乐_CheckedChanged), new EventHandler(checkBox背景音乐_Click));
-			设置功能复选框(checkBox宫格分频, 355, 84, 14, Str.GetString290(), Str.GetString28(), new EventHandler(checkBox宫格分频_CheckedChanged), new EventHandler(checkBox宫格分频_Click));
+			设置功能复选框(checkBox宫格分屏, 355, 84, 14, Str.GetString290(), Str.GetString28(), new EventHandler(checkBox宫格分屏_CheckedChanged), new EventHandler(checkBox宫格分屏_Click));
 			设置功能复选框(checkBox画中画, 331, 70, 9, Str.GetString291(), Str.GetString35(), new EventHandler(checkBox画中画_CheckedChanged), new EventHandler(checkBox画中画_Click));
 			设置功能复选框(checkBox抽帧, 307, 56, 8, Str.GetString292(), Str.GetString37(), new EventHandler(checkBox抽帧_CheckedChanged), new EventHandler(checkBox抽帧_Click));
 			设置功能复选框(checkBox画面旋转翻转, 283, 112, 7, Str.GetString293(), Str.GetString38(), new EventHandler(checkBox画面旋转翻转_CheckedChanged), new EventHandler(checkBox画面旋转翻转_Click));

@@ -83,7 +83,7 @@ namespace 通用.Tests
 		{
 			using (启动窗口 main = Main())
 			{
-				main.checkBox宫格分频.Checked = true;
+				main.checkBox宫格分屏.Checked = true;
 				using (宫格分屏 dialog = OpenDialog<宫格分屏>(main))
 				{
 					FieldValue<NumericUpDown>(dialog, "numericUpDown").Value = 3;
@@ -93,7 +93,7 @@ namespace 通用.Tests
 					FieldValue<ComboBox>(dialog, "comboBox_带宽").SelectedIndex = 1;
 					dialog.Close();
 				}
-				Assert.True(main.checkBox宫格分频.Checked);
+				Assert.True(main.checkBox宫格分屏.Checked);
 				string[] saved = SavedFields(StringTable.GetString88());
 				Assert.True(saved[0] == StringTable.GetString94());
 				using (宫格分屏 dialog = OpenDialog<宫格分屏>(main))

@@ -116,7 +116,7 @@ namespace 通用.Tests
 			{
 				string dir = StringTableText(direction);
 				string options = string.Format(StringTable.GetString610(), grid, dir, 0, 0, StringTable.GetString609(), 1, StringTable.GetString90(), 0);
-				string file = row.Step("宫格分屏处理", "checkBox宫格分频", StringTable.GetString88(), options);
+				string file = row.Step("宫格分屏处理", "checkBox宫格分屏", StringTable.GetString88(), options);
 				Assert.Equal(size, VideoSize(file));
 				Assert.InRange(DurationSeconds(file), 1.9, 2.2);
 			}
@@ -204,7 +204,7 @@ namespace 通用.Tests
 			{
 				string before = VideoSize(row.Clip);
 				string file =
-					step == "宫格分屏处理" ? row.Step(step, "checkBox宫格分频", StringTable.GetString88(), string.Format(StringTable.GetString610(), 2, StringTable.GetString96(), 0, 1, StringTable.GetString89(), 1, StringTable.GetString91(), 1))
+					step == "宫格分屏处理" ? row.Step(step, "checkBox宫格分屏", StringTable.GetString88(), string.Format(StringTable.GetString610(), 2, StringTable.GetString96(), 0, 1, StringTable.GetString89(), 1, StringTable.GetString91(), 1))
 					: step == "画中画处理" ? row.Step(step, "checkBox画中画", StringTable.GetString103(), string.Format(StringTable.GetString649(), 5, 20, 30, StringTable.GetString89(), 1, StringTable.GetString104(), 0))
 					: row.Step(step, "checkBox视频变速", StringTable.GetString133(), string.Join(FieldSeparator, StringTable.GetString134(), 1, 2m, 3m));
 				Assert.InRange(DurationSeconds(file), low, high);

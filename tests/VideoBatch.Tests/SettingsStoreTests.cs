@@ -63,7 +63,7 @@ namespace 通用.Tests
 					{
 						byte[] before = File.ReadAllBytes(clip);
 						form.checkBox抽帧.Checked = form.checkBox视频变速.Checked = form.checkBox声音变调.Checked = form.checkBox画面调整.Checked = true;
-						form.checkBox画面旋转翻转.Checked = form.checkBox画中画.Checked = form.checkBox宫格分频.Checked = true;
+						form.checkBox画面旋转翻转.Checked = form.checkBox画中画.Checked = form.checkBox宫格分屏.Checked = true;
 						CallMethod(form, step, clip, 0);
 						Assert.False(before.SequenceEqual(File.ReadAllBytes(clip)), step);
 					}
