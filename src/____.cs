@@ -450,10 +450,10 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Applies Store.DeleteDirectory to each folder 输出目录 would use. In overwrite mode this is the folder
-		/// beside every queued file, once per row, so a shared folder is visited repeatedly;
-		/// otherwise it is the single folder under the chosen output path. It is called before a
-		/// run, when the window closes and twice at the end of a run.
+		/// Applies Store.DeleteDirectory to each folder 输出目录 would use. In overwrite mode this
+		/// is the folder beside every queued file, once per row, so a shared folder is visited
+		/// repeatedly; otherwise it is the single folder under the chosen output path. It is called
+		/// before a run, when the window closes and twice at the end of a run.
 		/// </summary>
 		private void 整理成品文件夹()
 		{
@@ -1110,8 +1110,8 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Keeps the part of a matching line that Store.TextBetween extracts between the two marker texts;
-		/// if several lines match, the last one wins.
+		/// Keeps the part of a matching line that Store.TextBetween extracts between the two marker
+		/// texts; if several lines match, the last one wins.
 		/// </summary>
 		private void 读取采样率(object sender, DataReceivedEventArgs e)
 		{
@@ -1216,9 +1216,10 @@ namespace 通用
 
 		/// <summary>
 		/// Pitch step. It probes the working file first and runs the change only when a sample-rate
-		/// text is available. The option string gives two bounds, Store.RandomNumber turns them into one
-		/// value, and that value fills two slots of the Str.GetString66 command. Like every step,
-		/// it only runs the final hand-over when its box is clear or its option string is empty.
+		/// text is available. The option string gives two bounds, Store.RandomNumber turns them
+		/// into one value, and that value fills two slots of the Str.GetString66 command. Like
+		/// every step, it only runs the final hand-over when its box is clear or its option string
+		/// is empty.
 		/// </summary>
 		private void 声音变调处理(string infilename, int index)
 		{
@@ -1251,9 +1252,9 @@ namespace 通用
 				}
 			}
 			// Common tail of every step: if the step produced its temp file, Store.CopyFile gets the
-			// temp and the working path, then Store.DeleteFile gets the temp. 处理视频 passes the same working
-			// path to each step in turn, so this hand-over is how one step's result reaches the
-			// next.
+			// temp and the working path, then Store.DeleteFile gets the temp. 处理视频 passes the
+			// same working path to each step in turn, so this hand-over is how one step's result
+			// reaches the next.
 			if (File.Exists(tempFile))
 			{
 				Store.CopyFile(tempFile, infilename);
@@ -1384,12 +1385,13 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Background-music step. In the option string, a[0] is a folder from which Store.RandomNumber(0,
-		/// count - 1) picks one file, and a[1] and a[2] are values where Str.GetString81 means
-		/// none. When a[2] is set, the video is first processed with it into videoFile; otherwise
-		/// videoFile is the working file itself. The chosen audio is then processed into musicFile
-		/// (using a[1] when set), and a third command combines videoFile, musicFile and 视频时长 into
-		/// tempFile. The music folder must contain files for the pick to find a valid index.
+		/// Background-music step. In the option string, a[0] is a folder from which
+		/// Store.RandomNumber(0, count - 1) picks one file, and a[1] and a[2] are values where
+		/// Str.GetString81 means none. When a[2] is set, the video is first processed with it into
+		/// videoFile; otherwise videoFile is the working file itself. The chosen audio is then
+		/// processed into musicFile (using a[1] when set), and a third command combines videoFile,
+		/// musicFile and 视频时长 into tempFile. The music folder must contain files for the pick
+		/// to find a valid index.
 		/// </summary>
 		private void 背景音乐处理(string infilename, int index)
 		{
@@ -1485,11 +1487,11 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Moves one file at a time from 片段目录 into 目录B, choosing it by the index Store.RandomNumber yields
-		/// for the bounds 1 and Length - 1, and recounts 目录B after each move; once 目录B holds half
-		/// files, everything left goes to 目录A. With 5 pieces and half = 2, two go to B and three to
-		/// A. Callers then process each B file into A under the same name, so A ends up with all
-		/// five names: three untouched and two changed.
+		/// Moves one file at a time from 片段目录 into 目录B, choosing it by the index
+		/// Store.RandomNumber yields for the bounds 1 and Length - 1, and recounts 目录B after each
+		/// move; once 目录B holds half files, everything left goes to 目录A. With 5 pieces and half
+		/// = 2, two go to B and three to A. Callers then process each B file into A under the same
+		/// name, so A ends up with all five names: three untouched and two changed.
 		/// </summary>
 		private void 随机分组(string 片段目录, string 目录A, string 目录B, int half)
 		{
@@ -1673,8 +1675,8 @@ namespace 通用
 		/// <summary>
 		/// Returns the folder every temp and piece path for a row is built in: the folder beside
 		/// the row's source plus Str.GetString14 in overwrite mode, otherwise the chosen output
-		/// folder plus the same suffix. Store.CreateDirectory is given the folder on every call. infilename does
-		/// not take part; only index matters.
+		/// folder plus the same suffix. Store.CreateDirectory is given the folder on every call.
+		/// infilename does not take part; only index matters.
 		/// </summary>
 		private string 输出目录(string infilename, int index)
 		{
@@ -1800,8 +1802,8 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Frame step: Store.RandomNumber turns two integer bounds into one value, which fills two slots of a
-		/// single command.
+		/// Frame step: Store.RandomNumber turns two integer bounds into one value, which fills two
+		/// slots of a single command.
 		/// </summary>
 		private void 抽帧处理(string infilename, int index)
 		{
@@ -1832,8 +1834,8 @@ namespace 通用
 
 		/// <summary>
 		/// Rotate/flip step: a[0] selects one of four fixed filter texts. Str.GetString117 instead
-		/// formats a value Store.RandomNumber picks between a[1] and a[2] into Str.GetString122. Any other
-		/// a[0] leaves filter empty, so nothing runs.
+		/// formats a value Store.RandomNumber picks between a[1] and a[2] into Str.GetString122.
+		/// Any other a[0] leaves filter empty, so nothing runs.
 		/// </summary>
 		private void 旋转翻转处理(string infilename, int index)
 		{
@@ -1889,9 +1891,9 @@ namespace 通用
 
 		/// <summary>
 		/// Picture-adjust step: ten numbers in five pairs (floats at 0-1, 2-3 and 8-9, ints at 4-5
-		/// and 6-7), each pair reduced by Store.RandomValue or Store.RandomNumber to one value. The second value fills two slots.
-		/// float.Parse uses the current culture, so the stored numbers must use that culture's
-		/// decimal separator.
+		/// and 6-7), each pair reduced by Store.RandomValue or Store.RandomNumber to one value. The
+		/// second value fills two slots. float.Parse uses the current culture, so the stored
+		/// numbers must use that culture's decimal separator.
 		/// </summary>
 		private void 画面调整处理(string infilename, int index)
 		{
@@ -1997,8 +1999,8 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Next numbered piece name in dir: Store.CountFiles's result plus one, so pieces written one after
-		/// another are numbered in cut order for 合并片段.
+		/// Next numbered piece name in dir: Store.CountFiles's result plus one, so pieces written
+		/// one after another are numbered in cut order for 合并片段.
 		/// </summary>
 		private string 下一个片段文件(string dir)
 		{
@@ -2210,10 +2212,11 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Intro/outro step. A single file is picked from each folder through Store.RandomNumber(0, count -
-		/// 1). Option strings with more than three parts give both an intro folder (a[1]) and an
-		/// outro folder (a[3]), joined as intro, video, outro; shorter ones use a[0] to choose
-		/// intro-only (Str.GetString152) or outro-only (Str.GetString153) with the folder in a[1].
+		/// Intro/outro step. A single file is picked from each folder through Store.RandomNumber(0,
+		/// count - 1). Option strings with more than three parts give both an intro folder (a[1])
+		/// and an outro folder (a[3]), joined as intro, video, outro; shorter ones use a[0] to
+		/// choose intro-only (Str.GetString152) or outro-only (Str.GetString153) with the folder in
+		/// a[1].
 		/// </summary>
 		private void 加头尾处理(string infilename, int index)
 		{
@@ -2267,8 +2270,8 @@ namespace 通用
 
 		/// <summary>
 		/// Joins the files in filelist (separated by Str.GetString11) in the order given. Each file
-		/// is converted into a temp folder under the next number Store.CountFiles yields, then the list is
-		/// built for numbers 1..n without checking that each file exists.
+		/// is converted into a temp folder under the next number Store.CountFiles yields, then the
+		/// list is built for numbers 1..n without checking that each file exists.
 		/// </summary>
 		private void 拼接视频(string filelist, string outfilename, int index)
 		{
@@ -2591,8 +2594,8 @@ namespace 通用
 		}
 
 		/// <summary>
-		/// Add-files dialog. It first drops rows whose number text Store.ValidRowNumber turns into an empty
-		/// string, then adds each chosen file that is not already in the list.
+		/// Add-files dialog. It first drops rows whose number text Store.ValidRowNumber turns into
+		/// an empty string, then adds each chosen file that is not already in the list.
 		/// </summary>
 		void 添加文件()
 		{
@@ -3265,7 +3268,8 @@ namespace 通用
 
 		/// <summary>
 		/// Clears every feature box; each change saves the state file through its CheckedChanged
-		/// handler, and no dialogs open. It then shows the text returned by Store.FeaturesClearedMessage().
+		/// handler, and no dialogs open. It then shows the text returned by
+		/// Store.FeaturesClearedMessage().
 		/// </summary>
 		private void button_清空功能_Click(object sender, EventArgs e)
 		{
