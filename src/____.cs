@@ -1024,16 +1024,14 @@ namespace 通用
 		/// </summary>
 		public Image ZoomPicture(Image SourceImage, float M, float N) //等比例压缩图片
 		{
-			int Width;
-			int Height;
-			Width = (int)(M * SourceImage.Width);
-			Height = (int)(N * SourceImage.Height);
+			int width = (int)(M * SourceImage.Width);
+			int height = (int)(N * SourceImage.Height);
 			try
 			{
-				Bitmap bitmap = new Bitmap(Width, Height);
+				Bitmap bitmap = new Bitmap(width, height);
 				Graphics g = Graphics.FromImage(bitmap);
 				g.Clear(Color.White);
-				g.DrawImage(SourceImage, 0, 0, Width, Height);
+				g.DrawImage(SourceImage, 0, 0, width, height);
 				g.Dispose();
 				SourceImage.Dispose();
 				return bitmap;
